@@ -1,0 +1,2267 @@
+namespace dotPicDraw
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Drawing.Imaging;
+    using System.Windows.Forms;
+
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Routes one press on the zoomed drawing surface to whichever tools are active. The tool
+        /// checks are separate ifs, not else-ifs, so more than one branch can run on the same
+        /// click. Left-button tools work in the full image behind selectPictureBox, and the right
+        /// button erases or cancels. The middle button picks a colour and returns early when the
+        /// press lands on a grid line.
+        /// </summary>
+        private void DrawPictureBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Screen pixels per work cell, horizontally. Integer division drops the remainder, so
+            // with a 640 px box and a 32-cell work area each cell is 20 px. With 650 px it is
+            // still 20, and the last 10 px fall beyond the grid.
+            int num = drawPictureBox.Width / workSize_Width;
+            int num2 = drawPictureBox.Height / workSize_Height;
+            // Grid column under the cursor. For example, e.X = 137 with 20 px cells gives column
+            // 6.
+            int num3 = e.X / num;
+            int num4 = e.Y / num2;
+
+            float num6 = (float)tipNumericUpDown.Value;
+            float num7 = (float)spcNumericUpDown.Value;
+            // Dash pattern of on and off lengths, repeated twice, used only when the dashed line
+            // style is chosen.
+            float[] dashPattern = new float[] { num6, num7, num6, num7 };
+            Point point = new Point(0, 0);
+            Point point2 = new Point(0, 0);
+
+            // Undo is enabled before anything is drawn, so it stays on even when the click turns
+            // out to be on the edge and no change is made.
+            前に戻すToolStripMenuItem.Enabled = true;
+            undoToolStripButton.Enabled = true;
+
+            // A click in the leftover strip past the last whole cell can give an index equal to or
+            // above the cell count. It is clamped here, then rejected below.
+            if (num3 > workSize_Width)
+            {
+                num3 = workSize_Width;
+            }
+            if (num4 > workSize_Height)
+            {
+                num4 = workSize_Height;
+            }
+            // Index workSize_Width or workSize_Height is one past the last cell, so the press is
+            // ignored. This return also skips the final SelectToDraw and CutToTile.
+            if ((num3 == workSize_Width) || (num4 == workSize_Height))
+            {
+                return;
+            }
+            // Screen-space top-left corner of the clicked cell. Only the right-button background
+            // fill uses it.
+            int cellX = num3 * num;
+            int cellY = num4 * num2;
+
+            Pen pen7 = new Pen(foreColorPanel.BackColor);
+            // Dashes are not applied to the filled-ellipse, filled-polygon or polygon-fill tools.
+            // Their outline is drawn in the same colour as the fill, so it would show as broken
+            // edges.
+            if (((lineDomainUpDown.SelectedIndex == 1) && !fillEllipseRadioButton.Checked) && (!fillNkakuRadioButton.Checked && !polyFill))
+            {
+                pen7.DashPattern = dashPattern;
+            }
+            Brush brush = new SolidBrush(foreColorPanel.BackColor);
+            donotSave = true;
+
+            if (patternCheckBox.Checked)
+            {
+                // This assumes a pattern item is selected. With no selection, SelectedItems[0]
+                // throws.
+                HatchStyle style = HatchStyleFromPatternNo(patternListView.SelectedItems[0].Index);
+                // A hatch pattern replaces the solid brush for every fill below unless a gradient
+                // brush overrides it later: foreground for the lines, background for the gaps.
+                brush = new HatchBrush(style, foreColorPanel.BackColor, backColorPanel.BackColor);
+            }
+
+            if (e.Button == MouseButtons.Left)
+            {
+                // Flood fill. The seed colour is read from the zoomed screen bitmap at the mouse
+                // position. The fill itself walks and recolours the full-size selectPictureBox
+                // image, limited to the visible work area.
+                if (paintCheck)
+                {
+                    Bitmap bitmap8 = new Bitmap(drawPictureBox.Image);
+                    Bitmap bitmap9 = new Bitmap(selectPictureBox.Image);
+
+                    Color pixel;
+                    Color color;
+                    Point point5;
+                    int num19;
+                    int num20;
+                    int num21;
+                    int num22;
+                    int paintValue;
+                    bool flag;
+                    int num24;
+                    int num25;
+                    bool[,] visited;
+                    Stack<Point> stack;
+                    Point point6;
+                    int x2;
+                    int y2;
+                    Color color4;
+
+                    // The reference colour comes from the screen bitmap at e.X, e.Y, not from the
+                    // image pixel. The screen copy can differ where grid lines are drawn.
+                    pixel = bitmap8.GetPixel(e.X, e.Y);
+                    color = foreColorPanel.BackColor;
+                    // Image coordinates are the visible window's origin plus the cell index.
+                    // cursorPositionX and cursorPositionY are 1-based window numbers. For example,
+                    // window 2 of a 32-wide area plus cell 5 gives x = 37.
+                    point5 = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+
+                    // The bounds of the visible window in image pixels, half-open: [num19, num21)
+                    // by [num20, num22).
+                    num19 = (cursorPositionX - 1) * workSize_Width;
+                    num20 = (cursorPositionY - 1) * workSize_Height;
+                    num21 = num19 + workSize_Width;
+                    num22 = num20 + workSize_Height;
+                    paintValue = paintBarValue;
+                    flag = false;
+                    num24 = num21;
+                    num25 = num22;
+                    // visited is sized from the image origin up to the window's far edge, not just
+                    // the window. Because of that, absolute x2 and y2 can index it directly.
+                    visited = new bool[num24, num25];
+                    // An explicit stack instead of recursion, so a large area cannot overflow the
+                    // call stack.
+                    stack = new Stack<Point>();
+                    stack.Push(new Point(point5.X, point5.Y));
+
+                    while (stack.Count > 0)
+                    {
+                        point6 = stack.Pop();
+
+                        x2 = point6.X;
+                        y2 = point6.Y;
+                        flag = false;
+
+                        // 可視範囲外は探索しない
+                        if ((x2 < num19) || (x2 >= num21) ||
+                            (y2 < num20) || (y2 >= num22))
+                        {
+                            continue;
+                        }
+                        if (visited[x2, y2])
+                        {
+                            continue;
+                        }
+
+                        color4 = bitmap9.GetPixel(x2, y2);
+                        // Similarity to the seed is decided by Similar using the tolerance from
+                        // paintBarValue.
+                        if (!Similar(color4, pixel, paintValue))
+                        {
+                            continue;
+                        }
+                        // Marking a cell visited only after the similarity test lets a dissimilar
+                        // pixel be re-tested from other sides. It is always rejected again, so the
+                        // fill still ends.
+                        visited[x2, y2] = true;
+                        // Transparent black and opaque black must not be treated as the same
+                        // colour even when they pass the tolerance check. Either pairing stops the
+                        // spread at that pixel.
+                        if ((pixel.A == 0) && (pixel.R == 0) && (pixel.G == 0) && (pixel.B == 0) && (color4.A == 0xff) && (color4.R == 0) && (color4.G == 0) && (color4.B == 0))
+                        {
+                            flag = true;
+                        }
+                        if ((pixel.A == 0xff) && (pixel.R == 0) && (pixel.G == 0) && (pixel.B == 0) && (color4.A == 0) && (color4.R == 0) && (color4.G == 0) && (color4.B == 0))
+                        {
+                            flag = true;
+                        }
+                        if (!flag)
+                        {
+                            // The pixel is recoloured before its neighbours are pushed. If the
+                            // fill colour is still similar to the seed, revisiting is blocked by
+                            // visited rather than by the new colour.
+                            bitmap9.SetPixel(x2, y2, color);
+                            stack.Push(new Point(x2 + 1, y2));
+                            stack.Push(new Point(x2 - 1, y2));
+                            stack.Push(new Point(x2, y2 + 1));
+                            stack.Push(new Point(x2, y2 - 1));
+                        }
+                    }
+                    // The edited copy becomes the working image, and SelectToDraw then refreshes
+                    // the zoomed view from it.
+                    selectPictureBox.Image = bitmap9;
+                    SelectToDraw();
+                    bitmap8.Dispose();
+                    diagramStart = false;
+                    SaveCurrentImage();
+                }
+                // Cut-out: clears the connected region of the clicked colour to transparent within
+                // the visible window. It uses exact colour equality, with no tolerance.
+                if (clipOut)
+                {
+                    Bitmap sourceImage = new Bitmap(drawPictureBox.Image);
+                    Bitmap maskImage = new Bitmap(selectPictureBox.Image);
+
+                    Color startColor = sourceImage.GetPixel(e.X, e.Y);
+                    Color transparentColor = Color.Transparent;
+                    Point startPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+
+                    // 可視範囲の計算
+                    int visibleMinX = (cursorPositionX - 1) * workSize_Width;
+                    int visibleMinY = (cursorPositionY - 1) * workSize_Height;
+                    int visibleMaxX = visibleMinX + workSize_Width;
+                    int visibleMaxY = visibleMinY + workSize_Height;
+
+                    // Clicking an already transparent pixel returns at once. Without this, every
+                    // transparent pixel would match and be set to itself again, and the final
+                    // refresh calls at the end of the handler would be skipped. Color's ==
+                    // compares both the ARGB value and the name, so only a pixel equal to the
+                    // named Transparent value matches here.
+                    if (startColor == transparentColor) return;
+
+                    Stack<Point> stack = new Stack<Point>();
+                    stack.Push(startPoint);
+
+                    while (stack.Count > 0)
+                    {
+                        Point current = stack.Pop();
+
+                        // 可視範囲内かつマスク色（startColor）であるかをチェック
+                        if (current.X < visibleMaxX && current.X >= visibleMinX &&
+                            current.Y < visibleMaxY && current.Y >= visibleMinY)
+                        {
+                            // Color equality on GetPixel results compares ARGB. The screen-sampled
+                            // start colour must match the image pixel exactly or nothing is
+                            // cleared.
+                            if (maskImage.GetPixel(current.X, current.Y) == startColor)
+                            {
+                                // 可視範囲内のピクセルをselectPictureBox上で透明化
+                                maskImage.SetPixel(current.X, current.Y, transparentColor);
+
+                                // 周囲のピクセルをスタックにプッシュ
+                                stack.Push(new Point(current.X - 1, current.Y));
+                                stack.Push(new Point(current.X + 1, current.Y));
+                                stack.Push(new Point(current.X, current.Y - 1));
+                                stack.Push(new Point(current.X, current.Y + 1));
+                            }
+                        }
+                    }
+
+                    selectPictureBox.Image = maskImage;
+                    SelectToDraw();
+                    sourceImage.Dispose();
+                    diagramStart = false;
+                    SaveCurrentImage();
+                }
+                // Blur glow. The first click stores the corner and a snapshot of the image. The
+                // second click fills an ellipse whose gradient fades from the foreground colour to
+                // a faint version of it.
+                if (blurCheck)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        // scrollPictureBox keeps the image as it was before the shape. Every
+                        // second-click draw starts from this snapshot, so a cancelled shape leaves
+                        // no trace.
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        // Width and height of the bounding box between the two clicks. x and y
+                        // take the smaller coordinate on each axis, so the rectangle is always
+                        // normalized.
+                        int num28 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num29 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int x = diagramStartPoint.X;
+                        int y = diagramStartPoint.Y;
+                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        {
+                            x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                        }
+                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        {
+                            y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                        }
+                        Rectangle rect = new Rectangle(x, y, num28, num29);
+                        // The gradient centre position is read as an integer from the label text.
+                        // It throws if the text is not numeric.
+                        int num32 = int.Parse(gradetionPosLabel.Text);
+                        GraphicsPath path3 = new GraphicsPath();
+                        path3.AddEllipse(rect);
+                        // Alpha 0x10 is 16 of 255, so the rim is almost transparent and the glow
+                        // fades out toward the ellipse edge.
+                        Color color7 = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path3);
+                        (pathGradientBrush).CenterPoint = SelectPosToPointF(num32, rect);
+                        (pathGradientBrush).CenterColor = foreColorPanel.BackColor;
+                        (pathGradientBrush).SurroundColors = new Color[] { color7 };
+                        PathGradientBrush brush3 = pathGradientBrush;
+                        brush = brush3;
+                        path3.Dispose();
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics3 = Graphics.FromImage(tempBMP);
+                        (graphics3).FillEllipse(brush, x, y, num28, num29);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics3).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                // Shine. The first click sets the centre. The second click sets the radius, and
+                // the shape spans twice the offset in each direction. Style 0 is a plain radial
+                // ellipse. Other styles draw an n-pointed star with a white centre.
+                if (shinCheck)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int num30 = 5;
+                        // The size is doubled because the first click is the centre. For example,
+                        // an offset of 7 gives a 14 px wide box.
+                        int num31 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
+                        int num32 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
+                        int x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
+                        int y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
+                        // When the second click is right of or below the centre, the box's left or
+                        // top edge is mirrored to the other side of the centre. When it is left or
+                        // above, the click itself is that edge.
+                        if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                        {
+                            x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                        }
+                        if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                        {
+                            y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                        }
+                        Rectangle rect = new Rectangle(x, y, num31, num32);
+                        int num33 = int.Parse(gradetionPosLabel.Text);
+                        GraphicsPath path4 = new GraphicsPath();
+                        path4.AddEllipse(rect);
+                        Color color8 = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path4);
+                        (pathGradientBrush).CenterPoint = SelectPosToPointF(num33, rect);
+                        (pathGradientBrush).CenterColor = Color.White;
+                        (pathGradientBrush).SurroundColors = new Color[] { color8 };
+                        PathGradientBrush brush4 = pathGradientBrush;
+                        brush = brush4;
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics4 = Graphics.FromImage(tempBMP);
+                        if (shineStyle == 0)
+                        {
+                            (graphics4).FillEllipse(brush, x, y, num31, num32);
+                        }
+                        else
+                        {
+                            // Maps the style index to the number of star points. Any other index
+                            // keeps the default of 5.
+                            switch (shineStyle)
+                            {
+                                case 1:
+                                    num30 = 3;
+                                    break;
+
+                                case 2:
+                                    num30 = 4;
+                                    break;
+
+                                case 3:
+                                    num30 = 5;
+                                    break;
+
+                                case 4:
+                                    num30 = 6;
+                                    break;
+
+                                case 5:
+                                    num30 = 8;
+                                    break;
+
+                                case 6:
+                                    num30 = 10;
+                                    break;
+
+                                case 7:
+                                    num30 = 12;
+                                    break;
+
+                                case 8:
+                                    num30 = 0x10;
+                                    break;
+                            }
+                            // Two vertices per point: an outer tip and an inner notch.
+                            starPoint = new PointF[num30 * 2];
+                            int num34 = 0;
+                            PointF tf = new PointF(0f, 0f);
+                            PointF tf2 = new PointF(0f, 0f);
+                            int num35 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            int num36 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            // The radius is the larger of the two offsets, so the star stays round
+                            // whatever the drag direction.
+                            float num37 = (num35 > num36) ? ((float)num35) : ((float)num36);
+                            float num8 = num37;
+                            // The inner notch radius is 40% of the outer radius. With more than 6
+                            // points, the tips alternate between 100% and 70% so the points come
+                            // out long and short by turns.
+                            float num5 = num37 * 0.7f;
+                            float num38 = num37 * 0.4f;
+                            // Integer division: 360 / 16 gives 22, not 22.5. Sixteen steps then
+                            // cover only 352°, and the loop below still emits exactly n pairs.
+                            float num39 = 360 / num30;
+                            // Even counts start half a step past 90°. For odd counts the
+                            // expression reduces to 90°, so one tip points straight down.
+                            float num40 = ((num30 % 2) == 0) ? (90f + (num39 / 2f)) : ((90f - (num39 / 2f)) + (num39 / 2f));
+                            // 0.01745 approximates π/180 for degree-to-radian conversion.
+                            float num41 = num39 * 0.01745f;
+                            float num42 = num40 * 0.01745f;
+                            float num43 = num41 / 2f;
+                            // The visible window is cleared and redrawn from the pre-shape
+                            // snapshot before the star is filled onto the copy.
+                            ClearDotArea();
+                            Rectangle rectangle4 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                            (graphics4).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle4, GraphicsUnit.Pixel);
+
+                            // With exactly 10 points the first tip starts at the short radius
+                            // instead of the long one.
+                            if (num30 == 10)
+                            {
+                                num37 = num5;
+                            }
+                            // The -0.1 margin absorbs float rounding, so the loop runs n times and
+                            // never writes past starPoint's 2n slots.
+                            for (float num44 = num42; num44 <= num42 + (num41 * num30) - 0.1f; num44 += num41)
+                            {
+                                tf.X = (float)(diagramStartPoint.X + (num38 * Math.Cos(num44)));
+                                tf.Y = (float)(diagramStartPoint.Y + (num38 * Math.Sin(num44)));
+                                // Outer tips sit half a step before each inner notch, so tips and
+                                // notches alternate around the centre.
+                                tf2.X = (float)(diagramStartPoint.X + (num37 * Math.Cos(num44 - num43)));
+                                tf2.Y = (float)(diagramStartPoint.Y + (num37 * Math.Sin(num44 - num43)));
+                                starPoint[num34] = tf2;
+                                starPoint[num34 + 1] = tf;
+                                num34 += 2;
+                                if (num30 > 6)
+                                {
+                                    if (num37 == num8)
+                                    {
+                                        num37 = num5;
+                                    }
+                                    else
+                                    {
+                                        num37 = num8;
+                                    }
+                                }
+                            }
+                            // The earlier path4 is replaced here without being disposed. Only this
+                            // second path is disposed below.
+                            path4 = new GraphicsPath();
+                            path4.AddPolygon(starPoint);
+                            color8 = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                            pathGradientBrush = new PathGradientBrush(path4);
+                            (pathGradientBrush).CenterPoint = SelectPosToPointF(num33, rect);
+                            (pathGradientBrush).CenterColor = Color.White;
+                            (pathGradientBrush).SurroundColors = new Color[] { color8 };
+                            brush4 = pathGradientBrush;
+                            brush = brush4;
+                            (graphics4).FillPolygon(brush, starPoint);
+                        }
+                        path4.Dispose();
+                        selectPictureBox.Image = tempBMP;
+                        (graphics4).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                // Pencil: sets one pixel in the image. When thick is set, it also fills the 3x3
+                // block around that pixel, clipped to the visible window.
+                if (dotRadioButton.Checked)
+                {
+                    Color pixelColor = foreColorPanel.BackColor;
+                    drawBMP = new Bitmap(selectPictureBox.Image);
+                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, pixelColor);
+                    if (thick)
+                    {
+                        int num47;
+                        int num48;
+                        int num49 = num3 + 1;
+                        int num50 = num4 + 1;
+                        int num51 = num3 - 1;
+                        int num52 = num4 - 1;
+                        // Clamping only keeps the 3x3 block inside the visible window. At an edge
+                        // it shrinks to 2x3 or 2x2 instead of spilling into the next window.
+                        if (num49 > (workSize_Width - 1))
+                        {
+                            num49 = num3;
+                        }
+                        if (num50 > (workSize_Height - 1))
+                        {
+                            num50 = num4;
+                        }
+                        if (num51 < 0)
+                        {
+                            num51 = 0;
+                        }
+                        if (num52 < 0)
+                        {
+                            num52 = 0;
+                        }
+                        num47 = num51;
+                        while (num47 <= num49)
+                        {
+                            num48 = num52;
+                            while (num48 <= num50)
+                            {
+                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num47, ((cursorPositionY - 1) * workSize_Height) + num48, pixelColor);
+                                num48 = ++num48;
+                            }
+                            num47 = ++num47;
+                        }
+                    }
+                    selectPictureBox.Image = drawBMP;
+                    SelectToDraw();
+                    SaveCurrentImage();
+                }
+                // Eraser: clears one pixel. With eraseTip > 0 it clears a square of radius
+                // eraseTip around it, clipped to the visible window.
+                if (eraseCheck)
+                {
+                    Color transparent = Color.Transparent;
+                    drawBMP = new Bitmap(selectPictureBox.Image);
+                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                    if (eraseTip > 0)
+                    {
+                        int num55;
+                        int num56;
+                        int num59 = num3 + eraseTip;
+                        int num60 = num4 + eraseTip;
+                        int num61 = num3 - eraseTip;
+                        int num62 = num4 - eraseTip;
+                        // Pulls the far edge back to the last in-window cell. For example, in a
+                        // 32-wide window with num3 = 30 and eraseTip = 3, num59 is 33. The
+                        // overshoot is 2, so the edge becomes 30 + 1 = 31.
+                        if (num59 > (workSize_Width - 1))
+                        {
+                            int num63 = eraseTip - (num59 - (workSize_Width - 1));
+                            num59 = num3 + num63;
+                        }
+                        if (num60 > (workSize_Height - 1))
+                        {
+                            int num64 = eraseTip - (num60 - (workSize_Height - 1));
+                            num60 = num4 + num64;
+                        }
+                        if (num61 < 0)
+                        {
+                            num61 = 0;
+                        }
+                        if (num62 < 0)
+                        {
+                            num62 = 0;
+                        }
+                        num55 = num61;
+                        while (num55 <= num59)
+                        {
+                            num56 = num62;
+                            while (num56 <= num60)
+                            {
+                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num55, ((cursorPositionY - 1) * workSize_Height) + num56, transparent);
+                                num56 = ++num56;
+                            }
+                            num55 = ++num55;
+                        }
+                    }
+                    selectPictureBox.Image = drawBMP;
+                    SelectToDraw();
+                    SaveCurrentImage();
+                }
+                // Polygon: points come from the first 20 rows of pointListView in window-local
+                // coordinates. The list ends at the first (0,0) row, so a real vertex at (0,0)
+                // cannot be used. Unless closing as line or fill, the click writes itself into the
+                // last selected row.
+                if (polygon)
+                {
+                    // Stays 20 when no (0,0) row is found. In that case polyPoint is never
+                    // reallocated here and keeps whatever array it held before.
+                    int num32 = 20;
+                    bool flag = false;
+                    Point listPoint = new Point(0, 0);
+                    Point tf11 = new Point(num3, num4);
+                    if (!(polyLine || polyFill))
+                    {
+                        // The clicked cell is stored in the list in window-local coordinates.
+                        // Conversion to image coordinates happens when polyPoint is built.
+                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[1].Text = tf11.X.ToString();
+                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[2].Text = tf11.Y.ToString();
+                    }
+                    for (int num33 = 0; num33 < 20; num33++)
+                    {
+                        listPoint.X = int.Parse(pointListView.Items[num33].SubItems[1].Text);
+                        listPoint.Y = int.Parse(pointListView.Items[num33].SubItems[2].Text);
+                        if (num33 == 0)
+                        {
+                            // Row 0 is treated as the start point of the shape.
+                            diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + listPoint.X, ((cursorPositionY - 1) * workSize_Height) + listPoint.Y);
+                        }
+                        if (((listPoint.X == 0) && (listPoint.Y == 0)) && !flag)
+                        {
+                            num32 = num33;
+                            flag = true;
+                            polyPoint = new Point[num32];
+                        }
+                    }
+                    for (int num66 = 0; num66 < num32; num66++)
+                    {
+                        polyPoint[num66].X = int.Parse(pointListView.Items[num66].SubItems[1].Text) + ((cursorPositionX - 1) * workSize_Width);
+                        polyPoint[num66].Y = int.Parse(pointListView.Items[num66].SubItems[2].Text) + ((cursorPositionY - 1) * workSize_Height);
+                    }
+                    // The window is cleared and restored from scrollPictureBox, then an orange
+                    // preview outline is drawn. With fewer than 2 points nothing is outlined.
+                    ClearDotArea();
+                    Rectangle rectangle14 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                    selectBMP = new Bitmap(selectPictureBox.Image);
+                    Pen pen10 = new Pen(Color.Orange);
+
+                    Graphics graphics10 = Graphics.FromImage(selectBMP);
+                    (graphics10).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
+
+                    if (num32 > 1)
+                    {
+                        (graphics10).DrawPolygon(pen10, polyPoint);
+                    }
+                    selectPictureBox.Image = selectBMP;
+                    (graphics10).Dispose();
+                    SelectToDraw();
+
+                    // 直線は始点と終点をつなげる
+                    if (polyLine)
+                    {
+                        // 座標初期化
+                        Point point16 = polyPoint[0];
+                        Point point17 = polyPoint[0];
+                        // Finds the bounding box of the vertices. point2 is the minimum corner and
+                        // point is the maximum corner, used as the gradient rectangle. For
+                        // example, vertices (3,4), (10,2), (6,9) give point2 = (3,2) and point =
+                        // (10,9).
+                        for (int num78 = 0; num78 <= (num32 - 1); num78++)
+                        {
+                            if (polyPoint[num78].X <= point16.X)
+                            {
+                                point2.X = polyPoint[num78].X;
+                                point16.X = polyPoint[num78].X;
+                            }
+                            if (polyPoint[num78].X >= point17.X)
+                            {
+                                point.X = polyPoint[num78].X;
+                                point17.X = polyPoint[num78].X;
+                            }
+                            if (polyPoint[num78].Y <= point16.Y)
+                            {
+                                point2.Y = polyPoint[num78].Y;
+                                point16.Y = polyPoint[num78].Y;
+                            }
+                            if (polyPoint[num78].Y >= point17.Y)
+                            {
+                                point.Y = polyPoint[num78].Y;
+                                point17.Y = polyPoint[num78].Y;
+                            }
+                        }
+                        int x = point2.X;
+                        int y = point2.Y;
+                        // The window offset cancels out, so this is simply max.X - min.X.
+                        int num79 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num80 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                        {
+                            Rectangle rectangle18 = new Rectangle(x, y, num79, num80);
+                            brush = new LinearGradientBrush(rectangle18, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            pen7 = new Pen(brush);
+                        }
+
+                        tempBMP = new Bitmap(selectPictureBox.Image);
+                        Graphics graphics12 = Graphics.FromImage(tempBMP);
+                        graphics12.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
+                        graphics12.DrawPolygon(pen7, polyPoint);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics12).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                        // Finishing a polygon resets the polygon state and switches back to the
+                        // pencil, so the next click starts fresh.
+                        polyLine = false;
+                        polygon = false;
+                        polyCheckBox.Checked = false;
+                        dotRadioButton.Checked = true;
+                    }
+
+                    // 塗りつぶしは始点から終点へ描く
+                    if (polyFill)
+                    {
+                        // 座標初期化
+                        Point point18 = polyPoint[0];
+                        Point point19 = polyPoint[0];
+                        for (int num81 = 0; num81 <= (num32 - 1); num81++)
+                        {
+                            // 最小値と最大値を格納
+                            if (polyPoint[num81].X <= point18.X)
+                            {
+                                point2.X = polyPoint[num81].X;
+                                point18.X = polyPoint[num81].X;
+                            }
+                            if (polyPoint[num81].X >= point19.X)
+                            {
+                                point.X = polyPoint[num81].X;
+                                point19.X = polyPoint[num81].X;
+                            }
+                            if (polyPoint[num81].Y <= point18.Y)
+                            {
+                                point2.Y = polyPoint[num81].Y;
+                                point18.Y = polyPoint[num81].Y;
+                            }
+                            if (polyPoint[num81].Y >= point19.Y)
+                            {
+                                point.Y = polyPoint[num81].Y;
+                                point19.Y = polyPoint[num81].Y;
+                            }
+                        }
+                        int x = point2.X;
+                        int y = point2.Y;
+                        int num83 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num84 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        if (gradetionCheckBox.Checked)
+                        {
+                            Rectangle rectangle20;
+                            if (overRadioButton.Checked)
+                            {
+                                rectangle20 = new Rectangle(x, y, num83, num84);
+                                brush = new LinearGradientBrush(rectangle20, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+                            if (centerRadioButton.Checked)
+                            {
+                                // The radial gradient radius reaches the box corner from its
+                                // centre, plus 1. For example, half-sizes 6 and 8 give a radius of
+                                // 10, then 11. Integer halving rounds odd sizes down.
+                                int num85 = (int)Math.Sqrt(Math.Pow((num83 / 2), 2.0) + Math.Pow((num84 / 2), 2.0));
+                                num85++;
+                                int num86 = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath path6 = new GraphicsPath();
+                                // gradeType false builds the gradient on a circle enclosing the
+                                // box. true builds it on the polygon outline itself, so the
+                                // gradient follows the shape's edges.
+                                if (!gradeType)
+                                {
+                                    rectangle20 = new Rectangle((x + (num83 / 2)) - num85, (y + (num84 / 2)) - num85, (num85 * 2) + 1, (num85 * 2) + 1);
+                                    path6.AddEllipse(rectangle20);
+                                }
+                                else
+                                {
+                                    rectangle20 = new Rectangle(x, y, num83, num84);
+                                    path6.AddPolygon(polyPoint);
+                                }
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path6);
+                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num86, rectangle20);
+                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                PathGradientBrush brush5 = pathGradientBrush;
+                                brush = brush5;
+                                pen7 = new Pen(brush);
+                                path6.Dispose();
+                            }
+                        }
+
+                        tempBMP = new Bitmap(selectPictureBox.Image);
+                        Graphics graphics13 = Graphics.FromImage(tempBMP);
+                        (graphics13).RenderingOrigin = new Point(x, y);
+                        (graphics13).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
+                        graphics13.FillPolygon(brush, polyPoint);
+                        graphics13.DrawPolygon(pen7, polyPoint);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics13).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                        polyFill = false;
+                        polygon = false;
+                        polyCheckBox.Checked = false;
+                        dotRadioButton.Checked = true;
+                    }
+                    // The polygon branch ends the left-button handling outright. The later shape
+                    // tools and the shared SelectToDraw and CutToTile at the end do not run.
+                    return;
+                }
+                if (lineRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int num87 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num88 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        // A zero width or height is raised to 1, because a zero-sized rectangle
+                        // would make the LinearGradientBrush constructor throw.
+                        if (num87 <= 0)
+                        {
+                            num87 = 1;
+                        }
+                        if (num88 <= 0)
+                        {
+                            num88 = 1;
+                        }
+                        int x = diagramStartPoint.X;
+                        int y = diagramStartPoint.Y;
+                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        {
+                            x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                        }
+                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        {
+                            y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                        }
+                        if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                        {
+                            // The gradient box is one pixel larger so both endpoints of the line
+                            // fall inside it.
+                            Rectangle rect = new Rectangle(x, y, num87 + 1, num88 + 1);
+                            brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            pen7 = new Pen(brush);
+                        }
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics6 = Graphics.FromImage(tempBMP);
+                        (graphics6).DrawLine(pen7, diagramStartPoint.X, diagramStartPoint.Y, ((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics6).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                // Bezier takes three clicks, tracked by the bezier counter. Click 0 sets the
+                // start. Click 1 sets the end and puts both control points at the midpoint. Click
+                // 2 draws the curve, and bezier is set to -1 so the ++ below brings it back to 0.
+                if (bezierRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        if (bezier == 0)
+                        {
+                            bezierPoint[0] = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            diagramStartPoint = bezierPoint[0];
+                        }
+                        if (bezier == 1)
+                        {
+                            bezierPoint[3] = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            int x = bezierPoint[0].X + ((bezierPoint[3].X - bezierPoint[0].X) / 2);
+                            int y = bezierPoint[0].Y + ((bezierPoint[3].Y - bezierPoint[0].Y) / 2);
+                            bezierPoint[1] = new Point(x, y);
+                            bezierPoint[2] = new Point(x, y);
+                            diagramStart = true;
+                        }
+                    }
+                    else if (bezier > 1)
+                    {
+                        Point point20 = bezierPoint[0];
+                        Point point21 = bezierPoint[0];
+                        for (int num89 = 0; num89 <= 3; num89++)
+                        {
+                            if (bezierPoint[num89].X <= point20.X)
+                            {
+                                point2.X = bezierPoint[num89].X;
+                                point20.X = bezierPoint[num89].X;
+                            }
+                            if (bezierPoint[num89].X >= point21.X)
+                            {
+                                point.X = bezierPoint[num89].X;
+                                point21.X = bezierPoint[num89].X;
+                            }
+                            if (bezierPoint[num89].Y <= point20.Y)
+                            {
+                                point2.Y = bezierPoint[num89].Y;
+                                point20.Y = bezierPoint[num89].Y;
+                            }
+                            if (bezierPoint[num89].Y >= point21.Y)
+                            {
+                                point.Y = bezierPoint[num89].Y;
+                                point21.Y = bezierPoint[num89].Y;
+                            }
+                        }
+                        int num92 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num93 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        // Zero sizes are raised to 1 so the gradient rectangle is never empty.
+                        if (num92 == 0)
+                        {
+                            num92 = 1;
+                        }
+                        if (num93 == 0)
+                        {
+                            num93 = 1;
+                        }
+                        int x = point2.X;
+                        int y = point2.Y;
+                        if (bezierPoint[2].X < diagramStartPoint.X)
+                        {
+                            x = bezierPoint[2].X;
+                        }
+                        if (bezierPoint[2].Y < diagramStartPoint.Y)
+                        {
+                            y = bezierPoint[2].Y;
+                        }
+                        if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                        {
+                            Rectangle rect = new Rectangle(x, y, num92, num93);
+                            brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            pen7 = new Pen(brush);
+                        }
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics7 = Graphics.FromImage(tempBMP);
+                        graphics7.DrawBezier(pen7, bezierPoint[0], bezierPoint[1], bezierPoint[2], bezierPoint[3]);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics7).Dispose();
+                        SelectToDraw();
+                        bezier = -1;
+                        bezierPoint = new Point[4];
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                    bezier++;
+                    // The snapshot is refreshed on every bezier click, including the first and
+                    // second.
+                    scrollPictureBox.Image = selectPictureBox.Image;
+                }
+                if (sqareRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        // Rectangle outline. A round value of 0 draws a sharp rectangle. Any other
+                        // value draws rounded corners from arcs.
+                        if (roundNumericUpDown.Value == decimal.Zero)
+                        {
+                            int num94 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            int num95 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            if (num94 == 0)
+                            {
+                                num94 = 1;
+                            }
+                            if (num95 == 0)
+                            {
+                                num95 = 1;
+                            }
+                            int x = diagramStartPoint.X;
+                            int y = diagramStartPoint.Y;
+                            // This gradient box is anchored at the first click before x and y are
+                            // normalized. Dragging up or left puts it beside the rectangle rather
+                            // than over it.
+                            if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                            {
+                                Rectangle rect = new Rectangle(x, y, num94, num95);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            {
+                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            }
+                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            {
+                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            }
+
+                            tempBMP = new Bitmap(scrollPictureBox.Image);
+                            Graphics graphics8 = Graphics.FromImage(tempBMP);
+                            (graphics8).DrawRectangle(pen7, x, y, num94, num95);
+                            selectPictureBox.Image = tempBMP;
+                            (graphics8).Dispose();
+                        }
+                        else
+                        {
+                            // 角丸四角形
+                            Point point22 = new Point(0, 0);
+                            Point point23 = new Point(0, 0);
+                            Point point24 = new Point(0, 0);
+                            Point point25 = new Point(0, 0);
+                            GraphicsPath path7 = new GraphicsPath();
+                            int num96 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            int num97 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            if (num96 == 0)
+                            {
+                                num96 = 1;
+                            }
+                            if (num97 == 0)
+                            {
+                                num97 = 1;
+                            }
+
+                            // 描画開始点 (ユーザーが最初にクリックした場所)
+                            int startX = diagramStartPoint.X;
+                            int startY = diagramStartPoint.Y;
+
+                            // 角丸半径
+                            int radius = (int)roundNumericUpDown.Value - 2;
+                            if (radius < 2)
+                            {
+                                radius = 2;
+                            }
+
+                            // 半径が大きすぎるとき修正
+                            if ((radius * 2) > num96)
+                            {
+                                radius = (num96 / 2) - 1;
+                                if (radius < 0) radius = 1;
+                            }
+                            else if ((radius * 2) > num97)
+                            {
+                                radius = (num97 / 2) - 1;
+                                if (radius < 0) radius = 1;
+                            }
+                            if (radius == 0) radius = 1;
+
+                            // The corrected radius is written back to the spinner. The next
+                            // rounded rectangle subtracts 2 again from this value.
+                            roundNumericUpDown.Value = (decimal)radius;
+
+                            // 左上 (開始点)
+                            point22.X = startX;
+                            point22.Y = startY;
+
+                            // 左下
+                            point23.X = point22.X;
+                            point23.Y = point22.Y + num97;
+
+                            // 右上
+                            point24.X = point22.X + num96;
+                            point24.Y = point22.Y;
+
+                            // 右下
+                            point25.X = point23.X + num96;
+                            point25.Y = point23.Y;
+
+                            // GraphicsPath を作って丸い四角形を作る
+                            path7.AddArc(point22.X, point22.Y, radius * 2, radius * 2, 180f, 90f);
+                            path7.AddArc(point24.X - (radius * 2), point24.Y, radius * 2, radius * 2, 270f, 90f);
+                            path7.AddArc(point25.X - (radius * 2), point25.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
+                            path7.AddArc(point23.X, point23.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
+
+                            tempBMP = new Bitmap(scrollPictureBox.Image);
+                            Graphics graphics9 = Graphics.FromImage(tempBMP);
+                            graphics9.DrawPath(pen7, path7);
+                            graphics9.DrawLine(pen7, point22.X, point22.Y + radius, point23.X, point23.Y - radius);
+                            selectPictureBox.Image = tempBMP;
+                            (graphics9).Dispose();
+                        }
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (fillSqareRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        if (roundNumericUpDown.Value == decimal.Zero)
+                        {
+                            // Adding 1 before Abs makes the fill include the clicked end pixel for
+                            // downward and rightward drags. For an upward drag of 5 it gives |−4|
+                            // = 4, one less than the same drag downward.
+                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - (diagramStartPoint.X) + 1));
+                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y + 1));
+                            int x = diagramStartPoint.X;
+                            int y = diagramStartPoint.Y;
+                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            {
+                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            }
+                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            {
+                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            }
+                            if (gradetionCheckBox.Checked)
+                            {
+                                Rectangle rect;
+                                if (overRadioButton.Checked)
+                                {
+                                    rect = new Rectangle(x, y, width, num106);
+                                    brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                }
+                                if (centerRadioButton.Checked)
+                                {
+                                    int num107 = (int)Math.Sqrt(Math.Pow((width / 2), 2.0) + Math.Pow((num106 / 2), 2.0));
+                                    num107++;
+                                    int num108 = int.Parse(gradetionPosLabel.Text);
+                                    GraphicsPath path8 = new GraphicsPath();
+                                    if (!gradeType)
+                                    {
+                                        // The radial gradient covers a circle from the box centre
+                                        // to its corner, so the centre colour does not reach the
+                                        // corners too early.
+                                        rect = new Rectangle((x + (width / 2)) - num107, (y + (num106 / 2)) - num107, (num107 * 2), (num107 * 2));
+                                        path8.AddEllipse(rect);
+                                    }
+                                    else
+                                    {
+                                        rect = new Rectangle(x, y, width, num106);
+                                        path8.AddRectangle(rect);
+                                    }
+                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(path8);
+                                    (pathGradientBrush).CenterPoint = SelectPosToPointF(num108, rect);
+                                    (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                    (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                    PathGradientBrush brush8 = pathGradientBrush;
+                                    brush = brush8;
+                                    path8.Dispose();
+                                }
+                            }
+                            tempBMP = new Bitmap(scrollPictureBox.Image);
+                            Graphics graphics11 = Graphics.FromImage(tempBMP);
+                            (graphics11).RenderingOrigin = new Point(x, y);
+                            (graphics11).FillRectangle(brush, x, y, width, num106);
+                            selectPictureBox.Image = tempBMP;
+                            (graphics11).Dispose();
+                        }
+                        else
+                        {
+                            // 角丸四角を塗りつぶす
+                            Point point26 = new Point(0, 0);
+                            Point point27 = new Point(0, 0);
+                            Point point28 = new Point(0, 0);
+                            Point point29 = new Point(0, 0);
+                            GraphicsPath path9 = new GraphicsPath();
+
+                            // マウスの移動量を計算
+                            int shapeWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            int shapeHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+
+                            if (shapeWidth == 0)
+                            {
+                                shapeWidth = 1;
+                            }
+                            if (shapeHeight == 0)
+                            {
+                                shapeHeight = 1;
+                            }
+
+                            int startX = diagramStartPoint.X;
+                            int startY = diagramStartPoint.Y;
+                            // The full size is the drag size plus 1 and is used only to size the
+                            // radial gradient.
+                            int fullWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X + 1));
+                            int fullHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y + 1));
+
+                            // 角丸半径
+                            int radius = (int)roundNumericUpDown.Value - 2;
+                            if (radius < 2)
+                            {
+                                radius = 2;
+                            }
+
+                            // 半径が大きすぎるとき修正
+                            if ((radius * 2) > shapeWidth)
+                            {
+                                // 高さ、幅の小さいほう
+                                radius = (shapeWidth / 2) - 1;
+                                if (radius < 0)
+                                {
+                                    radius = 1;
+                                }
+                            }
+                            else if ((radius * 2) > shapeHeight)
+                            {
+                                //　高さの小さいほう
+                                radius = (shapeHeight / 2) - 1;
+                                if (radius < 0)
+                                {
+                                    radius = 1;
+                                }
+                            }
+                            if (radius == 0)
+                            {
+                                radius = 1;
+                            }
+                            roundNumericUpDown.Value = (decimal)radius;
+
+                            // 左上 (開始点)
+                            point26.X = startX;
+                            point26.Y = startY;
+
+                            // 左下
+                            point27.X = point26.X;
+                            point27.Y = point26.Y + shapeHeight;
+
+                            // 右上
+                            point28.X = point26.X + shapeWidth;
+                            point28.Y = point26.Y;
+
+                            // 右下
+                            point29.X = point27.X + shapeWidth;
+                            point29.Y = point27.Y;
+
+                            // GraphicsPath を作って丸い四角形を作る
+                            path9.AddArc(point26.X, point26.Y, radius * 2, radius * 2, 180f, 90f);
+                            path9.AddArc(point28.X - (radius * 2), point28.Y, radius * 2, radius * 2, 270f, 90f);
+                            path9.AddArc(point29.X - (radius * 2), point29.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
+                            path9.AddArc(point27.X, point27.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
+
+                            // These adjust only the hatch rendering origin below, using
+                            // cursorPositionX - 2. They do not move the shape, which is always
+                            // anchored at the first click.
+                            if ((((cursorPositionX - 2) * workSize_Width) + num3) < diagramStartPoint.X)
+                            {
+                                startX = ((cursorPositionX - 2) * workSize_Width) + num3;
+                            }
+                            if ((((cursorPositionY - 2) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            {
+                                startY = ((cursorPositionY - 2) * workSize_Height) + num4;
+                            }
+
+                            if (gradetionCheckBox.Checked)
+                            {
+                                Rectangle rect;
+                                if (overRadioButton.Checked)
+                                {
+                                    rect = new Rectangle(diagramStartPoint.X, diagramStartPoint.Y, shapeWidth, shapeHeight);
+                                    brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                }
+                                if (centerRadioButton.Checked)
+                                {
+                                    int num110 = (int)Math.Sqrt(Math.Pow((fullWidth / 2), 2.0) + Math.Pow((fullHeight / 2), 2.0));
+                                    int num111 = int.Parse(gradetionPosLabel.Text);
+                                    GraphicsPath path10 = new GraphicsPath();
+                                    if (!gradeType)
+                                    {
+                                        rect = new Rectangle((diagramStartPoint.X + (shapeWidth / 2)) - num110, (diagramStartPoint.Y + (shapeHeight / 2)) - num110, (num110 * 2), (num110 * 2));
+                                        path10.AddEllipse(rect);
+                                    }
+                                    else
+                                    {
+                                        rect = new Rectangle(diagramStartPoint.X, diagramStartPoint.Y, shapeWidth + 1, shapeHeight + 1);
+                                        path10.AddRectangle(rect);
+                                    }
+
+                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(path10);
+                                    (pathGradientBrush).CenterPoint = SelectPosToPointF(num111, rect);
+                                    (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                    (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                    PathGradientBrush brush9 = pathGradientBrush;
+                                    brush = brush9;
+                                    path10.Dispose();
+                                }
+                            }
+
+                            tempBMP = new Bitmap(scrollPictureBox.Image);
+                            Graphics graphics12 = Graphics.FromImage(tempBMP);
+                            (graphics12).RenderingOrigin = new Point(startX, startY);
+                            (graphics12).FillPath(brush, path9);
+                            graphics12.DrawPath(pen7, path9);
+
+                            // With a linear gradient the right and bottom edges are redrawn over
+                            // the fill. The bottom edge uses a new pen made from the gradient
+                            // brush.
+                            if (overRadioButton.Checked && gradetionCheckBox.Checked)
+                            {
+                                graphics12.DrawLine(pen7, point28.X, point28.Y + radius, point29.X, point29.Y - radius);
+                                pen7 = new Pen(brush);
+                                graphics12.DrawLine(pen7, point27.X + radius, point27.Y, point29.X - radius, point29.Y);
+                            }
+                            selectPictureBox.Image = tempBMP;
+                            (graphics12).Dispose();
+                        }
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (ellipseRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width;
+                        int height;
+                        int x;
+                        int y;
+                        // center off uses the two clicks as opposite corners. center on uses the
+                        // first click as the centre and the second as a corner. The box is twice
+                        // the offset, mirrored as in the shine tool.
+                        if (!center)
+                        {
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            x = diagramStartPoint.X;
+                            y = diagramStartPoint.Y;
+                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            {
+                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            }
+                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            {
+                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            }
+                        }
+                        else
+                        {
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
+                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
+                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
+                            if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                            {
+                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                            }
+                            if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                            {
+                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                            }
+                        }
+                        if (width == 0)
+                        {
+                            width = 1;
+                        }
+                        if (height == 0)
+                        {
+                            height = 1;
+                        }
+                        if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                        {
+                            Rectangle rect = new Rectangle(x, y, width, height);
+                            brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            pen7 = new Pen(brush);
+                        }
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics5 = Graphics.FromImage(tempBMP);
+                        (graphics5).DrawEllipse(pen7, x, y, width, height);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics5).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (fillEllipseRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width;
+                        int height;
+                        int x;
+                        int y;
+                        if (!center)
+                        {
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            x = diagramStartPoint.X;
+                            y = diagramStartPoint.Y;
+                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            {
+                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            }
+                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            {
+                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            }
+                        }
+                        else
+                        {
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
+                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
+                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
+                            if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                            {
+                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                            }
+                            if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                            {
+                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                            }
+                        }
+                        if (gradetionCheckBox.Checked)
+                        {
+                            Rectangle rect;
+                            if (overRadioButton.Checked)
+                            {
+                                // The linear gradient box is padded by 1 px on each side so the
+                                // outline pixels also get gradient colours.
+                                rect = new Rectangle(x - 1, y - 1, width + 2, height + 2);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+                            if (centerRadioButton.Checked)
+                            {
+                                rect = new Rectangle(x, y, width, height);
+                                int num112 = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath path14 = new GraphicsPath();
+                                path14.AddEllipse(rect);
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path14);
+                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num112, rect);
+                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                PathGradientBrush brush12 = pathGradientBrush;
+                                brush = brush12;
+                                pen7 = new Pen(secondColorButton.BackColor);
+                                path14.Dispose();
+                            }
+                        }
+
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics10 = Graphics.FromImage(tempBMP);
+                        (graphics10).RenderingOrigin = new Point(x, y);
+                        // The outline is drawn before the fill, so the fill paints over the inner
+                        // half of the outline.
+                        graphics10.DrawEllipse(pen7, x, y, width, height);
+                        graphics10.FillEllipse(brush, x, y, width, height);
+                        selectPictureBox.Image = tempBMP;
+                        graphics10.Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                // Text tool. The text is drawn at window-local coordinates onto a tile-sized
+                // bitmap, which is then scaled onto the current window in the image. The order is
+                // shadow, then eight-way frame, then the main text, so each layer covers the one
+                // before.
+                if (stringCheckBox.Checked)
+                {
+                    if (!strOK)
+                    {
+                        // strOK must be set before text can be stamped. Otherwise the click
+                        // returns without the final refresh.
+                        return;
+                    }
+                    int x = (cursorPositionX - 1) * workSize_Width;
+                    int y = (cursorPositionY - 1) * workSize_Height;
+                    int num117 = (int)shadowNumeric.Value;
+
+                    StringFormat tf40 = new StringFormat();
+                    (tf40).LineAlignment = StringAlignment.Near;
+                    StringFormat tf41 = tf40;
+
+                    Brush brush10 = new SolidBrush(shadowColorPanel.BackColor);
+                    Brush brush11 = new SolidBrush(frameColorPanel.BackColor);
+                    scrollPictureBox.Image = selectPictureBox.Image;
+                    diagramStartPoint = new Point(num3, num4);
+                    // Empty text shows a warning and returns before any bitmaps are created.
+                    if (textBox.Text == "")
+                    {
+                        MessageBox.Show("文字を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
+                    selectBMP = new Bitmap(selectPictureBox.Image);
+                    // This assumes the tile bitmap matches the window size. DrawImage then
+                    // stretches it to workSize_Width by workSize_Height.
+                    Bitmap image = new Bitmap(tilePictureBox.BackgroundImage.Width, tilePictureBox.BackgroundImage.Height, PixelFormat.Format32bppArgb);
+                    Graphics graphics13 = Graphics.FromImage(selectBMP);
+                    Graphics graphics14 = Graphics.FromImage(image);
+                    (graphics14).RenderingOrigin = new Point(diagramStartPoint.X, diagramStartPoint.Y);
+
+                    if (shadowCheckBox.Checked)
+                    {
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush10, (float)(diagramStartPoint.X + num117), (float)(diagramStartPoint.Y + num117));
+                    }
+
+                    if (frameCheckBox.Checked)
+                    {
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)diagramStartPoint.Y, tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y - 1), tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)diagramStartPoint.Y, tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y + 1), tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y + 1), tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y - 1), tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y - 1), tf41);
+                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y + 1), tf41);
+                    }
+                    if (gradetionCheckBox.Checked)
+                    {
+                        SizeF tf42;
+                        PointF layoutRectangle;
+                        RectangleF rectf;
+                        if (overRadioButton.Checked)
+                        {
+                            tf42 = (graphics14).MeasureString(textBox.Text, fontDialog.Font);
+                            layoutRectangle = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                            rectf = new RectangleF(layoutRectangle, tf42);
+                            brush = new LinearGradientBrush(rectf, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                        }
+                        if (centerRadioButton.Checked)
+                        {
+                            tf42 = (graphics14).MeasureString(textBox.Text, fontDialog.Font);
+                            layoutRectangle = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                            rectf = new RectangleF(layoutRectangle, tf42);
+                            int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                            GraphicsPath path11 = new GraphicsPath();
+                            (path11).AddEllipse(rectf);
+                            PathGradientBrush pathGradientBrush = new PathGradientBrush(path11);
+                            (pathGradientBrush).CenterPoint = SelectPosToPointF2(centerPosValue, rectf);
+                            (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                            (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                            PathGradientBrush brush14 = pathGradientBrush;
+                            brush = brush14;
+                            path11.Dispose();
+                        }
+                    }
+                    (graphics14).DrawString(textBox.Text, fontDialog.Font, brush, (float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                    (graphics13).DrawImage(image, x, y, workSize_Width, workSize_Height);
+                    selectPictureBox.Image = selectBMP;
+                    (graphics14).Dispose();
+                    (graphics13).Dispose();
+                    image.Dispose();
+                    SelectToDraw();
+                    diagramStart = false;
+                    SaveCurrentImage();
+                }
+                // Regular polygon or star outline. The first click sets the centre. The second
+                // click gives the radius as the larger of the x and y offsets.
+                if (nkakuRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else if (starCheckBox.Checked)
+                    {
+                        // 星多角形
+                        int num113 = (int)cornerNumericUpDown.Value;
+                        starPoint = new PointF[num113 * 2];
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num116 = (num114 > num115) ? num114 : num115;
+                        // dent is in tenths of the radius. For example, radius 20 with dent 4
+                        // gives an inner radius of 8. The integer product with dent is divided
+                        // before conversion to float, so fractions are truncated. A triangle
+                        // always uses 15%.
+                        float num118 = num116 * dent / 10;
+                        if (num113 == 3)
+                        {
+                            num118 = num116 * 0.15f;
+                        }
+                        int num119 = 0;
+                        PointF tf = new PointF(0f, 0f);
+                        PointF tf2 = new PointF(0f, 0f);
+                        // The vertex step angle, truncated to whole degrees. For example, 7 points
+                        // give 51° instead of 51.43°, so the star closes slightly off.
+                        float num120 = 360 / num113;
+                        float num121 = ((num113 % 2) == 0) ? (90f + (num120 / 2f)) : ((90f - (num120 / 2f)) + (num120 / 2f));
+                        float num122 = num120 * 0.01745f;
+                        float num123 = num121 * 0.01745f;
+                        float num124 = num122 / 2f;
+                        int width = num116 * 2;
+                        int height = num116 * 2;
+                        int x = diagramStartPoint.X - num116;
+                        int y = diagramStartPoint.Y - num116;
+                        if (width == 0)
+                        {
+                            width = 1;
+                        }
+                        if (height == 0)
+                        {
+                            height = 1;
+                        }
+                        if (gradetionCheckBox.Checked && overRadioButton.Checked)
+                        {
+                            Rectangle rect = new Rectangle(x, y, width, height);
+                            brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            pen7 = new Pen(brush);
+                        }
+                        ClearDotArea();
+
+                        Rectangle rectangle9 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                        selectBMP = new Bitmap(selectPictureBox.Image);
+                        Graphics graphics9 = Graphics.FromImage(selectBMP);
+                        graphics9.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle9, GraphicsUnit.Pixel);
+                        for (float num126 = num123; num126 <= num123 + (num122 * num113) - 0.1f; num126 += num122)
+                        {
+                            tf.X = (float)(diagramStartPoint.X + (num118 * Math.Cos(num126)));
+                            tf.Y = (float)(diagramStartPoint.Y + (num118 * Math.Sin(num126)));
+                            tf2.X = (float)(diagramStartPoint.X + (num116 * Math.Cos(num126 - num124)));
+                            tf2.Y = (float)(diagramStartPoint.Y + (num116 * Math.Sin(num126 - num124)));
+                            starPoint[num119] = tf2;
+                            starPoint[num119 + 1] = tf;
+                            num119 += 2;
+                        }
+                        graphics9.DrawPolygon(pen7, starPoint);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics9).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                    else
+                    {
+                        // 多角形
+                        int num125 = (int)cornerNumericUpDown.Value;
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num116 = (num114 > num115) ? num114 : num115;
+                        // sin 0 = 0 and cos 0 = 1, so the first vertex sits straight above the
+                        // centre at distance num116. It is then clamped into the window.
+                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
+                        if (x < ((cursorPositionX - 1) * workSize_Width))
+                        {
+                            x = (cursorPositionX - 1) * workSize_Width;
+                        }
+                        if (y < ((cursorPositionY - 1) * workSize_Height))
+                        {
+                            y = (cursorPositionY - 1) * workSize_Height;
+                        }
+                        int width = num116 * 2;
+                        int height = num116 * 2;
+                        int num128 = diagramStartPoint.X - num116;
+                        int num129 = diagramStartPoint.Y - num116;
+                        if (width == 0)
+                        {
+                            width = 1;
+                        }
+                        if (height == 0)
+                        {
+                            height = 1;
+                        }
+                        if (gradetionCheckBox.Checked)
+                        {
+                            Rectangle rect;
+                            if (overRadioButton.Checked)
+                            {
+                                rect = new Rectangle(num128, num129, width, height);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+                            if (centerRadioButton.Checked)
+                            {
+                                rect = new Rectangle(num128, num129, width, height);
+                                int num130 = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath path12 = new GraphicsPath();
+                                path12.AddEllipse(rect);
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path12);
+                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
+                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                PathGradientBrush brush16 = pathGradientBrush;
+                                brush = brush16;
+                                pen7 = new Pen(brush);
+                                path12.Dispose();
+                            }
+                        }
+
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics15 = Graphics.FromImage(tempBMP);
+
+                        // Steps around the circle by 2π/n up to 6.3, just past 2π, so the last
+                        // segment closes back near the top vertex. Every vertex is clamped into
+                        // the visible window, so a shape spilling over the edge is flattened along
+                        // it.
+                        for (float num131 = 0f; num131 < 6.3f; num131 += (float)(6.2831853071795862 / num125))
+                        {
+                            float num132 = (float)(diagramStartPoint.X + (num116 * Math.Sin(num131)));
+                            float num133 = (float)(diagramStartPoint.Y - (num116 * Math.Cos(num131)));
+                            if (num132 < ((cursorPositionX - 1) * workSize_Width))
+                            {
+                                num132 = (cursorPositionX - 1) * workSize_Width;
+                            }
+                            if (num133 < ((cursorPositionY - 1) * workSize_Height))
+                            {
+                                num133 = (cursorPositionY - 1) * workSize_Height;
+                            }
+                            if (num132 > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
+                            {
+                                num132 = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
+                            }
+                            if (num133 > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
+                            {
+                                num133 = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
+                            }
+                            graphics15.DrawLine(pen7, x, y, num132, num133);
+                            x = num132;
+                            y = num133;
+                        }
+                        selectPictureBox.Image = tempBMP;
+                        (graphics15).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+
+                if (fillNkakuRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else if (starCheckBox.Checked)
+                    {
+                        // 星多角形
+                        int num113 = (int)cornerNumericUpDown.Value;
+                        starPoint = new PointF[num113 * 2];
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num116 = (num114 > num115) ? num114 : num115;
+                        float num118 = num116 * dent / 10;
+                        if (num113 == 3)
+                        {
+                            num118 = num116 * 0.15f;
+                        }
+                        int num119 = 0;
+                        PointF tf = new PointF(0f, 0f);
+                        PointF tf2 = new PointF(0f, 0f);
+                        float num120 = 360 / num113;
+                        float num121 = ((num113 % 2) == 0) ? (90f + (num120 / 2f)) : ((90f - (num120 / 2f)) + (num120 / 2f));
+                        float num122 = num120 * 0.01745f;
+                        float num123 = num121 * 0.01745f;
+                        float num124 = num122 / 2f;
+                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
+
+                        if (x < ((cursorPositionX - 1) * workSize_Width))
+                        {
+                            x = (cursorPositionX - 1) * workSize_Width;
+                        }
+                        if (y < ((cursorPositionY - 1) * workSize_Height))
+                        {
+                            y = (cursorPositionY - 1) * workSize_Height;
+                        }
+                        int width = num116 * 2;
+                        int height = num116 * 2;
+                        int num128 = diagramStartPoint.X - num116;
+                        int num129 = diagramStartPoint.Y - num116;
+                        if (width == 0)
+                        {
+                            width = 1;
+                        }
+                        if (height == 0)
+                        {
+                            height = 1;
+                        }
+
+                        ClearDotArea();
+                        Rectangle rectangle9 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                        selectBMP = new Bitmap(selectPictureBox.Image);
+                        Graphics graphics9 = Graphics.FromImage(selectBMP);
+                        graphics9.RenderingOrigin = new Point(num128, num129);
+
+                        // スクロールビットマップをselectBMPに描画
+                        graphics9.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle9, GraphicsUnit.Pixel);
+                        for (float num126 = num123; num126 <= num123 + (num122 * num113) - 0.1f; num126 += num122)
+                        {
+                            tf.X = (float)(diagramStartPoint.X + (num118 * Math.Cos(num126)));
+                            tf.Y = (float)(diagramStartPoint.Y + (num118 * Math.Sin(num126)));
+                            tf2.X = (float)(diagramStartPoint.X + (num116 * Math.Cos(num126 - num124)));
+                            tf2.Y = (float)(diagramStartPoint.Y + (num116 * Math.Sin(num126 - num124)));
+                            starPoint[num119] = tf2;
+                            starPoint[num119 + 1] = tf;
+                            num119 += 2;
+                        }
+
+                        if (gradetionCheckBox.Checked)
+                        {
+                            Rectangle rect;
+
+                            if (overRadioButton.Checked)
+                            {
+                                rect = new Rectangle(num128, num129, width, height);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+
+                            if (centerRadioButton.Checked)
+                            {
+                                int num130 = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath path13 = new GraphicsPath();
+                                // Radial gradient box for the star. It starts at the clamped top
+                                // vertex, so its left edge is centre − radius and its top is the
+                                // clamped top.
+                                rect = new Rectangle((int)x - num116, (int)y, width, height);
+                                if (!gradeType)
+                                {
+                                    path13.AddEllipse(rect);
+                                }
+                                else
+                                {
+                                    path13.AddPolygon(starPoint);
+                                }
+
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path13);
+                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
+                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                PathGradientBrush brush16 = pathGradientBrush;
+                                brush = brush16;
+                                pen7 = new Pen(brush);
+                                path13.Dispose();
+                            }
+                        }
+
+                        // 星型を描画
+                        graphics9.FillPolygon(brush, starPoint);
+                        graphics9.DrawPolygon(pen7, starPoint);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics9).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                    else
+                    {
+                        // 塗りつぶし多角形
+                        int num125 = (int)cornerNumericUpDown.Value;
+                        // One extra slot repeats the first vertex, so the polygon is explicitly
+                        // closed.
+                        PointF[] pfArray = new PointF[num125 + 1];
+                        int counter = 0;
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num116 = (num114 > num115) ? num114 : num115;
+                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
+                        int width = num116 * 2;
+                        int height = num116 * 2;
+                        int num128 = diagramStartPoint.X - num116;
+                        int num129 = diagramStartPoint.Y - num116;
+                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        {
+                            num128 = ((cursorPositionX - 1) * workSize_Width) + num3;
+                        }
+                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        {
+                            num129 = ((cursorPositionY - 1) * workSize_Height) + num4;
+                        }
+
+                        // 頂点の計算 (可視範囲内に限定)
+                        for (float angle = 0f; angle < 6.3f; angle += (float)(6.2831853071795862 / num125))
+                        {
+                            float num132 = (float)(diagramStartPoint.X + (num116 * Math.Sin(angle)));
+                            float num133 = (float)(diagramStartPoint.Y - (num116 * Math.Cos(angle)));
+                            if (num132 < ((cursorPositionX - 1) * workSize_Width))
+                            {
+                                num132 = (cursorPositionX - 1) * workSize_Width;
+                            }
+                            if (num133 < ((cursorPositionY - 1) * workSize_Height))
+                            {
+                                num133 = (cursorPositionY - 1) * workSize_Height;
+                            }
+                            if (num132 > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
+                            {
+                                num132 = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
+                            }
+                            if (num133 > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
+                            {
+                                num133 = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
+                            }
+                            pfArray[counter] = new PointF(num132, num133);
+                            counter++;
+                        }
+                        pfArray[num125] = pfArray[0];
+
+                        if (gradetionCheckBox.Checked)
+                        {
+                            Rectangle rect;
+
+                            if (overRadioButton.Checked)
+                            {
+                                rect = new Rectangle(num128 - 1, num129, width, height);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                pen7 = new Pen(brush);
+                            }
+
+                            if (centerRadioButton.Checked)
+                            {
+                                rect = new Rectangle((int)x - num116, (int)y, width, height);
+                                int num130 = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath path13 = new GraphicsPath();
+                                if (!gradeType)
+                                {
+                                    path13.AddEllipse(rect);
+                                }
+                                else
+                                {
+                                    path13.AddPolygon(pfArray);
+                                }
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path13);
+                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
+                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
+                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
+                                PathGradientBrush brush16 = pathGradientBrush;
+                                brush = brush16;
+                                pen7 = new Pen(secondColorButton.BackColor);
+                                path13.Dispose();
+                            }
+                        }
+
+                        tempBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics16 = Graphics.FromImage(tempBMP);
+                        graphics16.RenderingOrigin = new Point(num128, num129);
+
+                        // 多角形を描画し選択画像に取り込む
+                        graphics16.FillPolygon(brush, pfArray);
+                        graphics16.DrawPolygon(pen7, pfArray);
+                        selectPictureBox.Image = tempBMP;
+                        (graphics16).Dispose();
+                        SelectToDraw();
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                // Spiral stamp. The second click places the spiral image at the clicked point,
+                // scaled to the chosen size and pushed back inside the window if it would overflow
+                // the right or bottom edge.
+                if (spiralRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width = (int)sizeNumericUpDown.Value;
+                        int height = (int)sizeNumericUpDown.Value;
+                        int x = (cursorPositionX - 1) * workSize_Width + num3;
+                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        ClearDotArea();
+                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        // Shifted left so the stamp's right edge meets the window edge. A stamp
+                        // wider than the window then starts before the window.
+                        if ((x + width) > num136)
+                        {
+                            x = num136 - width;
+                        }
+                        if ((y + height) > num137)
+                        {
+                            y = num137 - height;
+                        }
+                        Rectangle rect = new Rectangle(x, y, width, height);
+
+                        selectBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics17 = Graphics.FromImage(selectBMP);
+                        graphics17.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics17).Dispose();
+                        SelectToDraw();
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = false;
+                        spiral = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (screwRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width = (int)sizeNumericUpDown.Value;
+                        int height = (int)sizeNumericUpDown.Value;
+                        int x = (cursorPositionX - 1) * workSize_Width + num3;
+                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        ClearDotArea();
+                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > num136)
+                        {
+                            x = num136 - width;
+                        }
+                        if ((y + height) > num137)
+                        {
+                            y = num137 - height;
+                        }
+                        Rectangle rect = new Rectangle(x, y, width, height);
+
+                        selectBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics18 = Graphics.FromImage(selectBMP);
+                        graphics18.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics18).Dispose();
+                        SelectToDraw();
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (spirographRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width = (int)sizeNumericUpDown.Value;
+                        int height = (int)sizeNumericUpDown.Value;
+                        int x = (cursorPositionX - 1) * workSize_Width + num3;
+                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        ClearDotArea();
+                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > num136)
+                        {
+                            x = num136 - width;
+                        }
+                        if ((y + height) > num137)
+                        {
+                            y = num137 - height;
+                        }
+                        Rectangle rect = new Rectangle(x, y, width, height);
+                        // If the copy fails, selectBMP keeps its previous bitmap and the stamp is
+                        // drawn onto that.
+                        try
+                        {
+                            selectBMP = new Bitmap(scrollPictureBox.Image);
+                        }
+                        catch
+                        {
+                        }
+
+                        Graphics graphics19 = Graphics.FromImage(selectBMP);
+                        graphics19.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics19).Dispose();
+                        SelectToDraw();
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (timberRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        // Polygon-image stamps (timber and corn) use sizePNumericUpDown and
+                        // polygonPictureBox. The spiral stamps use sizeNumericUpDown and
+                        // spiralPictureBox.
+                        int width = (int)sizePNumericUpDown.Value;
+                        int height = (int)sizePNumericUpDown.Value;
+                        int x = (cursorPositionX - 1) * workSize_Width + num3;
+                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > num144)
+                        {
+                            x = num144 - width;
+                        }
+                        if ((y + height) > num145)
+                        {
+                            y = num145 - height;
+                        }
+                        ClearDotArea();
+                        Rectangle rect = new Rectangle(x, y, width, height);
+
+                        selectBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics20 = Graphics.FromImage(selectBMP);
+                        graphics20.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics20).Dispose();
+                        SelectToDraw();
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+                if (cornRadioButton.Checked)
+                {
+                    if (!diagramStart)
+                    {
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = true;
+                    }
+                    else
+                    {
+                        int width = (int)sizePNumericUpDown.Value;
+                        int height = (int)sizePNumericUpDown.Value;
+                        int x = (cursorPositionX - 1) * workSize_Width + num3;
+                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > num144)
+                        {
+                            x = num144 - width;
+                        }
+                        if ((y + height) > num145)
+                        {
+                            y = num145 - height;
+                        }
+                        ClearDotArea();
+                        Rectangle rect = new Rectangle(x, y, width, height);
+
+                        selectBMP = new Bitmap(scrollPictureBox.Image);
+                        Graphics graphics21 = Graphics.FromImage(selectBMP);
+                        graphics21.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        selectPictureBox.Image = selectBMP;
+                        (graphics21).Dispose();
+                        SelectToDraw();
+                        scrollPictureBox.Image = selectPictureBox.Image;
+                        diagramStart = false;
+                        SaveCurrentImage();
+                    }
+                }
+            }
+            // The gear stamp runs for any button while gear is set. It is drawn at natural size
+            // with its top-left at the clicked image pixel, then the tool buttons are reset and
+            // the pencil is selected.
+            if (gear)
+            {
+                selectBMP = new Bitmap(selectPictureBox.Image);
+
+                Graphics graphics22 = Graphics.FromImage(selectBMP);
+                graphics22.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                selectPictureBox.Image = selectBMP;
+                (graphics22).Dispose();
+                SelectToDraw();
+                scrollPictureBox.Image = selectPictureBox.Image;
+                ButtonClear();
+                dotRadioButton.Checked = true;
+                diagramStart = false;
+                SaveCurrentImage();
+            }
+            if (e.Button == MouseButtons.Middle)
+            {
+                Bitmap bitmap12 = new Bitmap(drawPictureBox.Image);
+                int num149 = drawPictureBox.Width / workSize_Width;
+                int num150 = drawPictureBox.Height / workSize_Height;
+                int num151 = 0;
+                int num152 = 0;
+                // Screen grid-line positions are multiples of the cell size. A middle click
+                // exactly on one of them returns, so a grid line's colour is never picked.
+                for (int num153 = num149; num153 <= drawPictureBox.Width; num153 += num)
+                {
+                    if (num151 < workSize_Width)
+                    {
+                        if (num153 == e.X)
+                        {
+                            return;
+                        }
+                    }
+                    num151++;
+                }
+                for (int num154 = num150; num154 <= drawPictureBox.Height; num154 += num2)
+                {
+                    if (num152 < workSize_Height)
+                    {
+                        if (num154 == e.Y)
+                        {
+                            return;
+                        }
+                    }
+                    num152++;
+                }
+                // The colour is sampled from the zoomed screen bitmap, not from the image, so it
+                // is the colour as displayed.
+                Color color11 = bitmap12.GetPixel(e.X, e.Y);
+                foreColorPanel.BackColor = color11; // 描画色変更
+                DrawPatternPanel();
+                bitmap12.Dispose();
+            }
+            if (e.Button == MouseButtons.Right)
+            {
+                // A right click with the pencil paints the cell in the background colour. On
+                // screen the cell is filled inset by 1 px so the grid line stays visible. In the
+                // image the pixel is set to the same colour.
+                if (dotRadioButton.Checked)
+                {
+                    // The image is saved both before and after the change.
+                    SaveCurrentImage();
+                    Color transparent = backColorPanel.BackColor;
+                    // With a transparent background the screen copy is not painted. The image
+                    // pixel is set to transparent and SelectToDraw refreshes the view.
+                    if (transparent != Color.Transparent)
+                    {
+                        SolidBrush brush17 = new SolidBrush(transparent);
+                        Bitmap image = new Bitmap(num, num2, PixelFormat.Format32bppArgb);
+                        drawBMP = new Bitmap(drawPictureBox.Image);
+
+                        Graphics graphics23 = Graphics.FromImage(image);
+                        graphics23.FillRectangle(brush17, 0, 0, num, num2);
+                        (graphics23).Dispose();
+                        Graphics graphics24 = Graphics.FromImage(drawBMP);
+                        // The cell is offset by 1 and shrunk by 1 so the grid line on its left and
+                        // top edges is not painted over.
+                        graphics24.DrawImage(image, cellX + 1, cellY + 1, num - 1, num2 - 1);
+                        drawPictureBox.Image = drawBMP;
+                        (graphics24).Dispose();
+                        image.Dispose();
+                        drawBMP = new Bitmap(selectPictureBox.Image);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                    }
+                    else
+                    {
+                        drawBMP = new Bitmap(selectPictureBox.Image);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                    }
+                    selectPictureBox.Image = drawBMP;
+                    SelectToDraw();
+                    SaveCurrentImage();
+                }
+                // A right click in the middle of any two-click shape cancels it. The image is
+                // restored from the snapshot and the bezier state is reset, so the half-drawn
+                // preview is dropped.
+                if (diagramStart)
+                {
+                    bezier = 0;
+                    bezierPoint = new Point[4];
+                    tempBMP = new Bitmap(scrollPictureBox.Image);
+                    selectPictureBox.Image = tempBMP;
+                    diagramStart = false;
+                    SelectToDraw();
+                }
+            }
+            // Every path that gets here refreshes the zoomed view and the tile preview. Early
+            // returns skip this step.
+            SelectToDraw();
+            CutToTile();
+        }
+    }
+}
