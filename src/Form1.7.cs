@@ -139,7 +139,7 @@ namespace dotPicDraw
 
 		private void OpenToolStripButton_Click(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.DialogResult result=this.openFileDialog.ShowDialog();
+			System.Windows.Forms.DialogResult result=this.startFile!=null?System.Windows.Forms.DialogResult.OK:this.openFileDialog.ShowDialog();
 			if(result==System.Windows.Forms.DialogResult.OK)
 			{
 				if(this.openFileDialog.FileName=="")
@@ -754,10 +754,10 @@ namespace dotPicDraw
 
 		private void アイコン保存ToolStripMenuItem1_Click(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.DialogResult save_result=this.partSaveFileDialog.ShowDialog();
+			System.Windows.Forms.DialogResult save_result=this.icoSaveFileDialog.ShowDialog();
 			if(save_result==System.Windows.Forms.DialogResult.OK)
 			{
-				if(this.partSaveFileDialog.FileName=="")
+				if(this.icoSaveFileDialog.FileName=="")
 				{
 					System.Windows.Forms.MessageBox.Show("画像ファイル名が入力されていません。","警告",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				}
@@ -765,9 +765,9 @@ namespace dotPicDraw
 				{
 					// Saves the tile in GDI+'s icon format. donotSave is cleared just as it is for
 					// PNG.
-					this.tilePictureBox.BackgroundImage.Save(this.partSaveFileDialog.FileName    ,ImageFormat.Icon);
+					this.tilePictureBox.BackgroundImage.Save(this.icoSaveFileDialog.FileName    ,ImageFormat.Icon);
 					donotSave=false;
-					this.openFileDialog.FileName=this.partSaveFileDialog.FileName;
+					this.openFileDialog.FileName=this.icoSaveFileDialog.FileName;
 				}
 			}
 		}

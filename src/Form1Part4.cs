@@ -17,7 +17,7 @@ namespace dotPicDraw
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			前に戻すToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
 			前に戻すToolStripMenuItem.Text = "元に戻す(&U)";
-			前に戻すToolStripMenuItem.Click += new System.EventHandler(this.前に戻すToolStripMenuItem_Click);
+			前に戻すToolStripMenuItem.Click += new System.EventHandler(this.UndoToolStripButton_Click);
 			// 
 			// やり直すToolStripMenuItem
 			// 
@@ -26,7 +26,7 @@ namespace dotPicDraw
 			やり直すToolStripMenuItem.Name = "やり直すToolStripMenuItem";
 			やり直すToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
 			やり直すToolStripMenuItem.Text = "やり直す(&R)";
-			やり直すToolStripMenuItem.Click += new System.EventHandler(this.やり直すToolStripMenuItem_Click);
+			やり直すToolStripMenuItem.Click += new System.EventHandler(this.RedoToolStripButton_Click);
 			// 
 			// toolStripSeparator1
 			// 
@@ -39,7 +39,7 @@ namespace dotPicDraw
 			コピーToolStripMenuItem.Name = "コピーToolStripMenuItem";
 			コピーToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
 			コピーToolStripMenuItem.Text = "コピー(&C)";
-			コピーToolStripMenuItem.Click += new System.EventHandler(this.コピーToolStripMenuItem_Click);
+			コピーToolStripMenuItem.Click += new System.EventHandler(this.CopyToolStripButton_Click);
 			// 
 			// 貼付けToolStripMenuItem
 			// 
@@ -48,7 +48,7 @@ namespace dotPicDraw
 			貼付けToolStripMenuItem.Name = "貼付けToolStripMenuItem";
 			貼付けToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
 			貼付けToolStripMenuItem.Text = "貼付け(&P)";
-			貼付けToolStripMenuItem.Click += new System.EventHandler(this.貼付けToolStripMenuItem_Click);
+			貼付けToolStripMenuItem.Click += new System.EventHandler(this.PasteToolStripButton_Click);
 			// 
 			// 設定ToolStripMenuItem
 			// 
@@ -74,7 +74,7 @@ namespace dotPicDraw
 			左右反転ToolStripMenuItem.Name = "左右反転ToolStripMenuItem";
 			左右反転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			左右反転ToolStripMenuItem.Text = "左右反転(&H)";
-			左右反転ToolStripMenuItem.Click += new System.EventHandler(this.左右反転ToolStripMenuItem_Click);
+			左右反転ToolStripMenuItem.Click += new System.EventHandler(this.LrToolStripButton_Click);
 			// 
 			// 上下反転ToolStripMenuItem
 			// 
@@ -82,7 +82,7 @@ namespace dotPicDraw
 			上下反転ToolStripMenuItem.Name = "上下反転ToolStripMenuItem";
 			上下反転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			上下反転ToolStripMenuItem.Text = "上下反転(&U)";
-			上下反転ToolStripMenuItem.Click += new System.EventHandler(this.上下反転ToolStripMenuItem_Click);
+			上下反転ToolStripMenuItem.Click += new System.EventHandler(this.UdToolStripButton_Click);
 			// 
 			// toolStripSeparator5
 			// 
@@ -95,7 +95,7 @@ namespace dotPicDraw
 			左９０度回転ToolStripMenuItem.Name = "左９０度回転ToolStripMenuItem";
 			左９０度回転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			左９０度回転ToolStripMenuItem.Text = "左９０度回転(&L)";
-			左９０度回転ToolStripMenuItem.Click += new System.EventHandler(this.左９０度回転ToolStripMenuItem_Click);
+			左９０度回転ToolStripMenuItem.Click += new System.EventHandler(this.L90ToolStripButton_Click);
 			// 
 			// 右９０度回転ToolStripMenuItem
 			// 
@@ -103,7 +103,7 @@ namespace dotPicDraw
 			右９０度回転ToolStripMenuItem.Name = "右９０度回転ToolStripMenuItem";
 			右９０度回転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			右９０度回転ToolStripMenuItem.Text = "右９０度回転(&R)";
-			右９０度回転ToolStripMenuItem.Click += new System.EventHandler(this.右９０度回転ToolStripMenuItem_Click);
+			右９０度回転ToolStripMenuItem.Click += new System.EventHandler(this.R90ToolStripButton_Click);
 			// 
 			// toolStripSeparator6
 			// 
@@ -116,7 +116,7 @@ namespace dotPicDraw
 			左鏡面ToolStripMenuItem.Name = "左鏡面ToolStripMenuItem";
 			左鏡面ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			左鏡面ToolStripMenuItem.Text = "左鏡面(&M)";
-			左鏡面ToolStripMenuItem.Click += new System.EventHandler(this.左鏡面ToolStripMenuItem_Click);
+			左鏡面ToolStripMenuItem.Click += new System.EventHandler(this.LmToolStripButton_Click);
 			// 
 			// 上鏡面ToolStripMenuItem
 			// 
@@ -124,7 +124,7 @@ namespace dotPicDraw
 			上鏡面ToolStripMenuItem.Name = "上鏡面ToolStripMenuItem";
 			上鏡面ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			上鏡面ToolStripMenuItem.Text = "上鏡面(&N)";
-			上鏡面ToolStripMenuItem.Click += new System.EventHandler(this.上鏡面ToolStripMenuItem_Click);
+			上鏡面ToolStripMenuItem.Click += new System.EventHandler(this.UmToolStripButton_Click);
 			// 
 			// toolStripSeparator8
 			// 
@@ -137,7 +137,7 @@ namespace dotPicDraw
 			左自由角度回転ToolStripMenuItem.Name = "左自由角度回転ToolStripMenuItem";
 			左自由角度回転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			左自由角度回転ToolStripMenuItem.Text = "左自由角度回転";
-			左自由角度回転ToolStripMenuItem.Click += new System.EventHandler(this.左自由角度回転ToolStripMenuItem_Click);
+			左自由角度回転ToolStripMenuItem.Click += new System.EventHandler(this.L45ToolStripButton_Click);
 			// 
 			// 右自由角度回転ToolStripMenuItem
 			// 
@@ -145,7 +145,7 @@ namespace dotPicDraw
 			右自由角度回転ToolStripMenuItem.Name = "右自由角度回転ToolStripMenuItem";
 			右自由角度回転ToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 			右自由角度回転ToolStripMenuItem.Text = "右自由角度回転";
-			右自由角度回転ToolStripMenuItem.Click += new System.EventHandler(this.右自由角度回転ToolStripMenuItem_Click);
+			右自由角度回転ToolStripMenuItem.Click += new System.EventHandler(this.R45ToolStripButton_Click);
 			// 
 			// ヘルプToolStripMenuItem
 			// 

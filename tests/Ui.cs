@@ -1,0 +1,142 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using dotPicDraw;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace dotPicDraw.Tests
+{
+    /// <summary>
+    /// Drives the editor the way a user does: controls raise their own events, so the designer's
+    /// wiring runs too. Modal boxes are answered from a timer while they wait.
+    /// </summary>
+    public abstract class FormTest : IDisposable
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        protected readonly Form1 form;
+
+        protected FormTest() : this(new string[0]) { }
+
+        protected FormTest(string[] args)
+        {
+            form = new Form1(args);
+            form.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            Set("donotSave", false);
+            form.Close();
+            form.Dispose();
+        }
+
+        protected T Get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, Any).GetValue(form);
+        }
+
+        protected void Set(string name, object value)
+        {
+            typeof(Form1).GetField(name, Any).SetValue(form, value);
+        }
+
+        protected object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, Any).Invoke(form, args);
+        }
+
+        protected static void Raise(object target, string method, EventArgs e)
+        {
+            target.GetType().GetMethod(method, Any, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+        }
+
+        /// <summary>Clicks a control of the form by its field name.</summary>
+        protected void Click(string control)
+        {
+            object target = Get<object>(control);
+            if (target is ToolStripItem item)
+            {
+                item.PerformClick();
+            }
+            else
+            {
+                Raise(target, "OnClick", EventArgs.Empty);
+            }
+        }
+
+        protected void Mouse(string control, string what, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            Raise(Get<Control>(control), what, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        /// <summary>Presses a button of the zoomed view on the cell (x, y) of the window.</summary>
+        protected void Dot(int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            int unit = Cell;
+            Mouse("drawPictureBox", "OnMouseMove", x * unit + unit / 2, y * unit + unit / 2);
+            Mouse("drawPictureBox", "OnMouseDown", x * unit + unit / 2, y * unit + unit / 2, button);
+        }
+
+        protected int Cell
+        {
+            get { return Get<PictureBox>("drawPictureBox").Width / Get<int>("workSize_Width"); }
+        }
+
+        protected Bitmap Picture
+        {
+            get { return (Bitmap)Get<PictureBox>("selectPictureBox").Image; }
+        }
+
+        protected Color Pixel(int x, int y)
+        {
+            return Picture.GetPixel(x, y);
+        }
+
+        protected void SetNumber(string control, decimal value)
+        {
+            Get<NumericUpDown>(control).Value = value;
+        }
+
+        /// <summary>Runs an action that opens modal windows, answering each as it opens.</summary>
+        protected static void Answering(Action action, params Action<Form>[] answers)
+        {
+            int next = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !(f is Form1));
+                if (dialog != null && next < answers.Length)
+                {
+                    answers[next++](dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.Equal(answers.Length, next);
+        }
+
+        protected static Action<Form> Reply(DialogResult result)
+        {
+            return dialog => dialog.DialogResult = result;
+        }
+
+        /// <summary>Sets a colour or file dialog's answer before it opens, then accepts it.</summary>
+        protected static Action<Form> Accept
+        {
+            get { return dialog => dialog.DialogResult = DialogResult.OK; }
+        }
+    }
+}
