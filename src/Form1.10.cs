@@ -105,10 +105,8 @@ namespace dotPicDraw
         //********** グラデーション色1 **********
         private void FirstColorButton_Click(object sender, EventArgs e)
         {
-            colorDialog.Color = firstColorButton.BackColor;
-            if (colorDialog.ShowDialog() == DialogResult.OK)
+            if (PickColor(firstColorButton))
             {
-                firstColorButton.BackColor = colorDialog.Color;
                 InitializeGradetion();
             }
         }
@@ -116,12 +114,22 @@ namespace dotPicDraw
         //********** グラデーション色2 **********
         private void SecondColorButton_Click(object sender, EventArgs e)
         {
-            colorDialog.Color = secondColorButton.BackColor;
-            if (colorDialog.ShowDialog() == DialogResult.OK)
+            if (PickColor(secondColorButton))
             {
-                secondColorButton.BackColor = colorDialog.Color;
                 InitializeGradetion();
             }
+        }
+
+        // Lets the colour dialog choose the control's back colour; true when it was chosen.
+        private bool PickColor(Control target)
+        {
+            colorDialog.Color = target.BackColor;
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            target.BackColor = colorDialog.Color;
+            return true;
         }
 
         //********** グラデーション塗り **********

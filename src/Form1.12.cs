@@ -77,7 +77,7 @@ namespace dotPicDraw
             {
                 return;
             }
-            Bitmap bmp = new Bitmap(spiralPictureBox.BackgroundImage);
+            Bitmap bmp = (Bitmap)spiralPictureBox.BackgroundImage.Clone();
             bmp.RotateFlip(turn);
             spiralPictureBox.BackgroundImage = bmp;
         }

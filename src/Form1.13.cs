@@ -106,10 +106,10 @@ namespace dotPicDraw
         //********** 描画色 **********
         private void ForeColorPanel_Click(object sender, EventArgs e)
         {
-            colorDialog.Color = foreColorPanel.BackColor;
-            if (colorDialog.ShowDialog() == DialogResult.OK)
+            int alpha = foreColorPanel.BackColor.A;
+            if (PickColor(foreColorPanel))
             {
-                foreColorPanel.BackColor = Color.FromArgb(foreColorPanel.BackColor.A, colorDialog.Color);
+                foreColorPanel.BackColor = Color.FromArgb(alpha, foreColorPanel.BackColor);
                 DrawPatternPanel();
             }
         }
@@ -117,10 +117,8 @@ namespace dotPicDraw
         //********** 背景色 **********
         private void BackColorPanel_Click(object sender, EventArgs e)
         {
-            colorDialog.Color = backColorPanel.BackColor;
-            if (colorDialog.ShowDialog() == DialogResult.OK)
+            if (PickColor(backColorPanel))
             {
-                backColorPanel.BackColor = colorDialog.Color;
                 DrawPatternPanel();
             }
         }

@@ -94,7 +94,7 @@ namespace dotPicDraw
                 //ドット消し
                 int dotX = x * dotSize_Width;
                 int dotY = y * dotSize_Height;
-                // This flag is set so the right-button erase is not treated as a step to save.
+                // The picture now differs from the saved file.
                 donotSave = true;
                 if (dotRadioButton.Checked)
                 {
@@ -125,6 +125,8 @@ namespace dotPicDraw
                     // example, block 2 with a 32-dot work area and x = 5 gives pixel 32 + 5 = 37.
                     drawBMP.SetPixel((cursorPositionX - 1) * workSize_Width + x, (cursorPositionY - 1) * workSize_Height + y, backColor);
                     selectPictureBox.Image = drawBMP;
+                    SelectToDraw();
+                    SaveCurrentImage();
                 }
 
 
@@ -196,7 +198,7 @@ namespace dotPicDraw
                     {
                         if (y + len.Height <= workSize_Height)
                         {
-                            str_cvs.DrawString(textBox.Text, fontDialog.Font, stringBrush, (float)x, (float)y);
+                            str_cvs.DrawString(textBox.Text, fontDialog.Font, stringBrush, (float)((cursorPositionX - 1) * workSize_Width + x), (float)((cursorPositionY - 1) * workSize_Height + y));
                             strOK = true;
                         }
 

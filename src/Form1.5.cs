@@ -218,10 +218,8 @@ namespace dotPicDraw
 
                     // Clicking an already transparent pixel returns at once. Without this, every
                     // transparent pixel would match and be set to itself again, and the final
-                    // refresh calls at the end of the handler would be skipped. Color's ==
-                    // compares both the ARGB value and the name, so only a pixel equal to the
-                    // named Transparent value matches here.
-                    if (startColor == transparentColor) return;
+                    // refresh calls at the end of the handler would be skipped.
+                    if (startColor.A == 0) return;
 
                     Stack<Point> stack = new Stack<Point>();
                     stack.Push(startPoint);
@@ -1086,11 +1084,10 @@ namespace dotPicDraw
                     {
                         if (roundNumericUpDown.Value == decimal.Zero)
                         {
-                            // Adding 1 before Abs makes the fill include the clicked end pixel for
-                            // downward and rightward drags. For an upward drag of 5 it gives |−4|
-                            // = 4, one less than the same drag downward.
-                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - (diagramStartPoint.X) + 1));
-                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y + 1));
+                            // Adding 1 after Abs makes the fill include both clicked pixels, whichever
+                            // way the drag goes.
+                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - (diagramStartPoint.X))) + 1;
+                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) + 1;
                             int x = diagramStartPoint.X;
                             int y = diagramStartPoint.Y;
                             if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
@@ -1475,7 +1472,7 @@ namespace dotPicDraw
 
                     Brush brush10 = new SolidBrush(shadowColorPanel.BackColor);
                     Brush brush11 = new SolidBrush(frameColorPanel.BackColor);
-                    scrollPictureBox.Image = selectPictureBox.Image;
+                    scrollPictureBox.Image = undoImage[currentIndex];
                     diagramStartPoint = new Point(num3, num4);
                     // Empty text shows a warning and returns before any bitmaps are created.
                     if (textBox.Text == "")
@@ -1483,7 +1480,7 @@ namespace dotPicDraw
                         MessageBox.Show("文字を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
-                    selectBMP = new Bitmap(selectPictureBox.Image);
+                    selectBMP = new Bitmap(undoImage[currentIndex]);
                     // This assumes the tile bitmap matches the window size. DrawImage then
                     // stretches it to workSize_Width by workSize_Height.
                     Bitmap image = new Bitmap(tilePictureBox.BackgroundImage.Width, tilePictureBox.BackgroundImage.Height, PixelFormat.Format32bppArgb);

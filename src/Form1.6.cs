@@ -320,7 +320,7 @@ namespace dotPicDraw
             double h = (double)heightPNumericUpDown.Value;          //高さ
             int cp = (int)cornerPNumericUpDown.Value;               //角数
             int size = (int)sizePNumericUpDown.Value;               //サイズ
-            int placeW = movePWTrackBar.Value;                      //移動
+            int placeW = movePWTrackBar.Value - 15;                 //移動
             int placeH = movePHTrackBar.Value - 25;
             rotate = (float)rotateNumericUpDown.Value * 0.01745f;    //回転度数
             //描画キャンバス
@@ -1087,9 +1087,8 @@ namespace dotPicDraw
         private void L90PButton_Click(object sender, EventArgs e)
         {
             SaveCurrentImage(); // もどすように保存
-            // The copy is taken before ClearDotArea runs and serves as the drawing source.
+            // The copy serves as the drawing source.
             Bitmap sdBMP = new Bitmap(polygonPictureBox.BackgroundImage);
-            ClearDotArea();     //回転専用
             selectBMP = new Bitmap(polygonPictureBox.BackgroundImage.Width, polygonPictureBox.BackgroundImage.Height);
             Graphics d = System.Drawing.Graphics.FromImage(selectBMP);
             //A(0,f) B(0,0) C(f,f)

@@ -15,7 +15,6 @@ namespace dotPicDraw
 			// Draws a copy of the background so the source does not change while it is being drawn
 			// onto the new bitmap.
 			Bitmap bmp=new Bitmap(this.polygonPictureBox.BackgroundImage);
-			ClearDotArea();
 			this.selectBMP=new Bitmap(this.polygonPictureBox.BackgroundImage.Width,this.polygonPictureBox.BackgroundImage.Height);
 			Graphics gr = Graphics.FromImage(this.selectBMP);
 			// A three-point DrawImage maps the source's upper-left, upper-right and lower-left
@@ -226,6 +225,7 @@ namespace dotPicDraw
 					// blank canvas.
 					this.currentIndex=0;
 					this.registCount=0;
+					this.undoImage[0]=this.selectPictureBox.Image;
 					this.SelectToDraw();
 					this.InitializePanel();
 					this.CutToTile();

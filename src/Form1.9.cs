@@ -51,6 +51,8 @@ namespace dotPicDraw
                 dotBMP.UnlockBits(dstData);
             }
             drawPictureBox.Image = dotBMP;
+            // The picture shown is the one MouseMove shows again after its previews.
+            selectBMP = (Bitmap)selectPictureBox.Image;
 
             // The grid and the tool marks go on top, the mark at the cell under the mouse.
             Point mouse = drawPictureBox.PointToClient(Control.MousePosition);
@@ -117,14 +119,21 @@ namespace dotPicDraw
             label45.Text = "内円半径";
             label46.Text = "円のピッチ";
             moveTrackBar.Enabled = false;
+            // A shape left half drawn is dropped with its preview, as the right button drops it.
+            if (diagramStart)
+            {
+                selectPictureBox.Image = new Bitmap(scrollPictureBox.Image);
+                SelectToDraw();
+            }
             diagramStart = false;
         }
 
         //********** 塗り潰しの色比較 **********
         private bool Similar(Color color, Color seed, int tolerance)
         {
-            // Red, green and blue each within the tolerance; transparency is judged by the caller.
-            return Math.Abs(color.R - seed.R) <= tolerance
+            // Every channel, transparency too, within the tolerance of the seed colour.
+            return Math.Abs(color.A - seed.A) <= tolerance
+                && Math.Abs(color.R - seed.R) <= tolerance
                 && Math.Abs(color.G - seed.G) <= tolerance
                 && Math.Abs(color.B - seed.B) <= tolerance;
         }

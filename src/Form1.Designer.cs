@@ -109,8 +109,9 @@ namespace dotPicDraw
 
         private void GearCheckBox_Click(object sender, EventArgs e)
         {
+            bool gearOn = this.gear;
             this.ButtonClear();
-            if (!this.gear)
+            if (!gearOn)
             {
                 this.gearCheckBox.Checked = true;
                 this.gear = true;

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -95,6 +97,43 @@ namespace dotPicDraw.Tests
         protected Color Pixel(int x, int y)
         {
             return Picture.GetPixel(x, y);
+        }
+
+        /// <summary>A fully transparent dot, as the picture starts.</summary>
+        protected static readonly Color None = Color.FromArgb(0, 0, 0, 0);
+
+        protected void AssertPixel(Color expected, int x, int y)
+        {
+            Color actual = Pixel(x, y);
+            Assert.True(expected.ToArgb() == actual.ToArgb(), string.Format("dot ({0},{1}) is {2}, expected {3}", x, y, actual, expected));
+        }
+
+        /// <summary>Opens a picture as a path given at start opens it (ファイル &gt; 開く without its dialog).</summary>
+        protected void Open(Bitmap picture)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "picture-" + Guid.NewGuid() + ".png");
+            picture.Save(path, ImageFormat.Png);
+            try
+            {
+                Set("startFile", path);
+                Call("Form1_Load", form, EventArgs.Empty);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>Brings the tab page that holds a control to the front, as clicking its tab does.</summary>
+        protected void ShowTab(string control)
+        {
+            Control page = Get<Control>(control);
+            while (!(page is TabPage))
+            {
+                page = page.Parent;
+            }
+            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+            Application.DoEvents();
         }
 
         protected void SetNumber(string control, decimal value)
