@@ -28,6 +28,8 @@ namespace dotPicDraw
             Rectangle rect = WindowRectangle();
             if (rect.Width > 0 && rect.Height > 0)
             {
+                // Read through a copy of the window: libgdiplus writes a locked part of a bitmap
+                // back at its origin.
                 Bitmap source = ((Bitmap)selectPictureBox.Image).Clone(rect, PixelFormat.Format32bppArgb);
                 BitmapData srcData = source.LockBits(new Rectangle(0, 0, rect.Width, rect.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
                 int[] dots = new int[rect.Width * rect.Height];
