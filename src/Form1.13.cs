@@ -76,10 +76,11 @@ namespace dotPicDraw
 
         private void MoveWindow(int moveX, int moveY)
         {
-            // Windows are numbered from 1 and must lie wholly inside the picture shown.
-            int x = cursorPositionX + moveX;
-            int y = cursorPositionY + moveY;
-            if (x < 1 || y < 1 || x > selectPictureBox.Width / workSize_Width || y > selectPictureBox.Height / workSize_Height)
+            // Windows are numbered from 1 and must lie wholly inside the picture shown; a window
+            // left outside it by a larger size comes back to the last one inside.
+            int x = Math.Max(1, Math.Min(cursorPositionX + moveX, selectPictureBox.Width / workSize_Width));
+            int y = Math.Max(1, Math.Min(cursorPositionY + moveY, selectPictureBox.Height / workSize_Height));
+            if (x == cursorPositionX && y == cursorPositionY)
             {
                 return;
             }
@@ -88,7 +89,6 @@ namespace dotPicDraw
             diagramStart = false;
             InitializePanel();
             SelectToDraw();
-            CutToTile();
         }
 
         //********** 描画色の赤緑青 **********
@@ -187,7 +187,6 @@ namespace dotPicDraw
             前に戻すToolStripMenuItem.Enabled = true;
             donotSave = true;
             SelectToDraw();
-            CutToTile();
         }
 
         //********** 全体保存 **********

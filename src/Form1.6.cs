@@ -765,6 +765,7 @@ namespace dotPicDraw
                 MessageBox.Show("画像ファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             if (string.IsNullOrEmpty(fileName)) return;       // 未入力なら保存しない
+            MagickNative.Load();
             using (var collection = new MagickImageCollection())
             {
                 foreach (Bitmap item in srcBmp)
@@ -1065,7 +1066,11 @@ namespace dotPicDraw
             // Rotates about the image centre on a canvas of the same size, so corners that turn
             // outside it are cut off. The angle is in degrees.
             Bitmap angImg = new Bitmap(img.Width, img.Height);
-            angImg.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+            // libgdiplus leaves a new bitmap's resolution at 0, which SetResolution refuses.
+            if (img.HorizontalResolution > 0 && img.VerticalResolution > 0)
+            {
+                angImg.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+            }
 
             using (Graphics g = Graphics.FromImage(angImg))
             {

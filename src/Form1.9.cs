@@ -55,6 +55,7 @@ namespace dotPicDraw
             drawPictureBox.Image = dotBMP;
             // The picture shown is the one MouseMove shows again after its previews.
             selectBMP = (Bitmap)selectPictureBox.Image;
+            CutToTile();
 
             // The grid and the tool marks go on top, the mark at the cell under the mouse.
             Point mouse = drawPictureBox.PointToClient(Control.MousePosition);

@@ -238,7 +238,7 @@ namespace dotPicDraw.Tests
                 catch (ThreadAbortException)
                 {
                     Thread.ResetAbort();
-                    Assert.True(false, "still running after " + seconds + " s");
+                    Assert.Fail("still running after " + seconds + " s");
                 }
             }
         }

@@ -32,9 +32,12 @@ namespace dotPicDraw.Tests
 
         public void Dispose()
         {
-            Set("donotSave", false);
-            form.Close();
-            form.Dispose();
+            if (!form.IsDisposed)
+            {
+                Set("donotSave", false);
+                form.Close();
+                form.Dispose();
+            }
         }
 
         protected T Get<T>(string name)
@@ -99,6 +102,12 @@ namespace dotPicDraw.Tests
             return Picture.GetPixel(x, y);
         }
 
+        /// <summary>A path in the temporary folder that no file has yet.</summary>
+        protected static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "dotPicDraw-" + Guid.NewGuid() + extension);
+        }
+
         /// <summary>A fully transparent dot, as the picture starts.</summary>
         protected static readonly Color None = Color.FromArgb(0, 0, 0, 0);
 
@@ -111,7 +120,7 @@ namespace dotPicDraw.Tests
         /// <summary>Opens a picture as a path given at start opens it (ファイル &gt; 開く without its dialog).</summary>
         protected void Open(Bitmap picture)
         {
-            string path = Path.Combine(Path.GetTempPath(), "picture-" + Guid.NewGuid() + ".png");
+            string path = TempFile(".png");
             picture.Save(path, ImageFormat.Png);
             try
             {
@@ -141,18 +150,36 @@ namespace dotPicDraw.Tests
             Get<NumericUpDown>(control).Value = value;
         }
 
-        /// <summary>Runs an action that opens modal windows, answering each as it opens.</summary>
+        /// <summary>
+        /// Runs an action that opens modal windows, answering each once it has been up for a tick.
+        /// A window beyond the answers given is cancelled, so that the test fails instead of waiting
+        /// for ever. Answers run from the message queue, so a window they open is answered too.
+        /// </summary>
         protected static void Answering(Action action, params Action<Form>[] answers)
         {
             int next = 0;
+            int unexpected = 0;
+            Form seen = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !(f is Form1));
-                if (dialog != null && next < answers.Length)
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is Form1));
+                if (dialog == null || dialog != seen)
                 {
-                    answers[next++](dialog);
+                    seen = dialog;
+                    return;
                 }
+                seen = null;
+                Action<Form> answer = Reply(DialogResult.Cancel);
+                if (next < answers.Length)
+                {
+                    answer = answers[next++];
+                }
+                else
+                {
+                    unexpected++;
+                }
+                dialog.BeginInvoke((Action)(() => answer(dialog)));
             };
             timer.Start();
             try
@@ -165,6 +192,7 @@ namespace dotPicDraw.Tests
                 timer.Dispose();
             }
             Assert.Equal(answers.Length, next);
+            Assert.Equal(0, unexpected);
         }
 
         protected static Action<Form> Reply(DialogResult result)
@@ -172,10 +200,73 @@ namespace dotPicDraw.Tests
             return dialog => dialog.DialogResult = result;
         }
 
-        /// <summary>Sets a colour or file dialog's answer before it opens, then accepts it.</summary>
+        /// <summary>Passes the text a message box shows to <paramref name="seen"/>, then replies.</summary>
+        protected static Action<Form> Reply(DialogResult result, Action<string> seen)
+        {
+            return dialog =>
+            {
+                seen(Field(dialog, "msgbox_text")?.GetValue(dialog) as string);
+                dialog.DialogResult = result;
+            };
+        }
+
+        /// <summary>Accepts a dialog as it stands: a colour or file dialog by its own OK button.</summary>
         protected static Action<Form> Accept
         {
-            get { return dialog => dialog.DialogResult = DialogResult.OK; }
+            get { return dialog => Press(dialog, "okButton", "openSaveButton"); }
+        }
+
+        /// <summary>Chooses a colour in the open colour dialog and presses its OK button.</summary>
+        protected static Action<Form> ChooseColor(Color color)
+        {
+            return dialog =>
+            {
+                ((ColorDialog)Owner(dialog)).Color = color;
+                Press(dialog, "okButton");
+            };
+        }
+
+        /// <summary>Types a path into the open file dialog and presses its open / save button.</summary>
+        protected static Action<Form> ChooseFile(string path)
+        {
+            return dialog =>
+            {
+                ((ComboBox)Field(Owner(dialog), "fileNameComboBox").GetValue(Owner(dialog))).Text = path;
+                Press(dialog, "openSaveButton");
+            };
+        }
+
+        // Mono shows a colour or file dialog in a form that keeps its component in "owner".
+        private static CommonDialog Owner(Form dialog)
+        {
+            return Field(dialog, "owner")?.GetValue(dialog) as CommonDialog;
+        }
+
+        // A field of the object's class or of a base class.
+        private static FieldInfo Field(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return field;
+                }
+            }
+            return null;
+        }
+
+        // Clicks the first of the named buttons the dialog's component has; a plain form takes OK.
+        private static void Press(Form dialog, params string[] buttons)
+        {
+            CommonDialog owner = Owner(dialog);
+            FieldInfo field = owner == null ? null : buttons.Select(b => Field(owner, b)).FirstOrDefault(f => f != null);
+            if (field == null)
+            {
+                dialog.DialogResult = DialogResult.OK;
+                return;
+            }
+            ((Button)field.GetValue(owner)).PerformClick();
         }
     }
 }
