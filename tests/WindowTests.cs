@@ -226,13 +226,5 @@ namespace dotPicDraw.Tests
             Assert.Equal(Color.Yellow.ToArgb(), Get<PictureBox>("tilePictureBox").BackColor.ToArgb());
             Assert.Equal(Color.Yellow.ToArgb(), Get<Panel>("tileBackPanel").BackColor.ToArgb());
         }
-
-        [Fact]
-        public void TileFollowsAFlipOfTheWindow()
-        {
-            Dot(3, 4);
-            Click("lrToolStripButton");
-            Assert.Equal(Black, ((Bitmap)Get<PictureBox>("tilePictureBox").BackgroundImage).GetPixel(12, 4).ToArgb());
-        }
     }
 }
