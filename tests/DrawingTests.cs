@@ -270,6 +270,23 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
+        public void DashedLineStyleOpensItsLengthsAndLeavesGaps()
+        {
+            Get<DomainUpDown>("lineDomainUpDown").SelectedIndex = 1;
+            Assert.True(Get<NumericUpDown>("tipNumericUpDown").Enabled);
+            Assert.True(Get<NumericUpDown>("spcNumericUpDown").Enabled);
+            Click("lineRadioButton");
+            Dot(0, 8);
+            Dot(15, 8);
+            int drawn = 0;
+            for (int x = 0; x < 16; x++)
+            {
+                drawn += Pixel(x, 8).A == 255 ? 1 : 0;
+            }
+            Assert.InRange(drawn, 4, 12);
+        }
+
+        [Fact]
         public void FilledRectangleDrawnUpLeftCoversBothClickedCorners()
         {
             Click("fillSqareRadioButton");
