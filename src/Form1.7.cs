@@ -749,6 +749,7 @@ namespace dotPicDraw
 			}
 			// The clear is saved to the history so it can be undone.
 			this.ClearDotArea();
+			this.SelectToDraw();
 			this.SaveCurrentImage();
 		}
 

@@ -72,7 +72,6 @@ namespace dotPicDraw
             g.Clear(Color.FromArgb(0, 0, 0, 0));
             g.Dispose();
             selectPictureBox.Image = bmp;
-            SelectToDraw();
         }
 
         //********** タイル表示 **********
