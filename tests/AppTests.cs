@@ -8,14 +8,12 @@ namespace dotPicDraw.Tests
 {
     public class AppTests : FormTest
     {
-        private static readonly int Black = Color.Black.ToArgb();
-
         [Fact]
         public void NewImageAsksWhenUnsavedKeepsThePictureOnNoAndClearsItOnYes()
         {
             Dot(3, 4);
             Answering(() => Click("newToolStripButton"), Reply(DialogResult.No));
-            Assert.Equal(Black, Pixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
             SetNumber("xNumericUpDown", 32);
             Answering(() => Click("新規ToolStripMenuItem"), Reply(DialogResult.Yes));
             Assert.Equal(0, Pixel(3, 4).A);

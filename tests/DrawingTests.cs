@@ -12,9 +12,6 @@ namespace dotPicDraw.Tests
     /// </summary>
     public class DrawingTests : FormTest
     {
-        private static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
-        private static readonly Color White = Color.FromArgb(255, 255, 255, 255);
-
         [Fact]
         public void DotPenDrawsSmallOrThickRightButtonPaintsBackColourMiddleButtonPicksColour()
         {

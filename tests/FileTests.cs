@@ -9,7 +9,6 @@ namespace dotPicDraw.Tests
 {
     public class FileTests : FormTest
     {
-        private static readonly int Black = Color.Black.ToArgb();
         private static readonly int Green = Color.FromArgb(255, 10, 200, 30).ToArgb();
 
         // A PNG in the temporary folder with green dots on a see-through ground.
@@ -88,7 +87,7 @@ namespace dotPicDraw.Tests
                 Answering(() => Click(save), ChooseFile(path));
                 Bitmap window = Written(path);
                 Assert.Equal(new Size(16, 16), window.Size);
-                Assert.Equal(Black, window.GetPixel(3, 4).ToArgb());
+                Assert.Equal(Black.ToArgb(), window.GetPixel(3, 4).ToArgb());
                 Assert.Equal(0, window.GetPixel(4, 4).A);
             }
         }
@@ -102,7 +101,7 @@ namespace dotPicDraw.Tests
             Answering(() => Click("全体保存ToolStripMenuItem"), ChooseFile(path));
             Bitmap whole = Written(path);
             Assert.Equal(new Size(256, 256), whole.Size);
-            Assert.Equal(Black, whole.GetPixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), whole.GetPixel(19, 4).ToArgb());
             Answering(() => form.Close());
             Assert.True(form.IsDisposed);
         }
@@ -115,7 +114,7 @@ namespace dotPicDraw.Tests
             Answering(() => Click("アイコン保存ToolStripMenuItem1"), ChooseFile(path));
             Bitmap icon = Written(path);
             Assert.Equal(new Size(16, 16), icon.Size);
-            Assert.Equal(Black, icon.GetPixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), icon.GetPixel(3, 4).ToArgb());
         }
 
         [Fact]
@@ -140,7 +139,7 @@ namespace dotPicDraw.Tests
             {
                 Assert.Equal(3, gif.GetFrameCount(FrameDimension.Time));
                 Assert.Equal(new Size(16, 16), gif.Size);
-                Assert.Equal(Black, ((Bitmap)gif).GetPixel(3, 4).ToArgb());
+                Assert.Equal(Black.ToArgb(), ((Bitmap)gif).GetPixel(3, 4).ToArgb());
             }
             Get<PictureBox>("gifPictureBox").Image.Dispose();
             File.Delete(path);
@@ -161,7 +160,7 @@ namespace dotPicDraw.Tests
                 Raise(timer, "OnTick", System.EventArgs.Empty);
                 shown[i] = ((Bitmap)Get<PictureBox>("animePictureBox").Image).GetPixel(3, 4).ToArgb();
             }
-            Assert.Equal(new[] { Black, 0, Black }, shown);
+            Assert.Equal(new[] { Black.ToArgb(), 0, Black.ToArgb() }, shown);
             Click("animeButton");
             Assert.False(timer.Enabled);
             Assert.Equal("再生", Get<Button>("animeButton").Text);

@@ -12,8 +12,6 @@ namespace dotPicDraw.Tests
     /// </summary>
     public class FillTests : FormTest
     {
-        private static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
-        private static readonly Color White = Color.FromArgb(255, 255, 255, 255);
         private static readonly Color Red = Color.FromArgb(255, 255, 0, 0);
         private static readonly Color Blue = Color.FromArgb(255, 0, 0, 255);
 

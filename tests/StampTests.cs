@@ -12,8 +12,6 @@ namespace dotPicDraw.Tests
     /// </summary>
     public class StampTests : FormTest
     {
-        private static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
-
         [Fact]
         public void SpiralScrewAndSpirographStampsAreSetAsFlippedOrTurned()
         {

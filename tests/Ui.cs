@@ -108,6 +108,9 @@ namespace dotPicDraw.Tests
             return Path.Combine(Path.GetTempPath(), "dotPicDraw-" + Guid.NewGuid() + extension);
         }
 
+        protected static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
+        protected static readonly Color White = Color.FromArgb(255, 255, 255, 255);
+
         /// <summary>A fully transparent dot, as the picture starts.</summary>
         protected static readonly Color None = Color.FromArgb(0, 0, 0, 0);
 

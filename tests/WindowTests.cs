@@ -9,8 +9,6 @@ namespace dotPicDraw.Tests
 {
     public class WindowTests : FormTest
     {
-        private static readonly int Black = Color.Black.ToArgb();
-
         private void Press(string button, int times)
         {
             for (int i = 0; i < times; i++)
@@ -36,17 +34,17 @@ namespace dotPicDraw.Tests
             Dot(3, 4);
             Click("leftButton");
             Click("upButton");
-            Assert.Equal(Black, View(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), View(3, 4).ToArgb());
             Click("rightButton");
             Assert.Equal(0, View(3, 4).A);
             Click("downButton");
             Click("upButton");
             Click("leftButton");
-            Assert.Equal(Black, View(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), View(3, 4).ToArgb());
             Press("rightButton", 20);
             Press("downButton", 20);
             Dot(15, 15);
-            Assert.Equal(Black, Pixel(255, 255).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(255, 255).ToArgb());
         }
 
         [Fact]
@@ -55,7 +53,7 @@ namespace dotPicDraw.Tests
             SetNumber("xNumericUpDown", 32);
             Assert.Equal("32×16", Size);
             Dot(20, 3);
-            Assert.Equal(Black, Pixel(20, 3).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(20, 3).ToArgb());
             Click("xSmallCheckBox");
             Get<NumericUpDown>("xNumericUpDown").UpButton();
             Click("xSmallCheckBox");
@@ -78,7 +76,7 @@ namespace dotPicDraw.Tests
             presets.SelectedIndex = 2;
             Assert.Equal(800 / 32, Cell);
             Dot(31, 31);
-            Assert.Equal(Black, Pixel(31, 31).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(31, 31).ToArgb());
         }
 
         [Fact]
@@ -88,7 +86,7 @@ namespace dotPicDraw.Tests
             SetNumber("xNumericUpDown", 32);
             Press("leftButton", 15);
             Dot(0, 0);
-            Assert.Equal(Black, Pixel(0, 0).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(0, 0).ToArgb());
         }
 
         [Fact]
@@ -157,14 +155,14 @@ namespace dotPicDraw.Tests
             Click("pasteToolStripButton");
             Click("undoToolStripButton");
             Assert.Equal(0, Pixel(35, 4).A);
-            Assert.Equal(Black, Pixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
             Click("前に戻すToolStripMenuItem");
             Assert.Equal(0, Pixel(19, 4).A);
-            Assert.Equal(Black, Pixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
             Click("やり直すToolStripMenuItem");
-            Assert.Equal(Black, Pixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
             Click("redoToolStripButton");
-            Assert.Equal(Black, Pixel(35, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(35, 4).ToArgb());
         }
 
         [Fact]
@@ -178,11 +176,11 @@ namespace dotPicDraw.Tests
                 Click("貼付けToolStripMenuItem");
             }
             Press("undoToolStripButton", 12);
-            Assert.Equal(Black, Pixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
             Assert.Equal(0, Pixel(35, 4).A);
             Assert.False(Get<ToolStripButton>("undoToolStripButton").Enabled);
             Press("redoToolStripButton", 12);
-            Assert.Equal(Black, Pixel(179, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(179, 4).ToArgb());
         }
 
         [Fact]
@@ -193,9 +191,9 @@ namespace dotPicDraw.Tests
             Click("copyToolStripButton");
             Click("rightButton");
             Click("pasteToolStripButton");
-            Assert.Equal(Black, Pixel(19, 4).ToArgb());
-            Assert.Equal(Black, Pixel(3, 4).ToArgb());
-            Assert.Equal(Black, View(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), View(3, 4).ToArgb());
         }
 
         [Fact]
@@ -207,13 +205,13 @@ namespace dotPicDraw.Tests
             Click("pasteToolStripButton");
             Click("leftButton");
             Answering(() => Click("選択領域全消去ToolStripMenuItem1"), Reply(DialogResult.No));
-            Assert.Equal(Black, Pixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
             Answering(() => Click("選択領域全消去ToolStripMenuItem1"), Reply(DialogResult.Yes));
             Assert.Equal(0, Pixel(3, 4).A);
             Assert.Equal(0, View(3, 4).A);
-            Assert.Equal(Black, Pixel(19, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
             Click("undoToolStripButton");
-            Assert.Equal(Black, Pixel(3, 4).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
         }
 
         [Fact]
