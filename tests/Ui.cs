@@ -213,12 +213,6 @@ namespace dotPicDraw.Tests
             };
         }
 
-        /// <summary>Accepts a dialog as it stands: a colour or file dialog by its own OK button.</summary>
-        protected static Action<Form> Accept
-        {
-            get { return dialog => Press(dialog, "okButton", "openSaveButton"); }
-        }
-
         /// <summary>Chooses a colour in the open colour dialog and presses its OK button.</summary>
         protected static Action<Form> ChooseColor(Color color)
         {
@@ -259,17 +253,11 @@ namespace dotPicDraw.Tests
             return null;
         }
 
-        // Clicks the first of the named buttons the dialog's component has; a plain form takes OK.
-        private static void Press(Form dialog, params string[] buttons)
+        // Clicks the named button of the dialog's component.
+        private static void Press(Form dialog, string button)
         {
             CommonDialog owner = Owner(dialog);
-            FieldInfo field = owner == null ? null : buttons.Select(b => Field(owner, b)).FirstOrDefault(f => f != null);
-            if (field == null)
-            {
-                dialog.DialogResult = DialogResult.OK;
-                return;
-            }
-            ((Button)field.GetValue(owner)).PerformClick();
+            ((Button)Field(owner, button).GetValue(owner)).PerformClick();
         }
     }
 }
