@@ -39,10 +39,11 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
-        public void OpenThroughTheDialogShowsThePictureAndFitsTheWindowToIt()
+        public void OpeningABigPictureSaysItIsCutAndFitsTheWindowToIt()
         {
             string path = PictureFile(300, 20, new Point(5, 6), new Point(290, 3));
-            Answering(() => Click("開くToolStripMenuItem"), ChooseFile(path), Reply(DialogResult.OK));
+            Set("startFile", path);
+            Answering(() => Call("Form1_Load", form, System.EventArgs.Empty), Reply(DialogResult.OK));
             File.Delete(path);
             Assert.Equal(Green, Pixel(5, 6).ToArgb());
             Assert.Equal("128×20", Get<Label>("sizeLabel").Text);

@@ -102,10 +102,15 @@ namespace dotPicDraw.Tests
             return Picture.GetPixel(x, y);
         }
 
-        /// <summary>A path in the temporary folder that no file has yet.</summary>
+        /// <summary>
+        /// A path that no file has yet, in a folder of the tests' own: Mono's file dialog lists the
+        /// folder it last used on a thread of its own, and answering it while a long list is still
+        /// being read can hang it.
+        /// </summary>
         protected static string TempFile(string extension)
         {
-            return Path.Combine(Path.GetTempPath(), "dotPicDraw-" + Guid.NewGuid() + extension);
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dotPicDraw-tests")).FullName;
+            return Path.Combine(folder, Guid.NewGuid() + extension);
         }
 
         protected static readonly Color Black = Color.FromArgb(255, 0, 0, 0);
@@ -154,7 +159,7 @@ namespace dotPicDraw.Tests
         }
 
         /// <summary>
-        /// Runs an action that opens modal windows, answering each once it has been up for a tick.
+        /// Runs an action that opens modal windows, answering each once it has been up a few ticks.
         /// A window beyond the answers given is cancelled, so that the test fails instead of waiting
         /// for ever. Answers run from the message queue, so a window they open is answered too.
         /// </summary>
@@ -163,6 +168,7 @@ namespace dotPicDraw.Tests
             int next = 0;
             int unexpected = 0;
             Form seen = null;
+            int ticks = 0;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -170,6 +176,11 @@ namespace dotPicDraw.Tests
                 if (dialog == null || dialog != seen)
                 {
                     seen = dialog;
+                    ticks = 0;
+                    return;
+                }
+                if (++ticks < 4)
+                {
                     return;
                 }
                 seen = null;
