@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
@@ -179,12 +180,15 @@ namespace dotPicDraw
             // The image is fitted into the current window; the rest of the picture stays.
             selectBMP = new Bitmap(selectPictureBox.Image);
             Graphics g = Graphics.FromImage(selectBMP);
+            // Each dot becomes a block of whole dots of its own colour, and nothing leaves the window.
+            g.SetClip(WindowRectangle());
+            g.InterpolationMode = InterpolationMode.NearestNeighbor;
+            g.PixelOffsetMode = PixelOffsetMode.Half;
             g.DrawImage(srcBMP, WindowRectangle());
             g.Dispose();
             srcBMP.Dispose();
             selectPictureBox.Image = selectBMP;
             SaveCurrentImage();
-            前に戻すToolStripMenuItem.Enabled = true;
             donotSave = true;
             SelectToDraw();
         }

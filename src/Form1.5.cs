@@ -1034,9 +1034,8 @@ namespace dotPicDraw
                             }
                             if (radius == 0) radius = 1;
 
-                            // The corrected radius is written back to the spinner. The next
-                            // rounded rectangle subtracts 2 again from this value.
-                            roundNumericUpDown.Value = (decimal)radius;
+                            // The spinner shows the value that gives a corrected radius; an uncorrected one stays as set.
+                            roundNumericUpDown.Value = Math.Min(roundNumericUpDown.Value, radius + 2);
 
                             // 左上 (開始点)
                             point22.X = startX;
@@ -1200,7 +1199,7 @@ namespace dotPicDraw
                             {
                                 radius = 1;
                             }
-                            roundNumericUpDown.Value = (decimal)radius;
+                            roundNumericUpDown.Value = Math.Min(roundNumericUpDown.Value, radius + 2);
 
                             // 左上 (開始点)
                             point26.X = startX;

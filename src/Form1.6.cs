@@ -407,6 +407,7 @@ namespace dotPicDraw
             }
             // Writing back the same value raises no second ValueChanged.
             xNumericUpDown.Value = workSize_Width;
+            MoveWindow(0, 0);
             SelectToDraw();
             InitializePanel();
             CutToTile();
@@ -425,6 +426,7 @@ namespace dotPicDraw
                 workSize_Height = workSize_Height / 1;
             }
             yNumericUpDown.Value = workSize_Height;
+            MoveWindow(0, 0);
             SelectToDraw();
             InitializePanel();
             CutToTile();

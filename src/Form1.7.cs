@@ -675,6 +675,7 @@ namespace dotPicDraw
 			currentIndex++;
 			registCount=currentIndex;
 			this.undoToolStripButton.Enabled=true;
+			this.前に戻すToolStripMenuItem.Enabled=true;
 			this.scrollPictureBox.Image=tmp;
 		}
 

@@ -11,8 +11,8 @@ namespace dotPicDraw
         //********** 選択中の区画 **********
         private Rectangle WindowRectangle()
         {
-            // The edited window in picture pixels, cut to the picture so that a window left outside
-            // it after a size change reads and writes nothing.
+            // The edited window in picture pixels, cut to the picture so that nothing outside it is
+            // read or written.
             Rectangle rect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
             rect.Intersect(new Rectangle(0, 0, selectPictureBox.Image.Width, selectPictureBox.Image.Height));
             return rect;

@@ -172,7 +172,7 @@ namespace dotPicDraw
         {
             if (!this.paintCheck)
             {
-                this.paintNumericUpDown.Value = (decimal)this.paintBarValue;
+                this.BeginInvoke((MethodInvoker)(() => this.paintNumericUpDown.Value = (decimal)this.paintBarValue));
                 return;
             }
             this.paintBarValue = (int)this.paintNumericUpDown.Value;

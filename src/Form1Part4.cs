@@ -1018,8 +1018,8 @@ namespace dotPicDraw
 			this.Controls.Add(paintTrackBar);
 			this.Controls.Add(panel2);
 			this.Controls.Add(toolStrip);
-			this.Controls.Add(tilePictureBox);
 			this.Controls.Add(gifPictureBox);
+			this.Controls.Add(tilePictureBox);
 			this.Controls.Add(label26);
 			this.Controls.Add(tileBackPanel);
 			this.Controls.Add(label5);

@@ -284,6 +284,26 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
+        public void RoundCornersStayTheSameFromOneRectangleToTheNextAndTooLargeOnesAreCorrected()
+        {
+            Click("sqareRadioButton");
+            SetNumber("roundNumericUpDown", 5);
+            Dot(0, 0);
+            Dot(7, 7);
+            Dot(8, 8);
+            Dot(15, 15);
+            Assert.Equal(5, Get<NumericUpDown>("roundNumericUpDown").Value);
+            for (int i = 0; i < 8; i++)
+            {
+                Assert.Equal(Pixel(i, 0).ToArgb(), Pixel(i + 8, 8).ToArgb());
+            }
+            SetNumber("roundNumericUpDown", 20);
+            Dot(0, 8);
+            Dot(4, 12);
+            Assert.Equal(3, Get<NumericUpDown>("roundNumericUpDown").Value);
+        }
+
+        [Fact]
         public void FilledRectangleDrawnUpLeftCoversBothClickedCorners()
         {
             Click("fillSqareRadioButton");

@@ -79,6 +79,34 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
+        public void InsertedPictureOfAnotherSizeBecomesWholeBlocksInsideTheWindow()
+        {
+            Color[] colours = { Color.Red, Color.Lime, Color.Blue, Color.Yellow };
+            string path = TempFile(".png");
+            using (Bitmap bmp = new Bitmap(8, 8, PixelFormat.Format32bppArgb))
+            {
+                for (int y = 0; y < 8; y++)
+                {
+                    for (int x = 0; x < 8; x++)
+                    {
+                        bmp.SetPixel(x, y, colours[x / 4 + y / 4 * 2]);
+                    }
+                }
+                bmp.Save(path, ImageFormat.Png);
+            }
+            Answering(() => Click("画像挿入ToolStripMenuItem"), ChooseFile(path));
+            File.Delete(path);
+            for (int y = 0; y < 20; y++)
+            {
+                for (int x = 0; x < 20; x++)
+                {
+                    Color expected = x < 16 && y < 16 ? colours[x / 8 + y / 8 * 2] : None;
+                    AssertPixel(expected, x, y);
+                }
+            }
+        }
+
+        [Fact]
         public void SaveButtonAndMenuWriteTheWindowAsPng()
         {
             Dot(3, 4);
@@ -136,6 +164,7 @@ namespace dotPicDraw.Tests
             Dot(3, 4);
             Answering(() => Click("aniGifToolStripMenuItem"), ChooseFile(path));
             Assert.NotNull(Get<PictureBox>("gifPictureBox").Image);
+            Assert.True(form.Controls.GetChildIndex(Get<PictureBox>("gifPictureBox")) < form.Controls.GetChildIndex(Get<PictureBox>("tilePictureBox")), "the GIF lies behind the tile");
             using (Image gif = Image.FromFile(path))
             {
                 Assert.Equal(3, gif.GetFrameCount(FrameDimension.Time));

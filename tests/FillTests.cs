@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -101,6 +102,27 @@ namespace dotPicDraw.Tests
             AssertPixel(Black, 2, 2);
             AssertPixel(Black, 11, 6);
             AssertPixel(None, 1, 1);
+        }
+
+        [Fact]
+        public void ToleranceTypedWhileTheBucketIsOffIsPutBack()
+        {
+            NumericUpDown box = Get<NumericUpDown>("paintNumericUpDown");
+            TextBox typed = box.Controls.OfType<TextBox>().First();
+            Action type50 = () =>
+            {
+                typed.Text = "5";
+                typed.Text = "50";
+                Raise(typed, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Application.DoEvents();
+            };
+            decimal old = box.Value;
+            type50();
+            Assert.Equal(old, box.Value);
+            Assert.Equal((int)old, Get<int>("paintBarValue"));
+            Click("paintButton");
+            type50();
+            Assert.Equal(50, Get<int>("paintBarValue"));
         }
 
         [Fact]

@@ -80,13 +80,13 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
-        public void ArrowsBringTheWindowBackAfterItGrew()
+        public void ASizeChangeBringsTheWindowBackInsideThePicture()
         {
-            Press("rightButton", 15);
-            SetNumber("xNumericUpDown", 32);
-            Press("leftButton", 15);
-            Dot(0, 0);
-            Assert.Equal(Black.ToArgb(), Pixel(0, 0).ToArgb());
+            Press("downButton", 4);
+            Get<ToolStripComboBox>("toolStripComboBox1").SelectedIndex = 11;     // １２８×１２８
+            Dot(1, 2);
+            Click("lrToolStripButton");
+            Assert.Equal(Black.ToArgb(), Pixel(126, 130).ToArgb());
         }
 
         [Fact]
@@ -163,6 +163,17 @@ namespace dotPicDraw.Tests
             Assert.Equal(Black.ToArgb(), Pixel(19, 4).ToArgb());
             Click("redoToolStripButton");
             Assert.Equal(Black.ToArgb(), Pixel(35, 4).ToArgb());
+        }
+
+        [Fact]
+        public void EditMenuUndoesAnArrangeStep()
+        {
+            Bitmap picture = new Bitmap(16, 16);
+            picture.SetPixel(1, 2, Black);
+            Open(picture);
+            Click("lrToolStripButton");
+            Click("前に戻すToolStripMenuItem");
+            Assert.Equal(new[] { new Point(1, 2) }, Dots());
         }
 
         [Fact]
