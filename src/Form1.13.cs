@@ -45,7 +45,6 @@ namespace dotPicDraw
                     return;
                 }
             }
-            timer.Stop();
         }
 
         //********** 終了 **********

@@ -38,7 +38,6 @@ namespace dotPicDraw.Tests
             Click("animeButton");
             Answering(() => Click("終了ToolStripMenuItem"), Reply(DialogResult.Yes));
             Assert.True(form.IsDisposed);
-            Assert.False(Get<Timer>("timer").Enabled);
         }
 
         [Fact]

@@ -110,8 +110,6 @@ namespace dotPicDraw.Tests
 
         // ---------- rules the stamps rest on ----------
 
-
-
         [Fact]
         public void TurningThePrismStampLeavesThePictureAsItIs()
         {
