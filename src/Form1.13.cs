@@ -180,10 +180,11 @@ namespace dotPicDraw
             selectBMP = new Bitmap(selectPictureBox.Image);
             Graphics g = Graphics.FromImage(selectBMP);
             // Each dot becomes a block of whole dots of its own colour, and nothing leaves the window.
-            g.SetClip(WindowRectangle());
+            Rectangle window = WindowRectangle();
+            g.SetClip(window);
             g.InterpolationMode = InterpolationMode.NearestNeighbor;
             g.PixelOffsetMode = PixelOffsetMode.Half;
-            g.DrawImage(srcBMP, WindowRectangle());
+            g.DrawImage(srcBMP, window);
             g.Dispose();
             srcBMP.Dispose();
             selectPictureBox.Image = selectBMP;

@@ -172,6 +172,7 @@ namespace dotPicDraw
         {
             if (!this.paintCheck)
             {
+                // Put back once a typed edit has ended: set during it, Mono raises ValueChanged again.
                 this.BeginInvoke((MethodInvoker)(() => this.paintNumericUpDown.Value = (decimal)this.paintBarValue));
                 return;
             }
