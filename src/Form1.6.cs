@@ -407,9 +407,9 @@ namespace dotPicDraw
             }
             // Writing back the same value raises no second ValueChanged.
             xNumericUpDown.Value = workSize_Width;
-            MoveWindow(0, 0);
             SelectToDraw();
             InitializePanel();
+            MoveWindow(0, 0);
             CutToTile();
             sizeLabel.Text = workSize_Width.ToString() + "×" + workSize_Height.ToString();
         }
@@ -426,9 +426,9 @@ namespace dotPicDraw
                 workSize_Height = workSize_Height / 1;
             }
             yNumericUpDown.Value = workSize_Height;
-            MoveWindow(0, 0);
             SelectToDraw();
             InitializePanel();
+            MoveWindow(0, 0);
             CutToTile();
             sizeLabel.Text = workSize_Width.ToString() + "×" + workSize_Height.ToString();
         }

@@ -82,11 +82,12 @@ namespace dotPicDraw.Tests
         [Fact]
         public void ASizeChangeBringsTheWindowBackInsideThePicture()
         {
-            Press("downButton", 4);
+            SetNumber("xNumericUpDown", 24);
+            Press("rightButton", 2);
             Get<ToolStripComboBox>("toolStripComboBox1").SelectedIndex = 11;     // １２８×１２８
             Dot(1, 2);
             Click("lrToolStripButton");
-            Assert.Equal(Black.ToArgb(), Pixel(126, 130).ToArgb());
+            Assert.Equal(Black.ToArgb(), Pixel(254, 2).ToArgb());
         }
 
         [Fact]
