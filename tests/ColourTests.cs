@@ -13,14 +13,6 @@ namespace dotPicDraw.Tests
         // The preview of the colour adjustment, one dot per pixel of the window.
         private Color Preview(int x, int y) => ((Bitmap)Get<PictureBox>("editPictureBox").Image).GetPixel(x, y);
 
-        private void Press(string button, int times)
-        {
-            for (int i = 0; i < times; i++)
-            {
-                Click(button);
-            }
-        }
-
         private void DotInRust(int x, int y)
         {
             SetNumber("redNumericUpDown", 200);

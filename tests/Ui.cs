@@ -60,6 +60,15 @@ namespace dotPicDraw.Tests
             target.GetType().GetMethod(method, Any, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
         }
 
+        /// <summary>Clicks a control of the form the given number of times.</summary>
+        protected void Press(string button, int times)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Click(button);
+            }
+        }
+
         /// <summary>Clicks a control of the form by its field name.</summary>
         protected void Click(string control)
         {

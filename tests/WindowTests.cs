@@ -9,14 +9,6 @@ namespace dotPicDraw.Tests
 {
     public class WindowTests : FormTest
     {
-        private void Press(string button, int times)
-        {
-            for (int i = 0; i < times; i++)
-            {
-                Click(button);
-            }
-        }
-
         // The colour the zoomed view shows in the middle of cell (x, y).
         private Color View(int x, int y) => ((Bitmap)Get<PictureBox>("drawPictureBox").Image).GetPixel(x * Cell + Cell / 2, y * Cell + Cell / 2);
 
