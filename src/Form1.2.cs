@@ -22,6 +22,8 @@ namespace dotPicDraw
 			Graphics g = Graphics.FromImage(tempBMP);
 			Brush transBrush = new SolidBrush(Color.Transparent);
 			g.FillRectangle(transBrush, 0, 0, tempBMP.Width, tempBMP.Height);
+			g.Dispose();
+			tempBMP.Dispose();
 
 			drawPictureBox.Image = drawBMP;
 			drawPictureBox.BackgroundImage = drawBMP;
@@ -552,6 +554,8 @@ namespace dotPicDraw
 				}
 				drawPictureBox.BackgroundImage = bgBmp;
 				gTip.Dispose();
+				flagsPen.Dispose();
+				flagsBrush.Dispose();
 			}
 
 
@@ -580,10 +584,15 @@ namespace dotPicDraw
 				}
 				drawPictureBox.BackgroundImage = bgBmp;
 				gTip.Dispose();
+				flagsPen.Dispose();
+				flagsBrush.Dispose();
 			}
 
 			drawPictureBox.Image = drawBMP;
 			gTemp.Dispose();
+			tempPen.Dispose();
+			penRed.Dispose();
+			penWhite.Dispose();
 
 
 			// 初始化画布

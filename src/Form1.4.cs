@@ -32,6 +32,7 @@ namespace dotPicDraw
             }
             catch
             {
+                bmp.Dispose();
                 return;
             }
 
@@ -117,6 +118,8 @@ namespace dotPicDraw
 
                     psgra.Dispose();
                     backBMP.Dispose();
+                    pscanvas.Dispose();
+                    backBrush.Dispose();
 
 
                     drawBMP = new Bitmap(selectPictureBox.Image);
@@ -187,9 +190,9 @@ namespace dotPicDraw
                     selectBMP = new Bitmap(selectPictureBox.Image);
                     Brush stringBrush = new SolidBrush(Color.Orange);
                     Graphics str_cvs = Graphics.FromImage(selectBMP);
-                    // The width limit makes MeasureString wrap at the work-area width, so len
-                    // gives the wrapped height used in the fit test below.
-                    SizeF len = str_cvs.MeasureString(textBox.Text, fontDialog.Font, workSize_Width);
+                    // Measured on one line, as DrawString below and the stamp draw it, so len
+                    // gives the size used in the fit test below.
+                    SizeF len = str_cvs.MeasureString(textBox.Text, fontDialog.Font);
                     str_cvs.DrawImage(scrollPictureBox.Image,
                          (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, cut_rec, GraphicsUnit.Pixel);
 
@@ -207,6 +210,7 @@ namespace dotPicDraw
                     selectPictureBox.Image = selectBMP;
 
                     str_cvs.Dispose();
+                    stringBrush.Dispose();
                     SelectToDraw();
 
                 }
@@ -254,6 +258,9 @@ namespace dotPicDraw
                         }
                     }
                 }
+                // With no (0,0) row all 20 rows are used, so the array is made here for them and
+                // the cursor.
+                if (!count_judge) polyPoint = new Point[MAX + 1];
 
                 for (int i = 0; i < MAX; i++)
                 {
@@ -587,6 +594,7 @@ namespace dotPicDraw
 
                     //描画バッファ
                     selectBMP = new Bitmap(selectPictureBox.Image);
+                    plotPen.Dispose();
                     plotPen = new Pen(Color.Orange);
                     Graphics shin_cvs = Graphics.FromImage(selectBMP);
 
@@ -630,6 +638,7 @@ namespace dotPicDraw
 
                     }
                     shin_cvs.DrawPolygon(plotPen, starPoint);
+                    shin_cvs.Dispose();
                 }
 
 
@@ -1230,6 +1239,7 @@ namespace dotPicDraw
             // selectBMP is shown again so the view keeps the last image built by whichever tool
             // ran.
             selectPictureBox.Image = selectBMP;
+            plotPen.Dispose();
         }
 
 

@@ -276,6 +276,10 @@ namespace dotPicDraw
                         // normalized.
                         int num28 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
                         int num29 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        // Clicks on one row or column still give an ellipse that a gradient brush
+                        // can take.
+                        if (num28 == 0) num28 = 1;
+                        if (num29 == 0) num29 = 1;
                         int x = diagramStartPoint.X;
                         int y = diagramStartPoint.Y;
                         if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
@@ -330,6 +334,8 @@ namespace dotPicDraw
                         // an offset of 7 gives a 14 px wide box.
                         int num31 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
                         int num32 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
+                        if (num31 == 0) num31 = 1;
+                        if (num32 == 0) num32 = 1;
                         int x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
                         int y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
                         // When the second click is right of or below the centre, the box's left or
@@ -589,8 +595,8 @@ namespace dotPicDraw
                 // last selected row.
                 if (polygon)
                 {
-                    // Stays 20 when no (0,0) row is found. In that case polyPoint is never
-                    // reallocated here and keeps whatever array it held before.
+                    // Stays 20 when no (0,0) row is found; polyPoint then gets room for all 20
+                    // rows.
                     int num32 = 20;
                     bool flag = false;
                     Point listPoint = new Point(0, 0);
@@ -618,6 +624,7 @@ namespace dotPicDraw
                             polyPoint = new Point[num32];
                         }
                     }
+                    if (!flag) polyPoint = new Point[num32];
                     for (int num66 = 0; num66 < num32; num66++)
                     {
                         polyPoint[num66].X = int.Parse(pointListView.Items[num66].SubItems[1].Text) + ((cursorPositionX - 1) * workSize_Width);
@@ -1010,9 +1017,9 @@ namespace dotPicDraw
                                 num97 = 1;
                             }
 
-                            // 描画開始点 (ユーザーが最初にクリックした場所)
-                            int startX = diagramStartPoint.X;
-                            int startY = diagramStartPoint.Y;
+                            // 描画開始点 (二つのクリックの左上)
+                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + num3);
+                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + num4);
 
                             // 角丸半径
                             int radius = (int)roundNumericUpDown.Value - 2;
@@ -1027,7 +1034,7 @@ namespace dotPicDraw
                                 radius = (num96 / 2) - 1;
                                 if (radius < 0) radius = 1;
                             }
-                            else if ((radius * 2) > num97)
+                            if ((radius * 2) > num97)
                             {
                                 radius = (num97 / 2) - 1;
                                 if (radius < 0) radius = 1;
@@ -1162,8 +1169,9 @@ namespace dotPicDraw
                                 shapeHeight = 1;
                             }
 
-                            int startX = diagramStartPoint.X;
-                            int startY = diagramStartPoint.Y;
+                            // The upper left of the two clicks.
+                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + num3);
+                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + num4);
                             // The full size is the drag size plus 1 and is used only to size the
                             // radial gradient.
                             int fullWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X + 1));
@@ -1186,7 +1194,7 @@ namespace dotPicDraw
                                     radius = 1;
                                 }
                             }
-                            else if ((radius * 2) > shapeHeight)
+                            if ((radius * 2) > shapeHeight)
                             {
                                 //　高さの小さいほう
                                 radius = (shapeHeight / 2) - 1;
@@ -1224,8 +1232,8 @@ namespace dotPicDraw
                             path9.AddArc(point27.X, point27.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
 
                             // These adjust only the hatch rendering origin below, using
-                            // cursorPositionX - 2. They do not move the shape, which is always
-                            // anchored at the first click.
+                            // cursorPositionX - 2. They do not move the shape, which is already
+                            // placed at the upper left of the two clicks.
                             if ((((cursorPositionX - 2) * workSize_Width) + num3) < diagramStartPoint.X)
                             {
                                 startX = ((cursorPositionX - 2) * workSize_Width) + num3;
@@ -1240,7 +1248,7 @@ namespace dotPicDraw
                                 Rectangle rect;
                                 if (overRadioButton.Checked)
                                 {
-                                    rect = new Rectangle(diagramStartPoint.X, diagramStartPoint.Y, shapeWidth, shapeHeight);
+                                    rect = new Rectangle(point26.X, point26.Y, shapeWidth, shapeHeight);
                                     brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 }
                                 if (centerRadioButton.Checked)
@@ -1250,12 +1258,12 @@ namespace dotPicDraw
                                     GraphicsPath path10 = new GraphicsPath();
                                     if (!gradeType)
                                     {
-                                        rect = new Rectangle((diagramStartPoint.X + (shapeWidth / 2)) - num110, (diagramStartPoint.Y + (shapeHeight / 2)) - num110, (num110 * 2), (num110 * 2));
+                                        rect = new Rectangle((point26.X + (shapeWidth / 2)) - num110, (point26.Y + (shapeHeight / 2)) - num110, (num110 * 2), (num110 * 2));
                                         path10.AddEllipse(rect);
                                     }
                                     else
                                     {
-                                        rect = new Rectangle(diagramStartPoint.X, diagramStartPoint.Y, shapeWidth + 1, shapeHeight + 1);
+                                        rect = new Rectangle(point26.X, point26.Y, shapeWidth + 1, shapeHeight + 1);
                                         path10.AddRectangle(rect);
                                     }
 
@@ -2178,6 +2186,7 @@ namespace dotPicDraw
                     {
                         if (num153 == e.X)
                         {
+                            bitmap12.Dispose();
                             return;
                         }
                     }
@@ -2189,6 +2198,7 @@ namespace dotPicDraw
                     {
                         if (num154 == e.Y)
                         {
+                            bitmap12.Dispose();
                             return;
                         }
                     }
@@ -2258,6 +2268,8 @@ namespace dotPicDraw
             // returns skip this step.
             SelectToDraw();
             CutToTile();
+            pen7.Dispose();
+            brush.Dispose();
         }
     }
 }

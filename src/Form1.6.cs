@@ -67,6 +67,7 @@ namespace dotPicDraw
             }
             spiralPictureBox.BackgroundImage = bmp;
             gr.Dispose();
+            pen.Dispose();
         }
         //********** どらごんずねすと **********
         private void ScrewRadioButton_Click(object sender, EventArgs e)
@@ -122,6 +123,7 @@ namespace dotPicDraw
             }
             spiralPictureBox.BackgroundImage = bmp;
             gr.Dispose();
+            pen.Dispose();
         }
         //********** スパイログラフ **********
         private void SpirographRadioButton_Click(object sender, EventArgs e)
@@ -171,6 +173,7 @@ namespace dotPicDraw
             }
             spiralPictureBox.BackgroundImage = bmp;
             gr.Dispose();
+            pen.Dispose();
         }
 
         //********** 画素をプロットする **********
@@ -229,6 +232,7 @@ namespace dotPicDraw
             pX = (float)(x0 + (xx - x0 + x));
             pY = (float)(y0 + (yy - y0 + y));
             partsGr.DrawLine(pen, pointFStart.X, pointFStart.Y, pX, pY);
+            pen.Dispose();
             pointFStart.X = pX;
             pointFStart.Y = pY;
             partsGr.Restore(gs);

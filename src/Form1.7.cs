@@ -52,9 +52,9 @@ namespace dotPicDraw
 			Pen pen= new Pen(System.Drawing.Color.Thistle);
 			Bitmap bmp=new Bitmap(this.workSize_Width,this.workSize_Height);
 			Graphics gr=Graphics.FromImage(bmp);
-			// Measures with wrapping at the work width, so the string is split into lines that fit
-			// inside the tile. The height that comes back is used to centre the text vertically.
-			SizeF size= gr.MeasureString(this.textBox.Text,this.fontDialog.Font,this.workSize_Width);
+			// Measures the string on one line, as it is drawn and stamped. The height that comes
+			// back is used to centre the text vertically.
+			SizeF size= gr.MeasureString(this.textBox.Text,this.fontDialog.Font);
 			// Vertical centring. A 16-pixel tile with 12-pixel-high text starts at y=2. If the
 			// text is taller than the tile, the value goes negative and the text is clipped at the
 			// top.
@@ -785,7 +785,7 @@ namespace dotPicDraw
 			Pen pen= new Pen(System.Drawing.Color.Thistle);
 			Bitmap bmp=new Bitmap(this.workSize_Width,this.workSize_Height);
 			Graphics gr=Graphics.FromImage(bmp);
-			SizeF size= gr.MeasureString(this.textBox.Text,this.fontDialog.Font,this.workSize_Width);
+			SizeF size= gr.MeasureString(this.textBox.Text,this.fontDialog.Font);
 			float sy=(this.workSize_Height-size.Height)/2;
 			gr.DrawRectangle(pen,0,0,this.workSize_Width-1,this.workSize_Height-1);
 			gr.DrawString(this.textBox.Text,this.fontDialog.Font,brush,0,sy);

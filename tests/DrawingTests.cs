@@ -319,5 +319,45 @@ namespace dotPicDraw.Tests
             Assert.NotEqual(0, Pixel(21, 4).A);
             Assert.NotEqual(0, Pixel(21, 5).A);
         }
+
+        [Fact]
+        public void RoundRectangleDrawnUpLeftLiesBetweenTheClicks()
+        {
+            SetNumber("roundNumericUpDown", 5);
+            Click("sqareRadioButton");
+            Dot(12, 12);
+            Dot(2, 2);
+            AssertPixel(Black, 7, 2);
+            AssertPixel(Black, 7, 12);
+            AssertPixel(None, 13, 13);
+
+            Click("rightButton");
+            Click("fillSqareRadioButton");
+            Dot(12, 12);
+            Dot(2, 2);
+            AssertPixel(Black, 23, 7);
+            AssertPixel(None, 29, 13);
+        }
+
+        [Fact]
+        public void FreePolygonTakesAllTwentyRowsOfThePointList()
+        {
+            ListView list = Get<ListView>("pointListView");
+            ShowTab("pointListView");
+            Click("polyCheckBox");
+            for (int i = 0; i < 20; i++)
+            {
+                list.Items[i].Selected = true;
+                Dot(i < 10 ? 2 + i : 21 - i, i < 10 ? 2 : 12);     // along the top, back along the bottom
+            }
+            Get<CheckBox>("stalkerCheck").Checked = true;
+            Mouse("drawPictureBox", "OnMouseMove", 7 * Cell + Cell / 2, 14 * Cell + Cell / 2);
+            Click("polyLineButton");
+            Dot(7, 7);
+            AssertPixel(Black, 2, 2);
+            AssertPixel(Black, 11, 2);
+            AssertPixel(Black, 2, 7);
+            AssertPixel(None, 7, 7);
+        }
     }
 }

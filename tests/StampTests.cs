@@ -158,6 +158,23 @@ namespace dotPicDraw.Tests
             Assert.Equal(0, Count(0, c => c.A != 0));
         }
 
+        [Fact]
+        public void TextWiderThanTheWindowIsNotSet()
+        {
+            SetNumber("xNumericUpDown", 32);
+            SetNumber("yNumericUpDown", 32);
+            Get<TextBox>("textBox").Text = "HH HH";                // one line is wider than 32 dots
+            Click("stringCheckBox");
+            Dot(0, 0);
+            for (int x = 0; x < 32; x += 2)
+            {
+                for (int y = 0; y < 32; y += 2)
+                {
+                    AssertPixel(None, x, y);
+                }
+            }
+        }
+
         private Bitmap Stamp(string pictureBox)
         {
             return new Bitmap(Get<PictureBox>(pictureBox).BackgroundImage);
