@@ -368,6 +368,7 @@ namespace dotPicDraw
 				// text.
 				LinearGradientBrush gradetionBrush = new LinearGradientBrush(gradetionRect, firstColor, secondColor, Int32.Parse(angleLabel.Text));
 				gGradetion.FillRectangle(gradetionBrush, gradetionRect);
+				gradetionBrush.Dispose();
 			}
 			if (centerRadioButton.Checked)
 			{
@@ -389,6 +390,7 @@ namespace dotPicDraw
 				// A single surround colour is used for every point on the path edge.
 				gradetionBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
 				gGradetion.FillRectangle(gradetionBrush, gradetionRect);
+				gradetionBrush.Dispose();
 				gp.Dispose();
 			}
 			gradetionPanel.BackgroundImage = gradetionBMP;
@@ -648,6 +650,7 @@ namespace dotPicDraw
 				g.FillRectangle(brushA, rect);
 				transBarPictureBox.Image = temp;
 				g.Dispose();
+				brushA.Dispose();
 			}
 		}
 
@@ -675,6 +678,7 @@ namespace dotPicDraw
 					// 从亮度条中心，向左绘制亮度条
 					float realLevel = level * -20;
 					regT = new RectangleF(brightBarPictureBox.Width / 2 - levelPos * realLevel, 0, levelPos * realLevel, brightBarPictureBox.Height);
+					brushA.Dispose();
 					brushA = new LinearGradientBrush(regT, barColorLeft, Color.DimGray, 90F);
 				}
 				if (level > 0F)
@@ -682,11 +686,13 @@ namespace dotPicDraw
 					// 从亮度条中心，向右绘制亮度条
 					// regT.Width = levelPos * 20 * level
 					regT = new RectangleF(brightBarPictureBox.Width / 2, 0, levelPos * level * 20, brightBarPictureBox.Height);
+					brushA.Dispose();
 					brushA = new LinearGradientBrush(regT, barColorRight, Color.DimGray, 90F);
 				}
 				g.FillRectangle(brushA, regT);
 				brightBarPictureBox.Image = temp;
 				g.Dispose();
+				brushA.Dispose();
 			}
 		}
 
@@ -710,6 +716,7 @@ namespace dotPicDraw
 				if (level > 1F)
 				{
 					regT = new RectangleF(chromaBarPictureBox.Width / 2, 0, levelPos * (level - 1) * 20, chromaBarPictureBox.Height);
+					brushA.Dispose();
 					brushA = new LinearGradientBrush(regT, barColorRight, Color.DimGray, 90F);
 				}
 				Graphics g = Graphics.FromImage(temp);
@@ -718,12 +725,14 @@ namespace dotPicDraw
 					// 从色度条中心，向左绘制色度条
 					float realLevel = (1-level) * 20;
 					regT = new RectangleF(chromaBarPictureBox.Width / 2 - levelPos * realLevel, 0, levelPos * realLevel, chromaBarPictureBox.Height);
+					brushA.Dispose();
 					brushA = new LinearGradientBrush(regT, barColorLeft, Color.DimGray, 90F);
 				}
 				g.FillRectangle(brushA, regT);
 				chromaBarPictureBox.Image = temp;
 				g.Dispose();
 			}
+			brushA.Dispose();
 		}
 	}
 }

@@ -38,6 +38,7 @@ namespace dotPicDraw
                     r = new RectangleF(contrastBarPictureBox.Width / 2, 0, scale * ((level - 1.0f) * 20), contrastBarPictureBox.Height);
                     // An angle of 90 runs the gradient from top to bottom, so the colour changes
                     // down the bar, not along it.
+                    brush.Dispose();
                     brush = new LinearGradientBrush(r, endColor, Color.DimGray, 90);
                 }
                 Graphics g = Graphics.FromImage(bmp);
@@ -48,6 +49,7 @@ namespace dotPicDraw
                     // centre and is 40 pixels wide, ending at the centre.
                     float s = (1.0f - level) * 20;
                     r = new RectangleF(contrastBarPictureBox.Width / 2 - (scale * s), 0, scale * s, contrastBarPictureBox.Height);
+                    brush.Dispose();
                     brush = new LinearGradientBrush(r, startColor, Color.DimGray, 90);
                 }
                 // Here r and brush come from whichever branch ran. Exactly one branch runs,
@@ -57,6 +59,7 @@ namespace dotPicDraw
 
                 g.Dispose();
             }
+            brush.Dispose();
         }
 
         //パターンパネルを表示する
@@ -86,6 +89,7 @@ namespace dotPicDraw
             patternPanel.BackgroundImage = patternBMP;
 
             g.Dispose();
+            hb.Dispose();
         }
 
         //パターン番号をハッチスタイルへ変換
@@ -192,6 +196,7 @@ namespace dotPicDraw
                     hatchSt = HatchStyle.DottedGrid;
                     break;
                 case 32:
+                    hatchSt = HatchStyle.DottedDiamond;
                     break;
                 case 33:
                     hatchSt = HatchStyle.Shingle;

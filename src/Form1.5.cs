@@ -75,9 +75,8 @@ namespace dotPicDraw
 
             if (patternCheckBox.Checked)
             {
-                // This assumes a pattern item is selected. With no selection, SelectedItems[0]
-                // throws.
-                HatchStyle style = HatchStyleFromPatternNo(patternListView.SelectedItems[0].Index);
+                // The pattern last chosen in the list, as the pattern panel shows it.
+                HatchStyle style = HatchStyleFromPatternNo(patternNo);
                 // A hatch pattern replaces the solid brush for every fill below unless a gradient
                 // brush overrides it later: foreground for the lines, background for the gaps.
                 brush = new HatchBrush(style, foreColorPanel.BackColor, backColorPanel.BackColor);

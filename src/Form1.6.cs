@@ -739,6 +739,7 @@ namespace dotPicDraw
                 Rectangle srcPlace = new Rectangle(animeX, animeY, workSize_Width, workSize_Height);
                 var graphics = Graphics.FromImage(animeBMP);
                 graphics.DrawImage(selectPictureBox.Image, 0, 0, srcPlace, GraphicsUnit.Pixel);
+                graphics.Dispose();
                 animePictureBox.Image = animeBMP;
                 // A copy is stored so that the next frame's new animeBMP does not replace this
                 // one.
@@ -794,8 +795,11 @@ namespace dotPicDraw
                 collection.Optimize();
                 collection.Write(fileName);    //アニメGIFをファイル保存
             }
-            var bmp = new Bitmap(fileName); //GIF再読み込み
+            // Read from a copy in memory, so that the file stays free for the next save.
+            var bmp = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName))); //GIF再読み込み
+            Image oldGif = gifPictureBox.Image;
             gifPictureBox.Image = bmp;      //GIF表示			
+            oldGif?.Dispose();
         }
         //********** 任意形 **********　※「中心から」以外の機能は設置していない
         private void PolyCheckBox_Click(object sender, EventArgs e)

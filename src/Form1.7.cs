@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
+using ImageMagick;
 
 namespace dotPicDraw
 {
@@ -63,8 +64,12 @@ namespace dotPicDraw
 			// and bottom edges inside the bitmap.
 			gr.DrawRectangle(pen,0,0,this.workSize_Width-1,this.workSize_Height-1);
 			gr.DrawString(this.textBox.Text,this.fontDialog.Font,brush,0,sy);
+			Image old=this.strPictureBox.BackgroundImage;
 			this.strPictureBox.BackgroundImage=bmp;
+			old?.Dispose();
 			gr.Dispose();
+			brush.Dispose();
+			pen.Dispose();
 		}
 		/// <summary>
 		/// Toggles shine mode. Turning it off falls back to the dot tool, which is marked red.
@@ -187,11 +192,20 @@ namespace dotPicDraw
 				InitializeDrawImage(0,0);
 				DrawPatternPanel();
 		
-				// The reset above has already run. If the file cannot be found, the editor is left
-				// on a blank canvas.
+				// The reset above has already run. If the file cannot be found or read, the editor
+				// is left on a blank canvas.
 				if(File.Exists(this.openFileDialog.FileName)==true)
 				{	
-					System.Drawing.Bitmap srcBMP=new Bitmap(this.openFileDialog.FileName);
+					System.Drawing.Bitmap srcBMP;
+					try
+					{
+						srcBMP=new Bitmap(this.openFileDialog.FileName);
+					}
+					catch(ArgumentException)
+					{
+						System.Windows.Forms.MessageBox.Show("画像を読み込みできませんでした。","警告",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+						return;
+					}
 					// The image is drawn at its full size onto a canvas the size of the picture
 					// box. Anything beyond the box is cut off, so the user is only told.
 					if(srcBMP.Width > this.selectPictureBox.Width || srcBMP.Height > this.selectPictureBox.Height)
@@ -231,7 +245,7 @@ namespace dotPicDraw
 					this.CutToTile();
 					// Also used as the starting folder next time. The save dialogs offer the
 					// opened file's name.
-					this.openFileDialog.InitialDirectory=this.openFileDialog.FileName;
+					this.openFileDialog.InitialDirectory=Path.GetDirectoryName(this.openFileDialog.FileName);
 					this.allSaveFileDialog.FileName=this.openFileDialog.FileName;
 					this.partSaveFileDialog.FileName=this.openFileDialog.FileName;
 					srcBMP.Dispose();
@@ -738,6 +752,7 @@ namespace dotPicDraw
 			// larger than its image, clicking outside the image raises an exception.
 			Bitmap pallet_BMP=new Bitmap(palletPictureBox.Image);
 			Color col=pallet_BMP.GetPixel(e.X,e.Y);
+			pallet_BMP.Dispose();
 			this.foreColorPanel.BackColor=col;
 		}
 
@@ -765,9 +780,18 @@ namespace dotPicDraw
 				}
 				else
 				{
-					// Saves the tile in GDI+'s icon format. donotSave is cleared just as it is for
-					// PNG.
-					this.tilePictureBox.BackgroundImage.Save(this.icoSaveFileDialog.FileName    ,ImageFormat.Icon);
+					// GDI+ has no icon encoder, so Magick.NET writes the tile as an icon. donotSave
+					// is cleared just as it is for PNG.
+					MagickNative.Load();
+					using(MemoryStream png=new MemoryStream())
+					{
+						this.tilePictureBox.BackgroundImage.Save(png,ImageFormat.Png);
+						png.Position=0;
+						using(MagickImage icon=new MagickImage(png))
+						{
+							icon.Write(this.icoSaveFileDialog.FileName,MagickFormat.Ico);
+						}
+					}
 					donotSave=false;
 					this.openFileDialog.FileName=this.icoSaveFileDialog.FileName;
 				}
@@ -789,8 +813,12 @@ namespace dotPicDraw
 			float sy=(this.workSize_Height-size.Height)/2;
 			gr.DrawRectangle(pen,0,0,this.workSize_Width-1,this.workSize_Height-1);
 			gr.DrawString(this.textBox.Text,this.fontDialog.Font,brush,0,sy);
+			Image old=this.strPictureBox.BackgroundImage;
 			this.strPictureBox.BackgroundImage=bmp;
+			old?.Dispose();
 			gr.Dispose();
+			brush.Dispose();
+			pen.Dispose();
 		}
 	}
 }

@@ -72,7 +72,7 @@ namespace dotPicDraw
                 graphics.RenderingOrigin = new Point(x, y);
                 if (this.patternCheckBox.Checked)
                 {
-                    System.Drawing.Drawing2D.HatchStyle wicth = this.HatchStyleFromPatternNo(this.patternListView.SelectedItems[0].Index);
+                    System.Drawing.Drawing2D.HatchStyle wicth = this.HatchStyleFromPatternNo(this.patternNo);
                     brush = new System.Drawing.Drawing2D.HatchBrush(wicth, this.foreColorPanel.BackColor, this.backColorPanel.BackColor);
                     pen = new Pen(brush);
                 }
@@ -103,8 +103,12 @@ namespace dotPicDraw
                 graphics.FillPolygon(brush, array);
                 graphics.DrawPolygon(pen, array);
             }
+            Image oldGear = this.gearPictureBox.BackgroundImage;
             this.gearPictureBox.BackgroundImage = image;
+            oldGear?.Dispose();
             graphics.Dispose();
+            pen.Dispose();
+            brush.Dispose();
         }
 
         private void GearCheckBox_Click(object sender, EventArgs e)

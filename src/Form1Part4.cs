@@ -731,7 +731,7 @@ namespace dotPicDraw
 			// 
 			// icoSaveFileDialog
 			// 
-			icoSaveFileDialog.DefaultExt = "png";
+			icoSaveFileDialog.DefaultExt = "ico";
 			icoSaveFileDialog.Filter = "アイコン(透明付)*.ico|*.ico";
 			icoSaveFileDialog.FilterIndex = 0;
 			icoSaveFileDialog.Title = "アイコン保存 ICO";

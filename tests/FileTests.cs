@@ -50,6 +50,20 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
+        public void OpeningAFileThatIsNoPictureSaysSoAndLeavesABlankPicture()
+        {
+            Dot(3, 4);
+            string path = TempFile(".png");
+            File.WriteAllText(path, "no picture");
+            Set("startFile", path);
+            string said = null;
+            Answering(() => Call("Form1_Load", form, System.EventArgs.Empty), Reply(DialogResult.OK, text => said = text));
+            File.Delete(path);
+            Assert.Equal("画像を読み込みできませんでした。", said);
+            Assert.Equal(0, Pixel(3, 4).A);
+        }
+
+        [Fact]
         public void UndoAfterOpeningStopsAtTheOpenedPicture()
         {
             string path = PictureFile(16, 16, new Point(5, 6));
@@ -141,6 +155,7 @@ namespace dotPicDraw.Tests
             Dot(3, 4);
             string path = TempFile(".ico");
             Answering(() => Click("アイコン保存ToolStripMenuItem1"), ChooseFile(path));
+            Assert.Equal(new byte[] { 0, 0, 1, 0 }, File.ReadAllBytes(path).Take(4));   // an icon file, not a PNG
             Bitmap icon = Written(path);
             Assert.Equal(new Size(16, 16), icon.Size);
             Assert.Equal(Black.ToArgb(), icon.GetPixel(3, 4).ToArgb());

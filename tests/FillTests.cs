@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -75,6 +76,44 @@ namespace dotPicDraw.Tests
             }
             Assert.True(red > 16 && white > 16, string.Format("{0} red, {1} white", red, white));
             Assert.Equal(256, red + white);
+        }
+
+        [Fact]
+        public void DiamondPatternStaysChosenWhenTheListLosesItsSelection()
+        {
+            ShowTab("patternListView");
+            Click("patternCheckBox");
+            ListView list = Get<ListView>("patternListView");
+            list.Items[32].Selected = true;                         // the dotted diamond
+            list.Items[32].Selected = false;
+            Click("fillSqareRadioButton");
+            Dot(0, 0);
+            Dot(15, 15);
+            using (Bitmap diamond = new Bitmap(16, 16))
+            using (Graphics g = Graphics.FromImage(diamond))
+            using (HatchBrush brush = new HatchBrush(HatchStyle.DottedDiamond, Black, White))
+            {
+                g.FillRectangle(brush, 0, 0, 16, 16);
+                for (int y = 0; y < 16; y++)
+                {
+                    for (int x = 0; x < 16; x++)
+                    {
+                        AssertPixel(diamond.GetPixel(x, y), x, y);
+                    }
+                }
+            }
+
+            Click("fillGearButton");                                // the gear is filled with it too
+            Bitmap gear = (Bitmap)Get<PictureBox>("gearPictureBox").BackgroundImage;
+            int white = 0;
+            for (int y = 0; y < gear.Height; y++)
+            {
+                for (int x = 0; x < gear.Width; x++)
+                {
+                    white += gear.GetPixel(x, y).ToArgb() == White.ToArgb() ? 1 : 0;
+                }
+            }
+            Assert.True(white > 0, "the pattern's back colour shows in the gear");
         }
 
         [Fact]
