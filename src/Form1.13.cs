@@ -175,7 +175,16 @@ namespace dotPicDraw
             {
                 return;
             }
-            Bitmap srcBMP = new Bitmap(openFileDialog.FileName);
+            Bitmap srcBMP;
+            try
+            {
+                srcBMP = new Bitmap(openFileDialog.FileName);
+            }
+            catch (ArgumentException)
+            {
+                MessageBox.Show("画像を読み込みできませんでした。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The image is fitted into the current window; the rest of the picture stays.
             selectBMP = new Bitmap(selectPictureBox.Image);
             Graphics g = Graphics.FromImage(selectBMP);

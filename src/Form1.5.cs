@@ -600,7 +600,7 @@ namespace dotPicDraw
                     bool flag = false;
                     Point listPoint = new Point(0, 0);
                     Point tf11 = new Point(num3, num4);
-                    if (!(polyLine || polyFill))
+                    if (!(polyLine || polyFill) && pointListView.SelectedItems.Count > 0)
                     {
                         // The clicked cell is stored in the list in window-local coordinates.
                         // Conversion to image coordinates happens when polyPoint is built.
@@ -647,8 +647,8 @@ namespace dotPicDraw
                     (graphics10).Dispose();
                     SelectToDraw();
 
-                    // 直線は始点と終点をつなげる
-                    if (polyLine)
+                    // 直線は始点と終点をつなげる。二点に満たないうちは描かない
+                    if (polyLine && num32 > 1)
                     {
                         // 座標初期化
                         Point point16 = polyPoint[0];
@@ -710,7 +710,7 @@ namespace dotPicDraw
                     }
 
                     // 塗りつぶしは始点から終点へ描く
-                    if (polyFill)
+                    if (polyFill && num32 > 1)
                     {
                         // 座標初期化
                         Point point18 = polyPoint[0];

@@ -888,7 +888,8 @@ namespace dotPicDraw
         //********** 任意リセット **********
         private void ResetButton_Click(object sender, EventArgs e)
         {
-            // A row must be selected, because SelectedItems[0] throws otherwise.
+            // With no row selected there is nothing to reset.
+            if (pointListView.SelectedItems.Count == 0) return;
             int num = pointListView.SelectedItems[0].Index;
             pointListView.Items[num].SubItems[1].Text = "0";
             pointListView.Items[num].SubItems[2].Text = "0";

@@ -340,6 +340,25 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
+        public void FreePolygonWithNoRowChosenOrTooFewPointsChangesNothing()
+        {
+            ListView list = Get<ListView>("pointListView");
+            ShowTab("pointListView");
+            Click("polyCheckBox");
+            list.Items[0].Selected = false;                         // the row chosen at start, let go
+            Dot(3, 4);
+            Click("resetButton");
+            Assert.Equal(new[] { "0", "0" }, new[] { list.Items[0].SubItems[1].Text, list.Items[0].SubItems[2].Text });
+
+            list.Items[0].Selected = true;
+            Dot(3, 4);                                              // one point only
+            Click("polyLineButton");
+            Dot(7, 7);
+            AssertPixel(None, 3, 4);
+            AssertPixel(None, 7, 7);
+        }
+
+        [Fact]
         public void FreePolygonTakesAllTwentyRowsOfThePointList()
         {
             ListView list = Get<ListView>("pointListView");

@@ -50,17 +50,22 @@ namespace dotPicDraw.Tests
         }
 
         [Fact]
-        public void OpeningAFileThatIsNoPictureSaysSoAndLeavesABlankPicture()
+        public void AFileThatIsNoPictureIsToldWhenInsertedOrOpened()
         {
             Dot(3, 4);
             string path = TempFile(".png");
             File.WriteAllText(path, "no picture");
-            Set("startFile", path);
             string said = null;
+            Answering(() => Click("画像挿入ToolStripMenuItem"), ChooseFile(path), Reply(DialogResult.OK, text => said = text));
+            Assert.Equal("画像を読み込みできませんでした。", said);
+            Assert.Equal(Black.ToArgb(), Pixel(3, 4).ToArgb());
+
+            said = null;
+            Set("startFile", path);
             Answering(() => Call("Form1_Load", form, System.EventArgs.Empty), Reply(DialogResult.OK, text => said = text));
             File.Delete(path);
             Assert.Equal("画像を読み込みできませんでした。", said);
-            Assert.Equal(0, Pixel(3, 4).A);
+            Assert.Equal(0, Pixel(3, 4).A);                        // a blank picture, as for a missing file
         }
 
         [Fact]
