@@ -175,14 +175,9 @@ namespace dotPicDraw
             {
                 return;
             }
-            Bitmap srcBMP;
-            try
+            Bitmap srcBMP = ReadPicture(openFileDialog.FileName);
+            if (srcBMP == null)
             {
-                srcBMP = new Bitmap(openFileDialog.FileName);
-            }
-            catch (ArgumentException)
-            {
-                MessageBox.Show("画像を読み込みできませんでした。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // The image is fitted into the current window; the rest of the picture stays.
@@ -200,6 +195,21 @@ namespace dotPicDraw
             SaveCurrentImage();
             donotSave = true;
             SelectToDraw();
+        }
+
+        //********** 画像読み込み **********
+        private Bitmap ReadPicture(string path)
+        {
+            // A file that is no picture is told as one that cannot be read, and gives null.
+            try
+            {
+                return new Bitmap(path);
+            }
+            catch (ArgumentException)
+            {
+                MessageBox.Show("画像を読み込みできませんでした。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
         }
 
         //********** 全体保存 **********

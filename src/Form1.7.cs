@@ -196,16 +196,8 @@ namespace dotPicDraw
 				// is left on a blank canvas.
 				if(File.Exists(this.openFileDialog.FileName)==true)
 				{	
-					System.Drawing.Bitmap srcBMP;
-					try
-					{
-						srcBMP=new Bitmap(this.openFileDialog.FileName);
-					}
-					catch(ArgumentException)
-					{
-						System.Windows.Forms.MessageBox.Show("画像を読み込みできませんでした。","警告",MessageBoxButtons.OK,MessageBoxIcon.Warning);
-						return;
-					}
+					System.Drawing.Bitmap srcBMP=this.ReadPicture(this.openFileDialog.FileName);
+					if(srcBMP==null)return;
 					// The image is drawn at its full size onto a canvas the size of the picture
 					// box. Anything beyond the box is cut off, so the user is only told.
 					if(srcBMP.Width > this.selectPictureBox.Width || srcBMP.Height > this.selectPictureBox.Height)
