@@ -1,532 +1,1012 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Windows.Forms;
+using ImageMagick;
 
 namespace dotPicDraw
 {
-    public partial class Form1 : Form
+    public partial class Form1 : System.Windows.Forms.Form
     {
-        public void DrawGear()
+        private void InitializeComponent()
         {
-            int num = (int)this.teethNumericUpDown.Value;
-            int num2 = (int)this.heightNumericUpDown.Value;
-            float num3 = (float)num2 / 2.25f;
-            float num4 = num3 * (float)num * 0.5f + num3;
-            float num5 = num3 * (float)num * 0.5f - 1.25f * num3;
-            float num6 = 6.283f / (float)num;
-            int num7 = (int)Math.Floor((double)(num4 * 2f)) + 1;
-            this.gearSizeLabel.Text = num7.ToString();
-            Bitmap image = new Bitmap(num7 + 1, num7 + 1);
-            PointF pointF = new PointF((float)(image.Width / 2), (float)(image.Height / 2));
-            Graphics graphics = Graphics.FromImage(image);
-            if (this.antiCheckBox.Checked)
-            {
-                graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-            }
-            Pen pen = new Pen(this.foreColorPanel.BackColor, 0.1f);
-            Brush brush = new SolidBrush(this.foreColorPanel.BackColor);
-            int num8 = num * 4 + 1;
-            PointF[] array = new PointF[num8];
-            int num9 = 0;
-            PointF pointF2 = new PointF(num5 + pointF.X, pointF.Y);
-            array[num9] = pointF2;
-            for (float num10 = 0f; num10 < 6.283f; num10 += num6)
-            {
-                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f))) + pointF.X;
-                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.X;
-                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6 / 1.5f))) + pointF.X;
-                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6 / 1.5f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6))) + pointF.X;
-                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                if (num9 >= num8 - 1)
-                {
-                    num10 = 6.283f;
-                }
-            }
-            int num11 = (int)num4 * 2;
-            int height = num11;
-            int x = 0;
-            int y = 0;
-            Rectangle rect = new Rectangle(x - 1, y - 1, num11 + 3, height + 3);
-            if (!this.gearType)
-            {
-                if (this.gradetionCheckBox.Checked && this.overRadioButton.Checked)
-                {
-                    brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.firstColorButton.BackColor, this.secondColorButton.BackColor, (float)int.Parse(this.angleLabel.Text));
-                    pen = new Pen(brush);
-                }
-                graphics.DrawPolygon(pen, array);
-            }
-            else
-            {
-                graphics.RenderingOrigin = new Point(x, y);
-                if (this.patternCheckBox.Checked)
-                {
-                    System.Drawing.Drawing2D.HatchStyle wicth = this.HatchStyleFromPatternNo(this.patternNo);
-                    brush = new System.Drawing.Drawing2D.HatchBrush(wicth, this.foreColorPanel.BackColor, this.backColorPanel.BackColor);
-                    pen = new Pen(brush);
-                }
-                if (this.gradetionCheckBox.Checked)
-                {
-                    if (this.overRadioButton.Checked)
-                    {
-                        brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.firstColorButton.BackColor, this.secondColorButton.BackColor, (float)int.Parse(this.angleLabel.Text));
-                        pen = new Pen(brush);
-                    }
-                    if (this.centerRadioButton.Checked)
-                    {
-                        int num12 = int.Parse(this.gradetionPosLabel.Text);
-                        System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
-                        graphicsPath.AddEllipse(rect);
-                        System.Drawing.Drawing2D.PathGradientBrush pathGradientBrush = new System.Drawing.Drawing2D.PathGradientBrush(graphicsPath);
-                        pathGradientBrush.CenterPoint = this.SelectPosToPointF(num12, rect);
-                        pathGradientBrush.CenterColor = this.firstColorButton.BackColor;
-                        pathGradientBrush.SurroundColors = new Color[]
-                        {
-                            this.secondColorButton.BackColor
-                        };
-                        brush = pathGradientBrush;
-                        pen = new Pen(this.secondColorButton.BackColor);
-                        graphicsPath.Dispose();
-                    }
-                }
-                graphics.FillPolygon(brush, array);
-                graphics.DrawPolygon(pen, array);
-            }
-            Image oldGear = this.gearPictureBox.BackgroundImage;
-            this.gearPictureBox.BackgroundImage = image;
-            oldGear?.Dispose();
-            graphics.Dispose();
-            pen.Dispose();
-            brush.Dispose();
-        }
-
-        private void GearCheckBox_Click(object sender, EventArgs e)
-        {
-            bool gearOn = this.gear;
-            this.ButtonClear();
-            if (!gearOn)
-            {
-                this.gearCheckBox.Checked = true;
-                this.gear = true;
-                this.DrawGear();
-                return;
-            }
-            this.gearCheckBox.Checked = false;
-            this.gear = false;
-        }
-
-        private void UpdateButton_Click(object sender, EventArgs e)
-        {
-            this.DrawGear();
-        }
-
-        private void FrameGearButton_Click(object sender, EventArgs e)
-        {
-            if (this.gearType && this.fillGearButton.BackColor == Color.CornflowerBlue)
-            {
-                this.gearType = false;
-                this.frameGearButton.BackColor = Color.CornflowerBlue;
-                this.fillGearButton.BackColor = Color.White;
-                this.DrawGear();
-            }
-        }
-
-        private void FillGearButton_Click(object sender, EventArgs e)
-        {
-            if (!this.gearType && this.frameGearButton.BackColor == Color.CornflowerBlue)
-            {
-                this.gearType = true;
-                this.fillGearButton.BackColor = Color.CornflowerBlue;
-                this.frameGearButton.BackColor = Color.White;
-                this.centerRadioButton.Enabled = true;
-                this.gradeEllipseCheck.Enabled = true;
-                this.gradeCornerCheck.Enabled = false;
-                this.DrawGear();
-            }
-        }
-
-        private void AntiCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-            this.DrawGear();
-        }
-
-        private void PaintTrackBar_Scroll(object sender, EventArgs e)
-        {
-            if (!this.paintCheck)
-            {
-                this.paintTrackBar.Value = this.paintBarValue;
-                return;
-            }
-            this.paintBarValue = this.paintTrackBar.Value;
-            this.paintNumericUpDown.Value = (decimal)this.paintBarValue;
-        }
-
-        private void PaintNumericUpDown_ValueChanged(object sender, EventArgs e)
-        {
-            if (!this.paintCheck)
-            {
-                // Put back once a typed edit has ended: set during it, Mono raises ValueChanged again.
-                this.BeginInvoke((MethodInvoker)(() => this.paintNumericUpDown.Value = (decimal)this.paintBarValue));
-                return;
-            }
-            this.paintBarValue = (int)this.paintNumericUpDown.Value;
-            this.paintTrackBar.Value = this.paintBarValue;
-        }
-
-        private void TransLeftButton_Click(object sender, EventArgs e)
-        {
-            if (this.transCheckBox.Checked)
-            {
-                int num = this.TrackBarFromTransValue(this.transBarValue);
-                num--;
-                if (num <= 0)
-                {
-                    num = 0;
-                }
-                this.transBarValue = (float)(10 - num) / 10f;
-                this.DrawTransBar(this.transBarValue);
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void TransRightButton_Click(object sender, EventArgs e)
-        {
-            if (this.transCheckBox.Checked)
-            {
-                int num = this.TrackBarFromTransValue(this.transBarValue);
-                num++;
-                if (num > 10)
-                {
-                    num = 10;
-                }
-                this.transBarValue = (float)(10 - num) / 10f;
-                this.DrawTransBar(this.transBarValue);
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void BrightLeftButton_Click(object sender, EventArgs e)
-        {
-            if (this.brightCheckBox.Checked)
-            {
-                this.brightBarValue -= 0.05f;
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.brightBarValue <= -1f)
-                {
-                    this.brightBarValue = -1f;
-                }
-                this.DrawBrightBar(this.brightBarValue);
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = this.brightBarValue * 100f;
-                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void BrightRightButton_Click(object sender, EventArgs e)
-        {
-            if (this.brightCheckBox.Checked)
-            {
-                this.brightBarValue += 0.05f;
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.brightBarValue > 1f)
-                {
-                    this.brightBarValue = 1f;
-                }
-                this.DrawBrightBar(this.brightBarValue);
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = this.brightBarValue * 100f;
-                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void ChromaLeftButton_Click(object sender, EventArgs e)
-        {
-            if (this.chromaCheckBox.Checked)
-            {
-                this.chromaBarValue -= 0.05f;
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.chromaBarValue <= 0f)
-                {
-                    this.chromaBarValue = 0f;
-                }
-                this.DrawChromaBar(this.chromaBarValue);
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
-                if (this.chromaBarValue > 1f)
-                {
-                    num = (this.chromaBarValue - 1f) * 100f;
-                }
-                else if (this.chromaBarValue < 1f)
-                {
-                    num = (1f - this.chromaBarValue) * -100f;
-                }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void ChromaRightButton_Click(object sender, EventArgs e)
-        {
-            if (this.chromaCheckBox.Checked)
-            {
-                this.chromaBarValue += 0.05f;
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.chromaBarValue > 2f)
-                {
-                    this.chromaBarValue = 2f;
-                }
-                this.DrawChromaBar(this.chromaBarValue);
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
-                if (this.chromaBarValue > 1f)
-                {
-                    num = (this.chromaBarValue - 1f) * 100f;
-                }
-                else if (this.chromaBarValue < 1f)
-                {
-                    num = (1f - this.chromaBarValue) * -100f;
-                }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void ContrastLeftButton_Click(object sender, EventArgs e)
-        {
-            if (this.contrastCheckBox.Checked)
-            {
-                this.contrastBarValue -= 0.05f;
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.contrastBarValue <= 0f)
-                {
-                    this.contrastBarValue = 0f;
-                }
-                this.DrawContrustBar(this.contrastBarValue);
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
-                if (this.contrastBarValue > 1f)
-                {
-                    num = (this.contrastBarValue - 1f) * 100f;
-                }
-                else if (this.contrastBarValue < 1f)
-                {
-                    num = (1f - this.contrastBarValue) * -100f;
-                }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.contrustLabel.Text = num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void ContrastRightButton_Click(object sender, EventArgs e)
-        {
-            if (this.contrastCheckBox.Checked)
-            {
-                this.contrastBarValue += 0.05f;
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                if (this.contrastBarValue > 2f)
-                {
-                    this.contrastBarValue = 2f;
-                }
-                this.DrawContrustBar(this.contrastBarValue);
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
-                if (this.contrastBarValue > 1f)
-                {
-                    num = (this.contrastBarValue - 1f) * 100f;
-                }
-                else if (this.contrastBarValue < 1f)
-                {
-                    num = (1f - this.contrastBarValue) * -100f;
-                }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.contrustLabel.Text = num.ToString() + "%";
-                this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
-            }
-        }
-
-        private void PaintButton_Click(object sender, EventArgs e)
-        {
-            if (!this.paintCheck)
-            {
-                this.ButtonClear();
-                this.paintCheck = true;
-                this.paintButton.BackColor = Color.DarkRed;
-                return;
-            }
-            this.paintCheck = false;
-            this.paintButton.BackColor = this.toolStrip.BackColor;
-            this.ButtonClear();
-            this.dotRadioButton.BackColor = Color.Red;
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.Windows.Forms.ListViewItem listViewItem1 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント1",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント2",
+            "0",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem3 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント3",
+            "0",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem4 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント4",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem5 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント5",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem6 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント6",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem7 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント7",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem8 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント8",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem9 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント9",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem10 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント10",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem11 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント11",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem12 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント12",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem13 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント13",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem14 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント14",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem15 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント15",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem16 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント16",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem17 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント17",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem18 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント18",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem19 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント19",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            System.Windows.Forms.ListViewItem listViewItem20 = new System.Windows.Forms.ListViewItem(new string[] {
+            "ポイント20",
+            "0",
+            "0"}, -1, System.Drawing.Color.Empty, System.Drawing.Color.Empty, new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))));
+            this.figureTabControl = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.label20 = new System.Windows.Forms.Label();
+            this.bezierRadioButton = new System.Windows.Forms.RadioButton();
+            this.label13 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.roundNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label12 = new System.Windows.Forms.Label();
+            this.fillSqareRadioButton = new System.Windows.Forms.RadioButton();
+            this.sqareRadioButton = new System.Windows.Forms.RadioButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.centerLabel = new System.Windows.Forms.Label();
+            this.centerPictureBox = new System.Windows.Forms.PictureBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.fillEllipseRadioButton = new System.Windows.Forms.RadioButton();
+            this.ellipseRadioButton = new System.Windows.Forms.RadioButton();
+            this.switchPictureBox = new System.Windows.Forms.PictureBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.lineRadioButton = new System.Windows.Forms.RadioButton();
+            this.dotRadioButton = new System.Windows.Forms.RadioButton();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.dentTrackBar = new System.Windows.Forms.TrackBar();
+            this.label41 = new System.Windows.Forms.Label();
+            this.starCheckBox = new System.Windows.Forms.CheckBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.fillNkakuRadioButton = new System.Windows.Forms.RadioButton();
+            this.fillImageList = new System.Windows.Forms.ImageList(this.components);
+            this.label28 = new System.Windows.Forms.Label();
+            this.cornerNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.nkakuRadioButton = new System.Windows.Forms.RadioButton();
+            this.frameImageList = new System.Windows.Forms.ImageList(this.components);
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.allResetButton = new System.Windows.Forms.Button();
+            this.stalkerCheck = new System.Windows.Forms.CheckBox();
+            this.resetButton = new System.Windows.Forms.Button();
+            this.polyFillButton = new System.Windows.Forms.Button();
+            this.polyLineButton = new System.Windows.Forms.Button();
+            this.pointListView = new System.Windows.Forms.ListView();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.polyCheckBox = new System.Windows.Forms.CheckBox();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.spirographRadioButton = new System.Windows.Forms.RadioButton();
+            this.RrotateButton = new System.Windows.Forms.Button();
+            this.LrotateButton = new System.Windows.Forms.Button();
+            this.UDButton = new System.Windows.Forms.Button();
+            this.LRButton = new System.Windows.Forms.Button();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.moveTrackBar = new System.Windows.Forms.TrackBar();
+            this.incrementCheckBox = new System.Windows.Forms.CheckBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.pitchTrackBar = new System.Windows.Forms.TrackBar();
+            this.label46 = new System.Windows.Forms.Label();
+            this.sizeNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.setButton = new System.Windows.Forms.Button();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.inRNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.turnNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.screwRadioButton = new System.Windows.Forms.RadioButton();
+            this.spiralPictureBox = new System.Windows.Forms.PictureBox();
+            this.spiralRadioButton = new System.Windows.Forms.RadioButton();
+            this.tabPage9 = new System.Windows.Forms.TabPage();
+            this.fillGearButton = new System.Windows.Forms.Button();
+            this.frameGearButton = new System.Windows.Forms.Button();
+            this.antiCheckBox = new System.Windows.Forms.CheckBox();
+            this.updateButton = new System.Windows.Forms.Button();
+            this.gearCheckBox = new System.Windows.Forms.CheckBox();
+            this.gearSizeLabel = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.teethNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.heightNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.gearPictureBox = new System.Windows.Forms.PictureBox();
+            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.movePWTrackBar = new System.Windows.Forms.TrackBar();
+            this.label57 = new System.Windows.Forms.Label();
+            this.rotateNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label56 = new System.Windows.Forms.Label();
+            this.sizePNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label55 = new System.Windows.Forms.Label();
+            this.squintNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.movePHTrackBar = new System.Windows.Forms.TrackBar();
+            this.smallSizeCheckBox = new System.Windows.Forms.CheckBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.heightPNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.setPButton = new System.Windows.Forms.Button();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.diameterNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.cornerPNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.R90PButton = new System.Windows.Forms.Button();
+            this.L90PButton = new System.Windows.Forms.Button();
+            this.UDPutton = new System.Windows.Forms.Button();
+            this.LRPButton = new System.Windows.Forms.Button();
+            this.cornRadioButton = new System.Windows.Forms.RadioButton();
+            this.polygonImageList = new System.Windows.Forms.ImageList(this.components);
+            this.polygonPictureBox = new System.Windows.Forms.PictureBox();
+            this.timberRadioButton = new System.Windows.Forms.RadioButton();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.strPictureBox = new System.Windows.Forms.PictureBox();
+            this.stringCheckBox = new System.Windows.Forms.CheckBox();
+            this.fontButton = new System.Windows.Forms.Button();
+            this.textBox = new System.Windows.Forms.TextBox();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.frameColorPanel = new System.Windows.Forms.Panel();
+            this.frameCheckBox = new System.Windows.Forms.CheckBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.shadowNumeric = new System.Windows.Forms.NumericUpDown();
+            this.shadowColorPanel = new System.Windows.Forms.Panel();
+            this.shadowCheckBox = new System.Windows.Forms.CheckBox();
+            this.spcLabel = new System.Windows.Forms.Label();
+            this.tipLabel = new System.Windows.Forms.Label();
+            this.spcNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.tipNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.gradetionPanel = new System.Windows.Forms.Panel();
+            this.gradetionPosLabel = new System.Windows.Forms.Label();
+            this.centerRadioButton = new System.Windows.Forms.RadioButton();
+            this.overRadioButton = new System.Windows.Forms.RadioButton();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.secondColorButton = new System.Windows.Forms.Button();
+            this.firstColorButton = new System.Windows.Forms.Button();
+            this.gradetionCheckBox = new System.Windows.Forms.CheckBox();
+            this.roundSelectPanel = new System.Windows.Forms.Panel();
+            this.angleLabel = new System.Windows.Forms.Label();
+            this.posSelectPanel = new System.Windows.Forms.Panel();
+            this.patternPanel = new System.Windows.Forms.Panel();
+            this.patternCheckBox = new System.Windows.Forms.CheckBox();
+            this.animePiceCount = new System.Windows.Forms.NumericUpDown();
+            this.speedNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.label30 = new System.Windows.Forms.Label();
+            this.palletPanel = new System.Windows.Forms.Panel();
+            this.palletPictureBox = new System.Windows.Forms.PictureBox();
+            this.shineTypePictureBox = new System.Windows.Forms.PictureBox();
+            this.eraseTipPictureBox = new System.Windows.Forms.PictureBox();
+            this.shinButton = new System.Windows.Forms.Button();
+            this.eraseButton = new System.Windows.Forms.Button();
+            this.label43 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.lineDomainUpDown = new System.Windows.Forms.DomainUpDown();
+            this.paintTabControl = new System.Windows.Forms.TabControl();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.hScrollBar = new System.Windows.Forms.HScrollBar();
+            this.gradeChengeButton = new System.Windows.Forms.Button();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.gradeCornerCheck = new System.Windows.Forms.CheckBox();
+            this.gradeEllipseCheck = new System.Windows.Forms.CheckBox();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.patternListView = new System.Windows.Forms.ListView();
+            this.imagePatList = new System.Windows.Forms.ImageList(this.components);
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.animeButton = new System.Windows.Forms.Button();
+            this.animePictureBox = new System.Windows.Forms.PictureBox();
+            this.backColorPanel = new System.Windows.Forms.Panel();
+            this.foreGroupBox = new System.Windows.Forms.GroupBox();
+            this.transparNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label4 = new System.Windows.Forms.Label();
+            this.foreColorPanel = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.greenNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.redNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.blueNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.label17 = new System.Windows.Forms.Label();
+            this.colorChengeButton = new System.Windows.Forms.Button();
+            this.label6 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.rightButton = new System.Windows.Forms.Button();
+            this.label40 = new System.Windows.Forms.Label();
+            this.leftButton = new System.Windows.Forms.Button();
+            this.upButton = new System.Windows.Forms.Button();
+            this.downButton = new System.Windows.Forms.Button();
+            this.image15List = new System.Windows.Forms.ImageList(this.components);
+            this.displayPanel = new System.Windows.Forms.Panel();
+            this.selectPictureBox = new System.Windows.Forms.PictureBox();
+            this.scrollPictureBox = new System.Windows.Forms.PictureBox();
+            this.copyPictureBox = new System.Windows.Forms.PictureBox();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.allSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.partSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.fontDialog = new System.Windows.Forms.FontDialog();
+            this.imageList14 = new System.Windows.Forms.ImageList(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.brightLeftButton = new System.Windows.Forms.Button();
+            this.brightRightButton = new System.Windows.Forms.Button();
+            this.chromaLeftButton = new System.Windows.Forms.Button();
+            this.chromaRightButton = new System.Windows.Forms.Button();
+            this.transLeftButton = new System.Windows.Forms.Button();
+            this.transRightButton = new System.Windows.Forms.Button();
+            this.contrastLeftButton = new System.Windows.Forms.Button();
+            this.contrastRightButton = new System.Windows.Forms.Button();
+            this.contrastBarPictureBox = new System.Windows.Forms.PictureBox();
+            this.transBarPictureBox = new System.Windows.Forms.PictureBox();
+            this.chromaBarPictureBox = new System.Windows.Forms.PictureBox();
+            this.brightBarPictureBox = new System.Windows.Forms.PictureBox();
+            this.paintTrackBar = new System.Windows.Forms.TrackBar();
+            this.paintNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.paintButton = new System.Windows.Forms.Button();
+            this.timer = new System.Windows.Forms.Timer(this.components);
+            this.label5 = new System.Windows.Forms.Label();
+            this.sizeLabel = new System.Windows.Forms.Label();
+            this.menuStrip2 = new System.Windows.Forms.MenuStrip();
+            this.ファイルToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.新規ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.開くToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.画像挿入ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.選択領域保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.全体保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.アイコン保存ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.aniGifToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.areaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.allToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.終了ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.編集ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.前に戻すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.やり直すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.コピーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.貼付けToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.左右反転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.上下反転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.左９０度回転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.右９０度回転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.左鏡面ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.上鏡面ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.左自由角度回転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.右自由角度回転ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ヘルプToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripTextBox2 = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripComboBox1 = new System.Windows.Forms.ToolStripComboBox();
+            this.選択領域全消去ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.ヘルプToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.取扱説明書ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.バージョン情報ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.posiLabel = new System.Windows.Forms.ToolStripTextBox();
+            this.positionLabel = new System.Windows.Forms.ToolStripTextBox();
+            this.posiColLabel = new System.Windows.Forms.ToolStripTextBox();
+            this.posiRGBLabel = new System.Windows.Forms.ToolStripTextBox();
+            this.posiHSLLabel = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.xNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.yNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.tileBackPanel = new System.Windows.Forms.Panel();
+            this.label26 = new System.Windows.Forms.Label();
+            this.colorDialog = new System.Windows.Forms.ColorDialog();
+            this.imageList32 = new System.Windows.Forms.ImageList(this.components);
+            this.aniSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label42 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.ySmallCheckBox = new System.Windows.Forms.CheckBox();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.xSmallCheckBox = new System.Windows.Forms.CheckBox();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.angleToolStripButton = new System.Windows.Forms.ToolStripComboBox();
+            this.r45ToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.l45ToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.umToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.lmToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.r90ToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.l90ToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.udToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.lrToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.redoToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.undoToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.blurToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toransToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.pasteToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.copyToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.saveToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.openToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.newToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
+            this.image6090List = new System.Windows.Forms.ImageList(this.components);
+            this.imageList22 = new System.Windows.Forms.ImageList(this.components);
+            this.icoSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.label49 = new System.Windows.Forms.Label();
+            this.brightBarPanel = new System.Windows.Forms.Panel();
+            this.brightScaleLabel = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.chromaScaleLabel = new System.Windows.Forms.Label();
+            this.transPanel = new System.Windows.Forms.Panel();
+            this.transScaleLabel = new System.Windows.Forms.Label();
+            this.transCheckBox = new System.Windows.Forms.CheckBox();
+            this.brightCheckBox = new System.Windows.Forms.CheckBox();
+            this.chromaCheckBox = new System.Windows.Forms.CheckBox();
+            this.contrastCheckBox = new System.Windows.Forms.CheckBox();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.contrastScaleLabel = new System.Windows.Forms.Label();
+            this.contrustLabel = new System.Windows.Forms.Label();
+            this.tilePictureBox = new System.Windows.Forms.PictureBox();
+            this.gifPictureBox = new System.Windows.Forms.PictureBox();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.editPanel = new System.Windows.Forms.Panel();
+            this.label21 = new System.Windows.Forms.Label();
+            this.moveLabel = new System.Windows.Forms.Label();
+            this.cancelButton = new System.Windows.Forms.Button();
+            this.okButton = new System.Windows.Forms.Button();
+            this.editPictureBox = new System.Windows.Forms.PictureBox();
+            this.drawPictureBox = new System.Windows.Forms.PictureBox();
+            this.figureTabControl.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.roundNumericUpDown)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.centerPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.switchPictureBox)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dentTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cornerNumericUpDown)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.moveTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pitchTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sizeNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inRNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.turnNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiralPictureBox)).BeginInit();
+            this.tabPage9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.teethNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.heightNumericUpDown)).BeginInit();
+            this.panel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gearPictureBox)).BeginInit();
+            this.tabPage8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.movePWTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rotateNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sizePNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.squintNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.movePHTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.heightPNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.diameterNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cornerPNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.polygonPictureBox)).BeginInit();
+            this.tabPage3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.strPictureBox)).BeginInit();
+            this.groupBox9.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.shadowNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spcNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tipNumericUpDown)).BeginInit();
+            this.roundSelectPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.animePiceCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speedNumericUpDown)).BeginInit();
+            this.panel2.SuspendLayout();
+            this.palletPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.palletPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.shineTypePictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eraseTipPictureBox)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.paintTabControl.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.animePictureBox)).BeginInit();
+            this.foreGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.transparNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.greenNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.redNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blueNumericUpDown)).BeginInit();
+            this.panel3.SuspendLayout();
+            this.displayPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.selectPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.scrollPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.copyPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contrastBarPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transBarPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chromaBarPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.brightBarPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paintTrackBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paintNumericUpDown)).BeginInit();
+            this.menuStrip2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.xNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.yNumericUpDown)).BeginInit();
+            this.panel4.SuspendLayout();
+            this.panel7.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.toolStrip.SuspendLayout();
+            this.brightBarPanel.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.transPanel.SuspendLayout();
+            this.panel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tilePictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gifPictureBox)).BeginInit();
+            this.panel8.SuspendLayout();
+            this.editPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.editPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drawPictureBox)).BeginInit();
+            this.SuspendLayout();
+            this.figureTabControl.Controls.Add(this.tabPage1);
+            this.figureTabControl.Controls.Add(this.tabPage2);
+            this.figureTabControl.Controls.Add(this.tabPage4);
+            this.figureTabControl.Controls.Add(this.tabPage9);
+            this.figureTabControl.Controls.Add(this.tabPage8);
+            this.figureTabControl.Controls.Add(this.tabPage3);
+            this.figureTabControl.Location = new System.Drawing.Point(0, 360);
+            this.figureTabControl.Name = "figureTabControl";
+            this.figureTabControl.SelectedIndex = 0;
+            this.figureTabControl.Size = new System.Drawing.Size(211, 260);
+            this.figureTabControl.TabIndex = 3;
+            this.tabPage1.BackColor = System.Drawing.Color.GhostWhite;
+            this.tabPage1.Controls.Add(this.label20);
+            this.tabPage1.Controls.Add(this.bezierRadioButton);
+            this.tabPage1.Controls.Add(this.label13);
+            this.tabPage1.Controls.Add(this.groupBox3);
+            this.tabPage1.Controls.Add(this.groupBox1);
+            this.tabPage1.Controls.Add(this.switchPictureBox);
+            this.tabPage1.Controls.Add(this.label14);
+            this.tabPage1.Controls.Add(this.label11);
+            this.tabPage1.Controls.Add(this.lineRadioButton);
+            this.tabPage1.Controls.Add(this.dotRadioButton);
+            this.tabPage1.Controls.Add(this.groupBox2);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(203, 234);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "図形";
+            this.label20.AutoSize = true;
+            this.label20.Location = new System.Drawing.Point(53, 101);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(29, 12);
+            this.label20.TabIndex = 108;
+            this.label20.Text = "曲線";
+            this.bezierRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.bezierRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.bezierRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.bezierRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.bezierRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.bezierRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.bezierRadioButton.Image = global::dotPicDraw.Properties.Resources.bezier1;
+            this.bezierRadioButton.Location = new System.Drawing.Point(49, 114);
+            this.bezierRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.bezierRadioButton.Name = "bezierRadioButton";
+            this.bezierRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.bezierRadioButton.TabIndex = 107;
+            this.bezierRadioButton.UseVisualStyleBackColor = false;
+            this.bezierRadioButton.Click += new System.EventHandler(this.BezierRadioButton_Click);
+            this.label13.AutoSize = true;
+            this.label13.Location = new System.Drawing.Point(29, 83);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(37, 12);
+            this.label13.TabIndex = 106;
+            this.label13.Text = "小　大";
+            this.groupBox3.BackColor = System.Drawing.Color.LightCyan;
+            this.groupBox3.Controls.Add(this.label16);
+            this.groupBox3.Controls.Add(this.label39);
+            this.groupBox3.Controls.Add(this.roundNumericUpDown);
+            this.groupBox3.Controls.Add(this.label12);
+            this.groupBox3.Controls.Add(this.fillSqareRadioButton);
+            this.groupBox3.Controls.Add(this.sqareRadioButton);
+            this.groupBox3.Location = new System.Drawing.Point(90, 1);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(110, 92);
+            this.groupBox3.TabIndex = 105;
+            this.groupBox3.TabStop = false;
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(42, 39);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(29, 12);
+            this.label16.TabIndex = 105;
+            this.label16.Text = "対角";
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(18, 66);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(53, 12);
+            this.label39.TabIndex = 104;
+            this.label39.Text = "角丸半径";
+            this.roundNumericUpDown.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.roundNumericUpDown.Location = new System.Drawing.Point(73, 64);
+            this.roundNumericUpDown.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
+            this.roundNumericUpDown.Name = "roundNumericUpDown";
+            this.roundNumericUpDown.Size = new System.Drawing.Size(35, 19);
+            this.roundNumericUpDown.TabIndex = 103;
+            this.roundNumericUpDown.TabStop = false;
+            this.roundNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(42, 13);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(29, 12);
+            this.label12.TabIndex = 90;
+            this.label12.Text = "四角";
+            this.fillSqareRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.fillSqareRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.fillSqareRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.fillSqareRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.fillSqareRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.fillSqareRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.fillSqareRadioButton.Image = global::dotPicDraw.Properties.Resources.sqFil1;
+            this.fillSqareRadioButton.Location = new System.Drawing.Point(75, 26);
+            this.fillSqareRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.fillSqareRadioButton.Name = "fillSqareRadioButton";
+            this.fillSqareRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.fillSqareRadioButton.TabIndex = 79;
+            this.fillSqareRadioButton.UseVisualStyleBackColor = false;
+            this.fillSqareRadioButton.Click += new System.EventHandler(this.FillSqareRadioButton_Click);
+            this.sqareRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.sqareRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.sqareRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.sqareRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.sqareRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.sqareRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.sqareRadioButton.Image = global::dotPicDraw.Properties.Resources.sq;
+            this.sqareRadioButton.Location = new System.Drawing.Point(4, 26);
+            this.sqareRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.sqareRadioButton.Name = "sqareRadioButton";
+            this.sqareRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.sqareRadioButton.TabIndex = 78;
+            this.sqareRadioButton.UseVisualStyleBackColor = false;
+            this.sqareRadioButton.Click += new System.EventHandler(this.SqareRadioButton_Click);
+            this.groupBox1.BackColor = System.Drawing.Color.Honeydew;
+            this.groupBox1.Controls.Add(this.centerLabel);
+            this.groupBox1.Controls.Add(this.centerPictureBox);
+            this.groupBox1.Controls.Add(this.label15);
+            this.groupBox1.Controls.Add(this.fillEllipseRadioButton);
+            this.groupBox1.Controls.Add(this.ellipseRadioButton);
+            this.groupBox1.Location = new System.Drawing.Point(90, 90);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(110, 71);
+            this.groupBox1.TabIndex = 101;
+            this.groupBox1.TabStop = false;
+            this.centerLabel.AutoSize = true;
+            this.centerLabel.Location = new System.Drawing.Point(43, 49);
+            this.centerLabel.Name = "centerLabel";
+            this.centerLabel.Size = new System.Drawing.Size(29, 12);
+            this.centerLabel.TabIndex = 99;
+            this.centerLabel.Text = "対角";
+            this.centerPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.centerPictureBox.Location = new System.Drawing.Point(40, 30);
+            this.centerPictureBox.Name = "centerPictureBox";
+            this.centerPictureBox.Size = new System.Drawing.Size(32, 16);
+            this.centerPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.centerPictureBox.TabIndex = 98;
+            this.centerPictureBox.TabStop = false;
+            this.centerPictureBox.Click += new System.EventHandler(this.CenterPictureBox_Click);
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(49, 13);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(17, 12);
+            this.label15.TabIndex = 93;
+            this.label15.Text = "円";
+            this.fillEllipseRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.fillEllipseRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.fillEllipseRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.fillEllipseRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.fillEllipseRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.fillEllipseRadioButton.Image = global::dotPicDraw.Properties.Resources.enFil;
+            this.fillEllipseRadioButton.Location = new System.Drawing.Point(75, 22);
+            this.fillEllipseRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.fillEllipseRadioButton.Name = "fillEllipseRadioButton";
+            this.fillEllipseRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.fillEllipseRadioButton.TabIndex = 82;
+            this.fillEllipseRadioButton.UseVisualStyleBackColor = false;
+            this.fillEllipseRadioButton.Click += new System.EventHandler(this.FillEllipseRadioButton_Click);
+            this.ellipseRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.ellipseRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.ellipseRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ellipseRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.ellipseRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.ellipseRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.ellipseRadioButton.Image = global::dotPicDraw.Properties.Resources.en;
+            this.ellipseRadioButton.Location = new System.Drawing.Point(5, 22);
+            this.ellipseRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.ellipseRadioButton.Name = "ellipseRadioButton";
+            this.ellipseRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.ellipseRadioButton.TabIndex = 81;
+            this.ellipseRadioButton.UseVisualStyleBackColor = false;
+            this.ellipseRadioButton.Click += new System.EventHandler(this.EllipseRadioButton_Click);
+            this.switchPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.switchPictureBox.Location = new System.Drawing.Point(30, 64);
+            this.switchPictureBox.Name = "switchPictureBox";
+            this.switchPictureBox.Size = new System.Drawing.Size(32, 16);
+            this.switchPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.switchPictureBox.TabIndex = 97;
+            this.switchPictureBox.TabStop = false;
+            this.switchPictureBox.Click += new System.EventHandler(this.SwitchPictureBox_Click);
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(14, 101);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(29, 12);
+            this.label14.TabIndex = 92;
+            this.label14.Text = "直線";
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(28, 16);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(37, 12);
+            this.label11.TabIndex = 89;
+            this.label11.Text = "点(小)";
+            this.lineRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.lineRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.lineRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.lineRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lineRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.lineRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.lineRadioButton.Image = global::dotPicDraw.Properties.Resources.line;
+            this.lineRadioButton.Location = new System.Drawing.Point(11, 114);
+            this.lineRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.lineRadioButton.Name = "lineRadioButton";
+            this.lineRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.lineRadioButton.TabIndex = 80;
+            this.lineRadioButton.UseVisualStyleBackColor = false;
+            this.lineRadioButton.Click += new System.EventHandler(this.LineRadioButton_Click);
+            this.dotRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.dotRadioButton.BackColor = System.Drawing.Color.Red;
+            this.dotRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.dotRadioButton.Checked = true;
-        }
-
-        private void OkButton_Click(object sender, EventArgs e)
-        {
-            int num = (this.cursorPositionX - 1) * this.workSize_Width;
-            int num2 = (this.cursorPositionY - 1) * this.workSize_Height;
-            int num3 = num + this.workSize_Width;
-            int num4 = num2 + this.workSize_Height;
-            int width = num3 - num;
-            int height = num4 - num2;
-            Rectangle rectangle = new Rectangle(0, 0, width, height);
-            this.ClearDotArea();
-            Graphics graphics = Graphics.FromImage(this.selectPictureBox.Image);
-            graphics.DrawImage(this.editPictureBox.Image, num, num2, rectangle, GraphicsUnit.Pixel);
-            graphics.Dispose();
-            this.SelectToDraw();
-            this.SaveCurrentImage();
-            this.FilterCheckClear();
-            this.editPanel.Visible = false;
-        }
-
-        private void CancelButton_Click(object sender, EventArgs e)
-        {
-            this.FilterCheckClear();
-            this.editPanel.Visible = false;
-        }
-
-        private void TransCheckBox_Click(object sender, EventArgs e)
-        {
-            if (this.transCheckBox.Checked)
-            {
-                this.FilterCheckClear();
-                this.transCheckBox.Checked = true;
-                this.editPanel.Visible = true;
-                this.ImgCutting();
-                this.DrawTransBar(this.transBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
-                this.donotSave = true;
-                return;
-            }
-            this.editPanel.Visible = false;
-        }
-
-        private void BrightCheckBox_Click(object sender, EventArgs e)
-        {
-            if (this.brightCheckBox.Checked)
-            {
-                this.FilterCheckClear();
-                this.brightCheckBox.Checked = true;
-                this.editPanel.Visible = true;
-                this.ImgCutting();
-                this.DrawBrightBar(this.brightBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
-                this.donotSave = true;
-                return;
-            }
-            this.editPanel.Visible = false;
-        }
-
-        private void ChromaCheckBox_Click(object sender, EventArgs e)
-        {
-            if (this.chromaCheckBox.Checked)
-            {
-                this.FilterCheckClear();
-                this.chromaCheckBox.Checked = true;
-                this.editPanel.Visible = true;
-                this.ImgCutting();
-                this.DrawChromaBar(this.chromaBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
-                this.donotSave = true;
-                return;
-            }
-            this.editPanel.Visible = false;
-        }
-
-        private void ContrastCheckBox_Click(object sender, EventArgs e)
-        {
-            if (this.contrastCheckBox.Checked)
-            {
-                this.FilterCheckClear();
-                this.contrastCheckBox.Checked = true;
-                this.editPanel.Visible = true;
-                this.ImgCutting();
-                this.DrawContrustBar(this.contrastBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
-                this.donotSave = true;
-                return;
-            }
-            this.editPanel.Visible = false;
-        }
-
-        private void MoveLabel_MouseDown(object sender, MouseEventArgs e)
-        {
-            Form1.SetCapture(this.editPanel.Handle);
-            Form1.ReleaseCapture();
-            Form1.SendMessage(this.editPanel.Handle, 274, 61458, 0);
-        }
-
-        private void AreaToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (this.areaToolStripMenuItem.Checked)
-            {
-                this.allToolStripMenuItem.Checked = false;
-            }
-        }
-
-        private void AllToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (this.allToolStripMenuItem.Checked)
-            {
-                this.areaToolStripMenuItem.Checked = false;
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
+            this.dotRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.dotRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.dotRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.dotRadioButton.Font = new System.Drawing.Font("MS UI Gothic", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dotRadioButton.ForeColor = System.Drawing.Color.Transparent;
+            this.dotRadioButton.Image = global::dotPicDraw.Properties.Resources.dot;
+            this.dotRadioButton.Location = new System.Drawing.Point(30, 29);
+            this.dotRadioButton.Margin = new System.Windows.Forms.Padding(0);
+            this.dotRadioButton.Name = "dotRadioButton";
+            this.dotRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.dotRadioButton.TabIndex = 77;
+            this.dotRadioButton.TabStop = true;
+            this.dotRadioButton.UseVisualStyleBackColor = false;
+            this.dotRadioButton.Click += new System.EventHandler(this.DotRadioButton_Click);
+            this.groupBox2.BackColor = System.Drawing.Color.Lavender;
+            this.groupBox2.Controls.Add(this.dentTrackBar);
+            this.groupBox2.Controls.Add(this.label41);
+            this.groupBox2.Controls.Add(this.starCheckBox);
+            this.groupBox2.Controls.Add(this.label38);
+            this.groupBox2.Controls.Add(this.label19);
+            this.groupBox2.Controls.Add(this.fillNkakuRadioButton);
+            this.groupBox2.Controls.Add(this.label28);
+            this.groupBox2.Controls.Add(this.cornerNumericUpDown);
+            this.groupBox2.Controls.Add(this.nkakuRadioButton);
+            this.groupBox2.Location = new System.Drawing.Point(5, 160);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(195, 72);
+            this.groupBox2.TabIndex = 102;
+            this.groupBox2.TabStop = false;
+            this.dentTrackBar.AutoSize = false;
+            this.dentTrackBar.BackColor = System.Drawing.Color.DarkOrange;
+            this.dentTrackBar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.dentTrackBar.LargeChange = 1;
+            this.dentTrackBar.Location = new System.Drawing.Point(2, 35);
+            this.dentTrackBar.Maximum = 9;
+            this.dentTrackBar.Minimum = 1;
+            this.dentTrackBar.Name = "dentTrackBar";
+            this.dentTrackBar.Size = new System.Drawing.Size(85, 32);
+            this.dentTrackBar.TabIndex = 94;
+            this.dentTrackBar.TabStop = false;
+            this.dentTrackBar.Value = 4;
+            this.dentTrackBar.Scroll += new System.EventHandler(this.DentTrackBar_Scroll);
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(43, 20);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(41, 12);
+            this.label41.TabIndex = 103;
+            this.label41.Text = "凹度合";
+            this.starCheckBox.AutoSize = true;
+            this.starCheckBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.starCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.starCheckBox.ForeColor = System.Drawing.Color.DarkGoldenrod;
+            this.starCheckBox.Location = new System.Drawing.Point(3, 9);
+            this.starCheckBox.Name = "starCheckBox";
+            this.starCheckBox.Size = new System.Drawing.Size(43, 20);
+            this.starCheckBox.TabIndex = 101;
+            this.starCheckBox.TabStop = false;
+            this.starCheckBox.Text = "★";
+            this.starCheckBox.UseVisualStyleBackColor = true;
+            this.starCheckBox.Click += new System.EventHandler(this.StarCheckBox_Click);
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(131, 50);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(29, 12);
+            this.label38.TabIndex = 100;
+            this.label38.Text = "中心";
+            this.label19.AutoSize = true;
+            this.label19.Location = new System.Drawing.Point(84, 12);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(53, 12);
+            this.label19.TabIndex = 95;
+            this.label19.Text = "正多角形";
+            this.fillNkakuRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.fillNkakuRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.fillNkakuRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.fillNkakuRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.fillNkakuRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.fillNkakuRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.fillNkakuRadioButton.ImageIndex = 0;
+            this.fillNkakuRadioButton.ImageList = this.fillImageList;
+            this.fillNkakuRadioButton.Location = new System.Drawing.Point(160, 35);
+            this.fillNkakuRadioButton.Name = "fillNkakuRadioButton";
+            this.fillNkakuRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.fillNkakuRadioButton.TabIndex = 88;
+            this.fillNkakuRadioButton.UseVisualStyleBackColor = false;
+            this.fillNkakuRadioButton.Click += new System.EventHandler(this.FillNkakuRadioButton_Click);
+            this.fillImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("fillImageList.ImageStream")));
+            this.fillImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.fillImageList.Images.SetKeyName(0, "poly31.png");
+            this.fillImageList.Images.SetKeyName(1, "poly41.png");
+            this.fillImageList.Images.SetKeyName(2, "poly51.png");
+            this.fillImageList.Images.SetKeyName(3, "poly61.png");
+            this.fillImageList.Images.SetKeyName(4, "poly71.png");
+            this.fillImageList.Images.SetKeyName(5, "poly81.png");
+            this.fillImageList.Images.SetKeyName(6, "star31.png");
+            this.fillImageList.Images.SetKeyName(7, "star41.png");
+            this.fillImageList.Images.SetKeyName(8, "star51.png");
+            this.fillImageList.Images.SetKeyName(9, "star61.png");
+            this.fillImageList.Images.SetKeyName(10, "star71.png");
+            this.fillImageList.Images.SetKeyName(11, "star81.png");
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(143, 12);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(17, 12);
+            this.label28.TabIndex = 87;
+            this.label28.Text = "角";
+            this.cornerNumericUpDown.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cornerNumericUpDown.Location = new System.Drawing.Point(160, 10);
+            this.cornerNumericUpDown.Maximum = new decimal(new int[] { 8, 0, 0, 0 });
+            this.cornerNumericUpDown.Minimum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.cornerNumericUpDown.Name = "cornerNumericUpDown";
+            this.cornerNumericUpDown.Size = new System.Drawing.Size(32, 19);
+            this.cornerNumericUpDown.TabIndex = 86;
+            this.cornerNumericUpDown.TabStop = false;
+            this.cornerNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.cornerNumericUpDown.Value = new decimal(new int[] { 3, 0, 0, 0 });
+            this.cornerNumericUpDown.ValueChanged += new System.EventHandler(this.CornerNumericUpDown_ValueChanged);
+            this.nkakuRadioButton.Appearance = System.Windows.Forms.Appearance.Button;
+            this.nkakuRadioButton.BackColor = System.Drawing.Color.GhostWhite;
+            this.nkakuRadioButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.nkakuRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.nkakuRadioButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Red;
+            this.nkakuRadioButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Fuchsia;
+            this.nkakuRadioButton.ImageIndex = 0;
+            this.nkakuRadioButton.ImageList = this.frameImageList;
+            this.nkakuRadioButton.Location = new System.Drawing.Point(91, 35);
+            this.nkakuRadioButton.Name = "nkakuRadioButton";
+            this.nkakuRadioButton.Size = new System.Drawing.Size(32, 32);
+            this.nkakuRadioButton.TabIndex = 85;
+            this.nkakuRadioButton.UseVisualStyleBackColor = false;
+            this.nkakuRadioButton.Click += new System.EventHandler(this.NkakuRadioButton_Click);
+            this.frameImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("frameImageList.ImageStream")));
+            this.frameImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.frameImageList.Images.SetKeyName(0, "poly3.png");
+            this.frameImageList.Images.SetKeyName(1, "poly4.png");
+            this.frameImageList.Images.SetKeyName(2, "poly5.png");
+            this.frameImageList.Images.SetKeyName(3, "poly6.png");
+            this.frameImageList.Images.SetKeyName(4, "poly7.png");
+            this.frameImageList.Images.SetKeyName(5, "poly8.png");
+            this.frameImageList.Images.SetKeyName(6, "star3.png");
+            this.frameImageList.Images.SetKeyName(7, "star4.png");
+            this.frameImageList.Images.SetKeyName(8, "star5.png");
+            this.frameImageList.Images.SetKeyName(9, "star6.png");
+            this.frameImageList.Images.SetKeyName(10, "star7.png");
+            this.frameImageList.Images.SetKeyName(11, "star8.png");
+            this.tabPage2.BackColor = System.Drawing.Color.PaleGoldenrod;
+            this.tabPage2.Controls.Add(this.allResetButton);
+            this.tabPage2.Controls.Add(this.stalkerCheck);
+            this.tabPage2.Controls.Add(this.resetButton);
+            this.tabPage2.Controls.Add(this.polyFillButton);
+            this.tabPage2.Controls.Add(this.polyLineButton);
+            this.tabPage2.Controls.Add(this.pointListView);
+            this.tabPage2.Controls.Add(this.polyCheckBox);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(203, 234);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "ポリゴン";
+            this.allResetButton.AutoSize = true;
+            this.allResetButton.BackColor = System.Drawing.Color.Bisque;
+            this.allResetButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.allResetButton.Location = new System.Drawing.Point(82, 207);
+            this.allResetButton.Name = "allResetButton";
+            this.allResetButton.Size = new System.Drawing.Size(51, 22);
+            this.allResetButton.TabIndex = 17;
+            this.allResetButton.TabStop = false;
+            this.allResetButton.Text = "初期化";
+            this.allResetButton.UseVisualStyleBackColor = false;
+            this.allResetButton.Click += new System.EventHandler(this.AllResetButton_Click);
+            this.stalkerCheck.AutoSize = true;
+            this.stalkerCheck.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.stalkerCheck.Location = new System.Drawing.Point(6, 210);
+            this.stalkerCheck.Name = "stalkerCheck";
+            this.stalkerCheck.Size = new System.Drawing.Size(75, 16);
+            this.stalkerCheck.TabIndex = 19;
+            this.stalkerCheck.TabStop = false;
+            this.stalkerCheck.Text = "マウス追尾";
+            this.stalkerCheck.UseVisualStyleBackColor = true;
+            this.resetButton.AutoSize = true;
+            this.resetButton.BackColor = System.Drawing.Color.Honeydew;
+            this.resetButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.resetButton.Location = new System.Drawing.Point(139, 207);
+            this.resetButton.Name = "resetButton";
+            this.resetButton.Size = new System.Drawing.Size(59, 22);
+            this.resetButton.TabIndex = 18;
+            this.resetButton.TabStop = false;
+            this.resetButton.Text = "行リセット";
+            this.resetButton.UseVisualStyleBackColor = false;
+            this.resetButton.Click += new System.EventHandler(this.ResetButton_Click);
+            this.polyFillButton.AutoSize = true;
+            this.polyFillButton.BackColor = System.Drawing.Color.PeachPuff;
+            this.polyFillButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.polyFillButton.Location = new System.Drawing.Point(152, 8);
+            this.polyFillButton.Name = "polyFillButton";
+            this.polyFillButton.Size = new System.Drawing.Size(48, 22);
+            this.polyFillButton.TabIndex = 16;
+            this.polyFillButton.TabStop = false;
+            this.polyFillButton.Text = "塗潰し";
+            this.polyFillButton.UseVisualStyleBackColor = false;
+            this.polyFillButton.Click += new System.EventHandler(this.PolyFillButton_Click);
+            this.polyLineButton.AutoSize = true;
+            this.polyLineButton.BackColor = System.Drawing.Color.PaleGreen;
+            this.polyLineButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.polyLineButton.Location = new System.Drawing.Point(113, 8);
+            this.polyLineButton.Name = "polyLineButton";
+            this.polyLineButton.Size = new System.Drawing.Size(33, 22);
+            this.polyLineButton.TabIndex = 15;
+            this.polyLineButton.TabStop = false;
+            this.polyLineButton.Text = "線";
+            this.polyLineButton.UseVisualStyleBackColor = false;
+            this.polyLineButton.Click += new System.EventHandler(this.PolyLineButton_Click);
+            this.pointListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1,
+            this.columnHeader2,
+            this.columnHeader3});
+            this.pointListView.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pointListView.FullRowSelect = true;
+            this.pointListView.GridLines = true;
+            this.pointListView.HideSelection = false;
+            this.pointListView.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.pointListView.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
+            listViewItem1,
+            listViewItem2,
+            listViewItem3,
+            listViewItem4,
+            listViewItem5,
+            listViewItem6,
+            listViewItem7,
+            listViewItem8,
+            listViewItem9,
+            listViewItem10,
+            listViewItem11,
+            listViewItem12,
+            listViewItem13,
+            listViewItem14,
+            listViewItem15,
+            listViewItem16,
+            listViewItem17,
+            listViewItem18,
+            listViewItem19,
+            listViewItem20});
+            this.pointListView.LabelEdit = true;
+            this.pointListView.Location = new System.Drawing.Point(18, 34);
+            this.pointListView.MultiSelect = false;
+            this.pointListView.Name = "pointListView";
+            this.pointListView.Size = new System.Drawing.Size(170, 171);
+            this.pointListView.TabIndex = 4;
+            this.pointListView.TabStop = false;
+            this.pointListView.UseCompatibleStateImageBehavior = false;
+            this.pointListView.View = System.Windows.Forms.View.Details;
+            this.pointListView.VirtualListSize = 1;
+            this.columnHeader1.Text = "ポイント";
+            this.columnHeader1.Width = 61;
+            this.columnHeader2.Text = "X座標";
+            this.columnHeader2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.columnHeader2.Width = 43;
+            this.columnHeader3.Text = "Y座標";
+            this.columnHeader3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.columnHeader3.Width = 43;
+            this.polyCheckBox.AutoSize = true;
+            this.polyCheckBox.BackColor = System.Drawing.Color.Olive;
+            this.polyCheckBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.polyCheckBox.ForeColor = System.Drawing.Color.White;
+            this.polyCheckBox.Location = new System.Drawing.Point(6, 12);
+            this.polyCheckBox.Name = "polyCheckBox";
+            this.polyCheckBox.Size = new System.Drawing.Size(103, 16);
+            this.polyCheckBox.TabIndex = 2;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
         }
     }
 }

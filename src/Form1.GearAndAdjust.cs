@@ -1,0 +1,532 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace dotPicDraw
+{
+    public partial class Form1 : Form
+    {
+        public void DrawGear()
+        {
+            int num = (int)this.teethNumericUpDown.Value;
+            int num2 = (int)this.heightNumericUpDown.Value;
+            float num3 = (float)num2 / 2.25f;
+            float num4 = num3 * (float)num * 0.5f + num3;
+            float num5 = num3 * (float)num * 0.5f - 1.25f * num3;
+            float num6 = 6.283f / (float)num;
+            int num7 = (int)Math.Floor((double)(num4 * 2f)) + 1;
+            this.gearSizeLabel.Text = num7.ToString();
+            Bitmap image = new Bitmap(num7 + 1, num7 + 1);
+            PointF pointF = new PointF((float)(image.Width / 2), (float)(image.Height / 2));
+            Graphics graphics = Graphics.FromImage(image);
+            if (this.antiCheckBox.Checked)
+            {
+                graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+            }
+            Pen pen = new Pen(this.foreColorPanel.BackColor, 0.1f);
+            Brush brush = new SolidBrush(this.foreColorPanel.BackColor);
+            int num8 = num * 4 + 1;
+            PointF[] array = new PointF[num8];
+            int num9 = 0;
+            PointF pointF2 = new PointF(num5 + pointF.X, pointF.Y);
+            array[num9] = pointF2;
+            for (float num10 = 0f; num10 < 6.283f; num10 += num6)
+            {
+                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f))) + pointF.X;
+                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f))) + pointF.Y;
+                num9++;
+                array[num9] = pointF2;
+                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.X;
+                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.Y;
+                num9++;
+                array[num9] = pointF2;
+                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6 / 1.5f))) + pointF.X;
+                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6 / 1.5f))) + pointF.Y;
+                num9++;
+                array[num9] = pointF2;
+                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6))) + pointF.X;
+                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6))) + pointF.Y;
+                num9++;
+                array[num9] = pointF2;
+                if (num9 >= num8 - 1)
+                {
+                    num10 = 6.283f;
+                }
+            }
+            int num11 = (int)num4 * 2;
+            int height = num11;
+            int x = 0;
+            int y = 0;
+            Rectangle rect = new Rectangle(x - 1, y - 1, num11 + 3, height + 3);
+            if (!this.gearType)
+            {
+                if (this.gradetionCheckBox.Checked && this.overRadioButton.Checked)
+                {
+                    brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.firstColorButton.BackColor, this.secondColorButton.BackColor, (float)int.Parse(this.angleLabel.Text));
+                    pen = new Pen(brush);
+                }
+                graphics.DrawPolygon(pen, array);
+            }
+            else
+            {
+                graphics.RenderingOrigin = new Point(x, y);
+                if (this.patternCheckBox.Checked)
+                {
+                    System.Drawing.Drawing2D.HatchStyle wicth = this.HatchStyleFromPatternNo(this.patternNo);
+                    brush = new System.Drawing.Drawing2D.HatchBrush(wicth, this.foreColorPanel.BackColor, this.backColorPanel.BackColor);
+                    pen = new Pen(brush);
+                }
+                if (this.gradetionCheckBox.Checked)
+                {
+                    if (this.overRadioButton.Checked)
+                    {
+                        brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.firstColorButton.BackColor, this.secondColorButton.BackColor, (float)int.Parse(this.angleLabel.Text));
+                        pen = new Pen(brush);
+                    }
+                    if (this.centerRadioButton.Checked)
+                    {
+                        int num12 = int.Parse(this.gradetionPosLabel.Text);
+                        System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+                        graphicsPath.AddEllipse(rect);
+                        System.Drawing.Drawing2D.PathGradientBrush pathGradientBrush = new System.Drawing.Drawing2D.PathGradientBrush(graphicsPath);
+                        pathGradientBrush.CenterPoint = this.SelectPosToPointF(num12, rect);
+                        pathGradientBrush.CenterColor = this.firstColorButton.BackColor;
+                        pathGradientBrush.SurroundColors = new Color[]
+                        {
+                            this.secondColorButton.BackColor
+                        };
+                        brush = pathGradientBrush;
+                        pen = new Pen(this.secondColorButton.BackColor);
+                        graphicsPath.Dispose();
+                    }
+                }
+                graphics.FillPolygon(brush, array);
+                graphics.DrawPolygon(pen, array);
+            }
+            Image oldGear = this.gearPictureBox.BackgroundImage;
+            this.gearPictureBox.BackgroundImage = image;
+            oldGear?.Dispose();
+            graphics.Dispose();
+            pen.Dispose();
+            brush.Dispose();
+        }
+
+        private void GearCheckBox_Click(object sender, EventArgs e)
+        {
+            bool gearOn = this.gear;
+            this.ButtonClear();
+            if (!gearOn)
+            {
+                this.gearCheckBox.Checked = true;
+                this.gear = true;
+                this.DrawGear();
+                return;
+            }
+            this.gearCheckBox.Checked = false;
+            this.gear = false;
+        }
+
+        private void UpdateButton_Click(object sender, EventArgs e)
+        {
+            this.DrawGear();
+        }
+
+        private void FrameGearButton_Click(object sender, EventArgs e)
+        {
+            if (this.gearType && this.fillGearButton.BackColor == Color.CornflowerBlue)
+            {
+                this.gearType = false;
+                this.frameGearButton.BackColor = Color.CornflowerBlue;
+                this.fillGearButton.BackColor = Color.White;
+                this.DrawGear();
+            }
+        }
+
+        private void FillGearButton_Click(object sender, EventArgs e)
+        {
+            if (!this.gearType && this.frameGearButton.BackColor == Color.CornflowerBlue)
+            {
+                this.gearType = true;
+                this.fillGearButton.BackColor = Color.CornflowerBlue;
+                this.frameGearButton.BackColor = Color.White;
+                this.centerRadioButton.Enabled = true;
+                this.gradeEllipseCheck.Enabled = true;
+                this.gradeCornerCheck.Enabled = false;
+                this.DrawGear();
+            }
+        }
+
+        private void AntiCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            this.DrawGear();
+        }
+
+        private void PaintTrackBar_Scroll(object sender, EventArgs e)
+        {
+            if (!this.paintCheck)
+            {
+                this.paintTrackBar.Value = this.paintBarValue;
+                return;
+            }
+            this.paintBarValue = this.paintTrackBar.Value;
+            this.paintNumericUpDown.Value = (decimal)this.paintBarValue;
+        }
+
+        private void PaintNumericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            if (!this.paintCheck)
+            {
+                // Put back once a typed edit has ended: set during it, Mono raises ValueChanged again.
+                this.BeginInvoke((MethodInvoker)(() => this.paintNumericUpDown.Value = (decimal)this.paintBarValue));
+                return;
+            }
+            this.paintBarValue = (int)this.paintNumericUpDown.Value;
+            this.paintTrackBar.Value = this.paintBarValue;
+        }
+
+        private void TransLeftButton_Click(object sender, EventArgs e)
+        {
+            if (this.transCheckBox.Checked)
+            {
+                int num = this.TrackBarFromTransValue(this.transBarValue);
+                num--;
+                if (num <= 0)
+                {
+                    num = 0;
+                }
+                this.transBarValue = (float)(10 - num) / 10f;
+                this.DrawTransBar(this.transBarValue);
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.FadeImage(bitmap, this.transBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void TransRightButton_Click(object sender, EventArgs e)
+        {
+            if (this.transCheckBox.Checked)
+            {
+                int num = this.TrackBarFromTransValue(this.transBarValue);
+                num++;
+                if (num > 10)
+                {
+                    num = 10;
+                }
+                this.transBarValue = (float)(10 - num) / 10f;
+                this.DrawTransBar(this.transBarValue);
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.FadeImage(bitmap, this.transBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void BrightLeftButton_Click(object sender, EventArgs e)
+        {
+            if (this.brightCheckBox.Checked)
+            {
+                this.brightBarValue -= 0.05f;
+                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.brightBarValue <= -1f)
+                {
+                    this.brightBarValue = -1f;
+                }
+                this.DrawBrightBar(this.brightBarValue);
+                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = this.brightBarValue * 100f;
+                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void BrightRightButton_Click(object sender, EventArgs e)
+        {
+            if (this.brightCheckBox.Checked)
+            {
+                this.brightBarValue += 0.05f;
+                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.brightBarValue > 1f)
+                {
+                    this.brightBarValue = 1f;
+                }
+                this.DrawBrightBar(this.brightBarValue);
+                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = this.brightBarValue * 100f;
+                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void ChromaLeftButton_Click(object sender, EventArgs e)
+        {
+            if (this.chromaCheckBox.Checked)
+            {
+                this.chromaBarValue -= 0.05f;
+                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.chromaBarValue <= 0f)
+                {
+                    this.chromaBarValue = 0f;
+                }
+                this.DrawChromaBar(this.chromaBarValue);
+                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = 0f;
+                if (this.chromaBarValue > 1f)
+                {
+                    num = (this.chromaBarValue - 1f) * 100f;
+                }
+                else if (this.chromaBarValue < 1f)
+                {
+                    num = (1f - this.chromaBarValue) * -100f;
+                }
+                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
+                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void ChromaRightButton_Click(object sender, EventArgs e)
+        {
+            if (this.chromaCheckBox.Checked)
+            {
+                this.chromaBarValue += 0.05f;
+                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.chromaBarValue > 2f)
+                {
+                    this.chromaBarValue = 2f;
+                }
+                this.DrawChromaBar(this.chromaBarValue);
+                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = 0f;
+                if (this.chromaBarValue > 1f)
+                {
+                    num = (this.chromaBarValue - 1f) * 100f;
+                }
+                else if (this.chromaBarValue < 1f)
+                {
+                    num = (1f - this.chromaBarValue) * -100f;
+                }
+                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
+                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void ContrastLeftButton_Click(object sender, EventArgs e)
+        {
+            if (this.contrastCheckBox.Checked)
+            {
+                this.contrastBarValue -= 0.05f;
+                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.contrastBarValue <= 0f)
+                {
+                    this.contrastBarValue = 0f;
+                }
+                this.DrawContrustBar(this.contrastBarValue);
+                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = 0f;
+                if (this.contrastBarValue > 1f)
+                {
+                    num = (this.contrastBarValue - 1f) * 100f;
+                }
+                else if (this.contrastBarValue < 1f)
+                {
+                    num = (1f - this.contrastBarValue) * -100f;
+                }
+                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
+                this.contrustLabel.Text = num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void ContrastRightButton_Click(object sender, EventArgs e)
+        {
+            if (this.contrastCheckBox.Checked)
+            {
+                this.contrastBarValue += 0.05f;
+                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                if (this.contrastBarValue > 2f)
+                {
+                    this.contrastBarValue = 2f;
+                }
+                this.DrawContrustBar(this.contrastBarValue);
+                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                float num = 0f;
+                if (this.contrastBarValue > 1f)
+                {
+                    num = (this.contrastBarValue - 1f) * 100f;
+                }
+                else if (this.contrastBarValue < 1f)
+                {
+                    num = (1f - this.contrastBarValue) * -100f;
+                }
+                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
+                this.contrustLabel.Text = num.ToString() + "%";
+                this.ImgCutting();
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
+                this.editPictureBox.Image = bitmap;
+            }
+        }
+
+        private void PaintButton_Click(object sender, EventArgs e)
+        {
+            if (!this.paintCheck)
+            {
+                this.ButtonClear();
+                this.paintCheck = true;
+                this.paintButton.BackColor = Color.DarkRed;
+                return;
+            }
+            this.paintCheck = false;
+            this.paintButton.BackColor = this.toolStrip.BackColor;
+            this.ButtonClear();
+            this.dotRadioButton.BackColor = Color.Red;
+            this.dotRadioButton.Checked = true;
+        }
+
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            int num = (this.cursorPositionX - 1) * this.workSize_Width;
+            int num2 = (this.cursorPositionY - 1) * this.workSize_Height;
+            int num3 = num + this.workSize_Width;
+            int num4 = num2 + this.workSize_Height;
+            int width = num3 - num;
+            int height = num4 - num2;
+            Rectangle rectangle = new Rectangle(0, 0, width, height);
+            this.ClearDotArea();
+            Graphics graphics = Graphics.FromImage(this.selectPictureBox.Image);
+            graphics.DrawImage(this.editPictureBox.Image, num, num2, rectangle, GraphicsUnit.Pixel);
+            graphics.Dispose();
+            this.SelectToDraw();
+            this.SaveCurrentImage();
+            this.FilterCheckClear();
+            this.editPanel.Visible = false;
+        }
+
+        private void CancelButton_Click(object sender, EventArgs e)
+        {
+            this.FilterCheckClear();
+            this.editPanel.Visible = false;
+        }
+
+        private void TransCheckBox_Click(object sender, EventArgs e)
+        {
+            if (this.transCheckBox.Checked)
+            {
+                this.FilterCheckClear();
+                this.transCheckBox.Checked = true;
+                this.editPanel.Visible = true;
+                this.ImgCutting();
+                this.DrawTransBar(this.transBarValue);
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.FadeImage(bitmap, this.transBarValue);
+                this.editPictureBox.Image = bitmap;
+                this.donotSave = true;
+                return;
+            }
+            this.editPanel.Visible = false;
+        }
+
+        private void BrightCheckBox_Click(object sender, EventArgs e)
+        {
+            if (this.brightCheckBox.Checked)
+            {
+                this.FilterCheckClear();
+                this.brightCheckBox.Checked = true;
+                this.editPanel.Visible = true;
+                this.ImgCutting();
+                this.DrawBrightBar(this.brightBarValue);
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
+                this.editPictureBox.Image = bitmap;
+                this.donotSave = true;
+                return;
+            }
+            this.editPanel.Visible = false;
+        }
+
+        private void ChromaCheckBox_Click(object sender, EventArgs e)
+        {
+            if (this.chromaCheckBox.Checked)
+            {
+                this.FilterCheckClear();
+                this.chromaCheckBox.Checked = true;
+                this.editPanel.Visible = true;
+                this.ImgCutting();
+                this.DrawChromaBar(this.chromaBarValue);
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
+                this.editPictureBox.Image = bitmap;
+                this.donotSave = true;
+                return;
+            }
+            this.editPanel.Visible = false;
+        }
+
+        private void ContrastCheckBox_Click(object sender, EventArgs e)
+        {
+            if (this.contrastCheckBox.Checked)
+            {
+                this.FilterCheckClear();
+                this.contrastCheckBox.Checked = true;
+                this.editPanel.Visible = true;
+                this.ImgCutting();
+                this.DrawContrustBar(this.contrastBarValue);
+                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
+                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
+                this.editPictureBox.Image = bitmap;
+                this.donotSave = true;
+                return;
+            }
+            this.editPanel.Visible = false;
+        }
+
+        private void MoveLabel_MouseDown(object sender, MouseEventArgs e)
+        {
+            Form1.SetCapture(this.editPanel.Handle);
+            Form1.ReleaseCapture();
+            Form1.SendMessage(this.editPanel.Handle, 274, 61458, 0);
+        }
+
+        private void AreaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.areaToolStripMenuItem.Checked)
+            {
+                this.allToolStripMenuItem.Checked = false;
+            }
+        }
+
+        private void AllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.allToolStripMenuItem.Checked)
+            {
+                this.areaToolStripMenuItem.Checked = false;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
