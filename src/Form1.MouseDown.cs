@@ -21,20 +21,20 @@ namespace dotPicDraw
             // Screen pixels per work cell, horizontally. Integer division drops the remainder, so
             // with a 640 px box and a 32-cell work area each cell is 20 px. With 650 px it is
             // still 20, and the last 10 px fall beyond the grid.
-            int num = drawPictureBox.Width / workSize_Width;
-            int num2 = drawPictureBox.Height / workSize_Height;
+            int dotSize_Width = drawPictureBox.Width / workSize_Width;
+            int dotSize_Height = drawPictureBox.Height / workSize_Height;
             // Grid column under the cursor. For example, e.X = 137 with 20 px cells gives column
             // 6.
-            int num3 = e.X / num;
-            int num4 = e.Y / num2;
+            int dotX = e.X / dotSize_Width;
+            int dotY = e.Y / dotSize_Height;
 
-            float num6 = (float)tipNumericUpDown.Value;
-            float num7 = (float)spcNumericUpDown.Value;
+            float dashLength = (float)tipNumericUpDown.Value;
+            float dashSpace = (float)spcNumericUpDown.Value;
             // Dash pattern of on and off lengths, repeated twice, used only when the dashed line
             // style is chosen.
-            float[] dashPattern = new float[] { num6, num7, num6, num7 };
-            Point point = new Point(0, 0);
-            Point point2 = new Point(0, 0);
+            float[] dashPattern = new float[] { dashLength, dashSpace, dashLength, dashSpace };
+            Point maxPoint = new Point(0, 0);
+            Point minPoint = new Point(0, 0);
 
             // Undo is enabled before anything is drawn, so it stays on even when the click turns
             // out to be on the edge and no change is made.
@@ -43,32 +43,32 @@ namespace dotPicDraw
 
             // A click in the leftover strip past the last whole cell can give an index equal to or
             // above the cell count. It is clamped here, then rejected below.
-            if (num3 > workSize_Width)
+            if (dotX > workSize_Width)
             {
-                num3 = workSize_Width;
+                dotX = workSize_Width;
             }
-            if (num4 > workSize_Height)
+            if (dotY > workSize_Height)
             {
-                num4 = workSize_Height;
+                dotY = workSize_Height;
             }
             // Index workSize_Width or workSize_Height is one past the last cell, so the press is
             // ignored. This return also skips the final SelectToDraw and CutToTile.
-            if ((num3 == workSize_Width) || (num4 == workSize_Height))
+            if ((dotX == workSize_Width) || (dotY == workSize_Height))
             {
                 return;
             }
             // Screen-space top-left corner of the clicked cell. Only the right-button background
             // fill uses it.
-            int cellX = num3 * num;
-            int cellY = num4 * num2;
+            int cellX = dotX * dotSize_Width;
+            int cellY = dotY * dotSize_Height;
 
-            Pen pen7 = new Pen(foreColorPanel.BackColor);
+            Pen pen = new Pen(foreColorPanel.BackColor);
             // Dashes are not applied to the filled-ellipse, filled-polygon or polygon-fill tools.
             // Their outline is drawn in the same colour as the fill, so it would show as broken
             // edges.
             if (((lineDomainUpDown.SelectedIndex == 1) && !fillEllipseRadioButton.Checked) && (!fillNkakuRadioButton.Checked && !polyFill))
             {
-                pen7.DashPattern = dashPattern;
+                pen.DashPattern = dashPattern;
             }
             Brush brush = new SolidBrush(foreColorPanel.BackColor);
             donotSave = true;
@@ -117,7 +117,7 @@ namespace dotPicDraw
                     // Image coordinates are the visible window's origin plus the cell index.
                     // cursorPositionX and cursorPositionY are 1-based window numbers. For example,
                     // window 2 of a 32-wide area plus cell 5 gives x = 37.
-                    point5 = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                    point5 = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
 
                     // The bounds of the visible window in image pixels, half-open: [num19, num21)
                     // by [num20, num22).
@@ -207,7 +207,7 @@ namespace dotPicDraw
 
                     Color startColor = sourceImage.GetPixel(e.X, e.Y);
                     Color transparentColor = Color.Transparent;
-                    Point startPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                    Point startPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
 
                     // 可視範囲の計算
                     int visibleMinX = (cursorPositionX - 1) * workSize_Width;
@@ -261,7 +261,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         // scrollPictureBox keeps the image as it was before the shape. Every
                         // second-click draw starts from this snapshot, so a cancelled shape leaves
                         // no trace.
@@ -273,21 +273,21 @@ namespace dotPicDraw
                         // Width and height of the bounding box between the two clicks. x and y
                         // take the smaller coordinate on each axis, so the rectangle is always
                         // normalized.
-                        int num28 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num29 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num28 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num29 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         // Clicks on one row or column still give an ellipse that a gradient brush
                         // can take.
                         if (num28 == 0) num28 = 1;
                         if (num29 == 0) num29 = 1;
                         int x = diagramStartPoint.X;
                         int y = diagramStartPoint.Y;
-                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                         {
-                            x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                         }
-                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                         {
-                            y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                         }
                         Rectangle rect = new Rectangle(x, y, num28, num29);
                         // The gradient centre position is read as an integer from the label text.
@@ -322,7 +322,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -331,22 +331,22 @@ namespace dotPicDraw
                         int num30 = 5;
                         // The size is doubled because the first click is the centre. For example,
                         // an offset of 7 gives a 14 px wide box.
-                        int num31 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
-                        int num32 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
+                        int num31 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
+                        int num32 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
                         if (num31 == 0) num31 = 1;
                         if (num32 == 0) num32 = 1;
-                        int x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
-                        int y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
+                        int x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
+                        int y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
                         // When the second click is right of or below the centre, the box's left or
                         // top edge is mirrored to the other side of the centre. When it is left or
                         // above, the click itself is that edge.
-                        if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                        if (!((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X))
                         {
-                            x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                            x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + dotX) - diagramStartPoint.X);
                         }
-                        if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                        if (!((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y))
                         {
-                            y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                            y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + dotY) - diagramStartPoint.Y);
                         }
                         Rectangle rect = new Rectangle(x, y, num31, num32);
                         int num33 = int.Parse(gradetionPosLabel.Text);
@@ -408,8 +408,8 @@ namespace dotPicDraw
                             int num34 = 0;
                             PointF tf = new PointF(0f, 0f);
                             PointF tf2 = new PointF(0f, 0f);
-                            int num35 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            int num36 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            int num35 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            int num36 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                             // The radius is the larger of the two offsets, so the star stays round
                             // whatever the drag direction.
                             float num37 = (num35 > num36) ? ((float)num35) : ((float)num36);
@@ -493,24 +493,24 @@ namespace dotPicDraw
                 {
                     Color pixelColor = foreColorPanel.BackColor;
                     drawBMP = new Bitmap(selectPictureBox.Image);
-                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, pixelColor);
+                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, pixelColor);
                     if (thick)
                     {
                         int num47;
                         int num48;
-                        int num49 = num3 + 1;
-                        int num50 = num4 + 1;
-                        int num51 = num3 - 1;
-                        int num52 = num4 - 1;
+                        int num49 = dotX + 1;
+                        int num50 = dotY + 1;
+                        int num51 = dotX - 1;
+                        int num52 = dotY - 1;
                         // Clamping only keeps the 3x3 block inside the visible window. At an edge
                         // it shrinks to 2x3 or 2x2 instead of spilling into the next window.
                         if (num49 > (workSize_Width - 1))
                         {
-                            num49 = num3;
+                            num49 = dotX;
                         }
                         if (num50 > (workSize_Height - 1))
                         {
-                            num50 = num4;
+                            num50 = dotY;
                         }
                         if (num51 < 0)
                         {
@@ -542,27 +542,27 @@ namespace dotPicDraw
                 {
                     Color transparent = Color.Transparent;
                     drawBMP = new Bitmap(selectPictureBox.Image);
-                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                    drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
                     if (eraseTip > 0)
                     {
                         int num55;
                         int num56;
-                        int num59 = num3 + eraseTip;
-                        int num60 = num4 + eraseTip;
-                        int num61 = num3 - eraseTip;
-                        int num62 = num4 - eraseTip;
+                        int num59 = dotX + eraseTip;
+                        int num60 = dotY + eraseTip;
+                        int num61 = dotX - eraseTip;
+                        int num62 = dotY - eraseTip;
                         // Pulls the far edge back to the last in-window cell. For example, in a
-                        // 32-wide window with num3 = 30 and eraseTip = 3, num59 is 33. The
+                        // 32-wide window with dotX = 30 and eraseTip = 3, num59 is 33. The
                         // overshoot is 2, so the edge becomes 30 + 1 = 31.
                         if (num59 > (workSize_Width - 1))
                         {
                             int num63 = eraseTip - (num59 - (workSize_Width - 1));
-                            num59 = num3 + num63;
+                            num59 = dotX + num63;
                         }
                         if (num60 > (workSize_Height - 1))
                         {
                             int num64 = eraseTip - (num60 - (workSize_Height - 1));
-                            num60 = num4 + num64;
+                            num60 = dotY + num64;
                         }
                         if (num61 < 0)
                         {
@@ -599,7 +599,7 @@ namespace dotPicDraw
                     int num32 = 20;
                     bool flag = false;
                     Point listPoint = new Point(0, 0);
-                    Point tf11 = new Point(num3, num4);
+                    Point tf11 = new Point(dotX, dotY);
                     if (!(polyLine || polyFill) && pointListView.SelectedItems.Count > 0)
                     {
                         // The clicked cell is stored in the list in window-local coordinates.
@@ -653,49 +653,49 @@ namespace dotPicDraw
                         // 座標初期化
                         Point point16 = polyPoint[0];
                         Point point17 = polyPoint[0];
-                        // Finds the bounding box of the vertices. point2 is the minimum corner and
-                        // point is the maximum corner, used as the gradient rectangle. For
-                        // example, vertices (3,4), (10,2), (6,9) give point2 = (3,2) and point =
+                        // Finds the bounding box of the vertices. minPoint is the minimum corner and
+                        // maxPoint is the maximum corner, used as the gradient rectangle. For
+                        // example, vertices (3,4), (10,2), (6,9) give minPoint = (3,2) and maxPoint =
                         // (10,9).
                         for (int num78 = 0; num78 <= (num32 - 1); num78++)
                         {
                             if (polyPoint[num78].X <= point16.X)
                             {
-                                point2.X = polyPoint[num78].X;
+                                minPoint.X = polyPoint[num78].X;
                                 point16.X = polyPoint[num78].X;
                             }
                             if (polyPoint[num78].X >= point17.X)
                             {
-                                point.X = polyPoint[num78].X;
+                                maxPoint.X = polyPoint[num78].X;
                                 point17.X = polyPoint[num78].X;
                             }
                             if (polyPoint[num78].Y <= point16.Y)
                             {
-                                point2.Y = polyPoint[num78].Y;
+                                minPoint.Y = polyPoint[num78].Y;
                                 point16.Y = polyPoint[num78].Y;
                             }
                             if (polyPoint[num78].Y >= point17.Y)
                             {
-                                point.Y = polyPoint[num78].Y;
+                                maxPoint.Y = polyPoint[num78].Y;
                                 point17.Y = polyPoint[num78].Y;
                             }
                         }
-                        int x = point2.X;
-                        int y = point2.Y;
+                        int x = minPoint.X;
+                        int y = minPoint.Y;
                         // The window offset cancels out, so this is simply max.X - min.X.
-                        int num79 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num80 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int num79 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num80 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         if (gradetionCheckBox.Checked && overRadioButton.Checked)
                         {
                             Rectangle rectangle18 = new Rectangle(x, y, num79, num80);
                             brush = new LinearGradientBrush(rectangle18, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                            pen7 = new Pen(brush);
+                            pen = new Pen(brush);
                         }
 
                         tempBMP = new Bitmap(selectPictureBox.Image);
                         Graphics graphics12 = Graphics.FromImage(tempBMP);
                         graphics12.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
-                        graphics12.DrawPolygon(pen7, polyPoint);
+                        graphics12.DrawPolygon(pen, polyPoint);
                         selectPictureBox.Image = tempBMP;
                         (graphics12).Dispose();
                         SelectToDraw();
@@ -720,29 +720,29 @@ namespace dotPicDraw
                             // 最小値と最大値を格納
                             if (polyPoint[num81].X <= point18.X)
                             {
-                                point2.X = polyPoint[num81].X;
+                                minPoint.X = polyPoint[num81].X;
                                 point18.X = polyPoint[num81].X;
                             }
                             if (polyPoint[num81].X >= point19.X)
                             {
-                                point.X = polyPoint[num81].X;
+                                maxPoint.X = polyPoint[num81].X;
                                 point19.X = polyPoint[num81].X;
                             }
                             if (polyPoint[num81].Y <= point18.Y)
                             {
-                                point2.Y = polyPoint[num81].Y;
+                                minPoint.Y = polyPoint[num81].Y;
                                 point18.Y = polyPoint[num81].Y;
                             }
                             if (polyPoint[num81].Y >= point19.Y)
                             {
-                                point.Y = polyPoint[num81].Y;
+                                maxPoint.Y = polyPoint[num81].Y;
                                 point19.Y = polyPoint[num81].Y;
                             }
                         }
-                        int x = point2.X;
-                        int y = point2.Y;
-                        int num83 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num84 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int x = minPoint.X;
+                        int y = minPoint.Y;
+                        int num83 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num84 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         if (gradetionCheckBox.Checked)
                         {
                             Rectangle rectangle20;
@@ -750,7 +750,7 @@ namespace dotPicDraw
                             {
                                 rectangle20 = new Rectangle(x, y, num83, num84);
                                 brush = new LinearGradientBrush(rectangle20, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
                             if (centerRadioButton.Checked)
                             {
@@ -780,7 +780,7 @@ namespace dotPicDraw
                                 (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
                                 PathGradientBrush brush5 = pathGradientBrush;
                                 brush = brush5;
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                                 path6.Dispose();
                             }
                         }
@@ -790,7 +790,7 @@ namespace dotPicDraw
                         (graphics13).RenderingOrigin = new Point(x, y);
                         (graphics13).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
                         graphics13.FillPolygon(brush, polyPoint);
-                        graphics13.DrawPolygon(pen7, polyPoint);
+                        graphics13.DrawPolygon(pen, polyPoint);
                         selectPictureBox.Image = tempBMP;
                         (graphics13).Dispose();
                         SelectToDraw();
@@ -809,14 +809,14 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
                     else
                     {
-                        int num87 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num88 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num87 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num88 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         // A zero width or height is raised to 1, because a zero-sized rectangle
                         // would make the LinearGradientBrush constructor throw.
                         if (num87 <= 0)
@@ -829,13 +829,13 @@ namespace dotPicDraw
                         }
                         int x = diagramStartPoint.X;
                         int y = diagramStartPoint.Y;
-                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                         {
-                            x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                         }
-                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                         {
-                            y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                         }
                         if (gradetionCheckBox.Checked && overRadioButton.Checked)
                         {
@@ -843,11 +843,11 @@ namespace dotPicDraw
                             // fall inside it.
                             Rectangle rect = new Rectangle(x, y, num87 + 1, num88 + 1);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                            pen7 = new Pen(brush);
+                            pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
                         Graphics graphics6 = Graphics.FromImage(tempBMP);
-                        (graphics6).DrawLine(pen7, diagramStartPoint.X, diagramStartPoint.Y, ((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        (graphics6).DrawLine(pen, diagramStartPoint.X, diagramStartPoint.Y, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         selectPictureBox.Image = tempBMP;
                         (graphics6).Dispose();
                         SelectToDraw();
@@ -864,12 +864,12 @@ namespace dotPicDraw
                     {
                         if (bezier == 0)
                         {
-                            bezierPoint[0] = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            bezierPoint[0] = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                             diagramStartPoint = bezierPoint[0];
                         }
                         if (bezier == 1)
                         {
-                            bezierPoint[3] = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            bezierPoint[3] = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                             int x = bezierPoint[0].X + ((bezierPoint[3].X - bezierPoint[0].X) / 2);
                             int y = bezierPoint[0].Y + ((bezierPoint[3].Y - bezierPoint[0].Y) / 2);
                             bezierPoint[1] = new Point(x, y);
@@ -885,27 +885,27 @@ namespace dotPicDraw
                         {
                             if (bezierPoint[num89].X <= point20.X)
                             {
-                                point2.X = bezierPoint[num89].X;
+                                minPoint.X = bezierPoint[num89].X;
                                 point20.X = bezierPoint[num89].X;
                             }
                             if (bezierPoint[num89].X >= point21.X)
                             {
-                                point.X = bezierPoint[num89].X;
+                                maxPoint.X = bezierPoint[num89].X;
                                 point21.X = bezierPoint[num89].X;
                             }
                             if (bezierPoint[num89].Y <= point20.Y)
                             {
-                                point2.Y = bezierPoint[num89].Y;
+                                minPoint.Y = bezierPoint[num89].Y;
                                 point20.Y = bezierPoint[num89].Y;
                             }
                             if (bezierPoint[num89].Y >= point21.Y)
                             {
-                                point.Y = bezierPoint[num89].Y;
+                                maxPoint.Y = bezierPoint[num89].Y;
                                 point21.Y = bezierPoint[num89].Y;
                             }
                         }
-                        int num92 = point.X - ((cursorPositionX - 1) * workSize_Width) - (point2.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num93 = point.Y - ((cursorPositionY - 1) * workSize_Height) - (point2.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int num92 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int num93 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         // Zero sizes are raised to 1 so the gradient rectangle is never empty.
                         if (num92 == 0)
                         {
@@ -915,8 +915,8 @@ namespace dotPicDraw
                         {
                             num93 = 1;
                         }
-                        int x = point2.X;
-                        int y = point2.Y;
+                        int x = minPoint.X;
+                        int y = minPoint.Y;
                         if (bezierPoint[2].X < diagramStartPoint.X)
                         {
                             x = bezierPoint[2].X;
@@ -929,11 +929,11 @@ namespace dotPicDraw
                         {
                             Rectangle rect = new Rectangle(x, y, num92, num93);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                            pen7 = new Pen(brush);
+                            pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
                         Graphics graphics7 = Graphics.FromImage(tempBMP);
-                        graphics7.DrawBezier(pen7, bezierPoint[0], bezierPoint[1], bezierPoint[2], bezierPoint[3]);
+                        graphics7.DrawBezier(pen, bezierPoint[0], bezierPoint[1], bezierPoint[2], bezierPoint[3]);
                         selectPictureBox.Image = tempBMP;
                         (graphics7).Dispose();
                         SelectToDraw();
@@ -951,7 +951,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -961,8 +961,8 @@ namespace dotPicDraw
                         // value draws rounded corners from arcs.
                         if (roundNumericUpDown.Value == decimal.Zero)
                         {
-                            int num94 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            int num95 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            int num94 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            int num95 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                             if (num94 == 0)
                             {
                                 num94 = 1;
@@ -980,20 +980,20 @@ namespace dotPicDraw
                             {
                                 Rectangle rect = new Rectangle(x, y, num94, num95);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
-                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                             {
-                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                                x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                             }
-                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                             {
-                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                                y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                             }
 
                             tempBMP = new Bitmap(scrollPictureBox.Image);
                             Graphics graphics8 = Graphics.FromImage(tempBMP);
-                            (graphics8).DrawRectangle(pen7, x, y, num94, num95);
+                            (graphics8).DrawRectangle(pen, x, y, num94, num95);
                             selectPictureBox.Image = tempBMP;
                             (graphics8).Dispose();
                         }
@@ -1005,8 +1005,8 @@ namespace dotPicDraw
                             Point point24 = new Point(0, 0);
                             Point point25 = new Point(0, 0);
                             GraphicsPath path7 = new GraphicsPath();
-                            int num96 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            int num97 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            int num96 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            int num97 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                             if (num96 == 0)
                             {
                                 num96 = 1;
@@ -1017,8 +1017,8 @@ namespace dotPicDraw
                             }
 
                             // 描画開始点 (二つのクリックの左上)
-                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + num3);
-                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + dotX);
+                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + dotY);
 
                             // 角丸半径
                             int radius = (int)roundNumericUpDown.Value - 2;
@@ -1067,8 +1067,8 @@ namespace dotPicDraw
 
                             tempBMP = new Bitmap(scrollPictureBox.Image);
                             Graphics graphics9 = Graphics.FromImage(tempBMP);
-                            graphics9.DrawPath(pen7, path7);
-                            graphics9.DrawLine(pen7, point22.X, point22.Y + radius, point23.X, point23.Y - radius);
+                            graphics9.DrawPath(pen, path7);
+                            graphics9.DrawLine(pen, point22.X, point22.Y + radius, point23.X, point23.Y - radius);
                             selectPictureBox.Image = tempBMP;
                             (graphics9).Dispose();
                         }
@@ -1081,7 +1081,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1091,17 +1091,17 @@ namespace dotPicDraw
                         {
                             // Adding 1 after Abs makes the fill include both clicked pixels, whichever
                             // way the drag goes.
-                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - (diagramStartPoint.X))) + 1;
-                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) + 1;
+                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - (diagramStartPoint.X))) + 1;
+                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) + 1;
                             int x = diagramStartPoint.X;
                             int y = diagramStartPoint.Y;
-                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                             {
-                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                                x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                             }
-                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                             {
-                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                                y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                             }
                             if (gradetionCheckBox.Checked)
                             {
@@ -1156,8 +1156,8 @@ namespace dotPicDraw
                             GraphicsPath path9 = new GraphicsPath();
 
                             // マウスの移動量を計算
-                            int shapeWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            int shapeHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            int shapeWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            int shapeHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
 
                             if (shapeWidth == 0)
                             {
@@ -1169,12 +1169,12 @@ namespace dotPicDraw
                             }
 
                             // The upper left of the two clicks.
-                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + num3);
-                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + num4);
+                            int startX = Math.Min(diagramStartPoint.X, ((cursorPositionX - 1) * workSize_Width) + dotX);
+                            int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + dotY);
                             // The full size is the drag size plus 1 and is used only to size the
                             // radial gradient.
-                            int fullWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X + 1));
-                            int fullHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y + 1));
+                            int fullWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X + 1));
+                            int fullHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y + 1));
 
                             // 角丸半径
                             int radius = (int)roundNumericUpDown.Value - 2;
@@ -1233,13 +1233,13 @@ namespace dotPicDraw
                             // These adjust only the hatch rendering origin below, using
                             // cursorPositionX - 2. They do not move the shape, which is already
                             // placed at the upper left of the two clicks.
-                            if ((((cursorPositionX - 2) * workSize_Width) + num3) < diagramStartPoint.X)
+                            if ((((cursorPositionX - 2) * workSize_Width) + dotX) < diagramStartPoint.X)
                             {
-                                startX = ((cursorPositionX - 2) * workSize_Width) + num3;
+                                startX = ((cursorPositionX - 2) * workSize_Width) + dotX;
                             }
-                            if ((((cursorPositionY - 2) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            if ((((cursorPositionY - 2) * workSize_Height) + dotY) < diagramStartPoint.Y)
                             {
-                                startY = ((cursorPositionY - 2) * workSize_Height) + num4;
+                                startY = ((cursorPositionY - 2) * workSize_Height) + dotY;
                             }
 
                             if (gradetionCheckBox.Checked)
@@ -1280,16 +1280,16 @@ namespace dotPicDraw
                             Graphics graphics12 = Graphics.FromImage(tempBMP);
                             (graphics12).RenderingOrigin = new Point(startX, startY);
                             (graphics12).FillPath(brush, path9);
-                            graphics12.DrawPath(pen7, path9);
+                            graphics12.DrawPath(pen, path9);
 
                             // With a linear gradient the right and bottom edges are redrawn over
                             // the fill. The bottom edge uses a new pen made from the gradient
                             // brush.
                             if (overRadioButton.Checked && gradetionCheckBox.Checked)
                             {
-                                graphics12.DrawLine(pen7, point28.X, point28.Y + radius, point29.X, point29.Y - radius);
-                                pen7 = new Pen(brush);
-                                graphics12.DrawLine(pen7, point27.X + radius, point27.Y, point29.X - radius, point29.Y);
+                                graphics12.DrawLine(pen, point28.X, point28.Y + radius, point29.X, point29.Y - radius);
+                                pen = new Pen(brush);
+                                graphics12.DrawLine(pen, point27.X + radius, point27.Y, point29.X - radius, point29.Y);
                             }
                             selectPictureBox.Image = tempBMP;
                             (graphics12).Dispose();
@@ -1303,7 +1303,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1318,32 +1318,32 @@ namespace dotPicDraw
                         // the offset, mirrored as in the shine tool.
                         if (!center)
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                             x = diagramStartPoint.X;
                             y = diagramStartPoint.Y;
-                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                             {
-                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                                x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                             }
-                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                             {
-                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                                y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                             }
                         }
                         else
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
-                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
-                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
-                            if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
+                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
+                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
+                            if (!((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X))
                             {
-                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + dotX) - diagramStartPoint.X);
                             }
-                            if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                            if (!((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y))
                             {
-                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + dotY) - diagramStartPoint.Y);
                             }
                         }
                         if (width == 0)
@@ -1358,11 +1358,11 @@ namespace dotPicDraw
                         {
                             Rectangle rect = new Rectangle(x, y, width, height);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                            pen7 = new Pen(brush);
+                            pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
                         Graphics graphics5 = Graphics.FromImage(tempBMP);
-                        (graphics5).DrawEllipse(pen7, x, y, width, height);
+                        (graphics5).DrawEllipse(pen, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
                         (graphics5).Dispose();
                         SelectToDraw();
@@ -1374,7 +1374,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1386,32 +1386,32 @@ namespace dotPicDraw
                         int y;
                         if (!center)
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                             x = diagramStartPoint.X;
                             y = diagramStartPoint.Y;
-                            if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                            if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                             {
-                                x = ((cursorPositionX - 1) * workSize_Width) + num3;
+                                x = ((cursorPositionX - 1) * workSize_Width) + dotX;
                             }
-                            if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                            if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                             {
-                                y = ((cursorPositionY - 1) * workSize_Height) + num4;
+                                y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                             }
                         }
                         else
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X)) * 2;
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y)) * 2;
-                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3));
-                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4));
-                            if (!((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X))
+                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
+                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
+                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
+                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
+                            if (!((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X))
                             {
-                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + num3) - diagramStartPoint.X);
+                                x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + dotX) - diagramStartPoint.X);
                             }
-                            if (!((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y))
+                            if (!((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y))
                             {
-                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + num4) - diagramStartPoint.Y);
+                                y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + dotY) - diagramStartPoint.Y);
                             }
                         }
                         if (gradetionCheckBox.Checked)
@@ -1423,7 +1423,7 @@ namespace dotPicDraw
                                 // outline pixels also get gradient colours.
                                 rect = new Rectangle(x - 1, y - 1, width + 2, height + 2);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
                             if (centerRadioButton.Checked)
                             {
@@ -1437,7 +1437,7 @@ namespace dotPicDraw
                                 (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
                                 PathGradientBrush brush12 = pathGradientBrush;
                                 brush = brush12;
-                                pen7 = new Pen(secondColorButton.BackColor);
+                                pen = new Pen(secondColorButton.BackColor);
                                 path14.Dispose();
                             }
                         }
@@ -1447,7 +1447,7 @@ namespace dotPicDraw
                         (graphics10).RenderingOrigin = new Point(x, y);
                         // The outline is drawn before the fill, so the fill paints over the inner
                         // half of the outline.
-                        graphics10.DrawEllipse(pen7, x, y, width, height);
+                        graphics10.DrawEllipse(pen, x, y, width, height);
                         graphics10.FillEllipse(brush, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
                         graphics10.Dispose();
@@ -1479,7 +1479,7 @@ namespace dotPicDraw
                     Brush brush10 = new SolidBrush(shadowColorPanel.BackColor);
                     Brush brush11 = new SolidBrush(frameColorPanel.BackColor);
                     scrollPictureBox.Image = undoImage[currentIndex];
-                    diagramStartPoint = new Point(num3, num4);
+                    diagramStartPoint = new Point(dotX, dotY);
                     // Empty text shows a warning and returns before any bitmaps are created.
                     if (textBox.Text == "")
                     {
@@ -1555,7 +1555,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1564,8 +1564,8 @@ namespace dotPicDraw
                         // 星多角形
                         int num113 = (int)cornerNumericUpDown.Value;
                         starPoint = new PointF[num113 * 2];
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         int num116 = (num114 > num115) ? num114 : num115;
                         // dent is in tenths of the radius. For example, radius 20 with dent 4
                         // gives an inner radius of 8. The integer product with dent is divided
@@ -1602,7 +1602,7 @@ namespace dotPicDraw
                         {
                             Rectangle rect = new Rectangle(x, y, width, height);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                            pen7 = new Pen(brush);
+                            pen = new Pen(brush);
                         }
                         ClearDotArea();
 
@@ -1620,7 +1620,7 @@ namespace dotPicDraw
                             starPoint[num119 + 1] = tf;
                             num119 += 2;
                         }
-                        graphics9.DrawPolygon(pen7, starPoint);
+                        graphics9.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
                         (graphics9).Dispose();
                         SelectToDraw();
@@ -1631,8 +1631,8 @@ namespace dotPicDraw
                     {
                         // 多角形
                         int num125 = (int)cornerNumericUpDown.Value;
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         int num116 = (num114 > num115) ? num114 : num115;
                         // sin 0 = 0 and cos 0 = 1, so the first vertex sits straight above the
                         // centre at distance num116. It is then clamped into the window.
@@ -1665,7 +1665,7 @@ namespace dotPicDraw
                             {
                                 rect = new Rectangle(num128, num129, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
                             if (centerRadioButton.Checked)
                             {
@@ -1679,7 +1679,7 @@ namespace dotPicDraw
                                 (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
                                 PathGradientBrush brush16 = pathGradientBrush;
                                 brush = brush16;
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                                 path12.Dispose();
                             }
                         }
@@ -1711,7 +1711,7 @@ namespace dotPicDraw
                             {
                                 num133 = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
                             }
-                            graphics15.DrawLine(pen7, x, y, num132, num133);
+                            graphics15.DrawLine(pen, x, y, num132, num133);
                             x = num132;
                             y = num133;
                         }
@@ -1727,7 +1727,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1736,8 +1736,8 @@ namespace dotPicDraw
                         // 星多角形
                         int num113 = (int)cornerNumericUpDown.Value;
                         starPoint = new PointF[num113 * 2];
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         int num116 = (num114 > num115) ? num114 : num115;
                         float num118 = num116 * dent / 10;
                         if (num113 == 3)
@@ -1803,7 +1803,7 @@ namespace dotPicDraw
                             {
                                 rect = new Rectangle(num128, num129, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
 
                             if (centerRadioButton.Checked)
@@ -1829,14 +1829,14 @@ namespace dotPicDraw
                                 (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
                                 PathGradientBrush brush16 = pathGradientBrush;
                                 brush = brush16;
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                                 path13.Dispose();
                             }
                         }
 
                         // 星型を描画
                         graphics9.FillPolygon(brush, starPoint);
-                        graphics9.DrawPolygon(pen7, starPoint);
+                        graphics9.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
                         (graphics9).Dispose();
                         SelectToDraw();
@@ -1851,8 +1851,8 @@ namespace dotPicDraw
                         // closed.
                         PointF[] pfArray = new PointF[num125 + 1];
                         int counter = 0;
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + num3 - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + num4 - diagramStartPoint.Y));
+                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
+                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
                         int num116 = (num114 > num115) ? num114 : num115;
                         float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
                         float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
@@ -1860,13 +1860,13 @@ namespace dotPicDraw
                         int height = num116 * 2;
                         int num128 = diagramStartPoint.X - num116;
                         int num129 = diagramStartPoint.Y - num116;
-                        if ((((cursorPositionX - 1) * workSize_Width) + num3) < diagramStartPoint.X)
+                        if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                         {
-                            num128 = ((cursorPositionX - 1) * workSize_Width) + num3;
+                            num128 = ((cursorPositionX - 1) * workSize_Width) + dotX;
                         }
-                        if ((((cursorPositionY - 1) * workSize_Height) + num4) < diagramStartPoint.Y)
+                        if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                         {
-                            num129 = ((cursorPositionY - 1) * workSize_Height) + num4;
+                            num129 = ((cursorPositionY - 1) * workSize_Height) + dotY;
                         }
 
                         // 頂点の計算 (可視範囲内に限定)
@@ -1903,7 +1903,7 @@ namespace dotPicDraw
                             {
                                 rect = new Rectangle(num128 - 1, num129, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
-                                pen7 = new Pen(brush);
+                                pen = new Pen(brush);
                             }
 
                             if (centerRadioButton.Checked)
@@ -1925,7 +1925,7 @@ namespace dotPicDraw
                                 (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
                                 PathGradientBrush brush16 = pathGradientBrush;
                                 brush = brush16;
-                                pen7 = new Pen(secondColorButton.BackColor);
+                                pen = new Pen(secondColorButton.BackColor);
                                 path13.Dispose();
                             }
                         }
@@ -1936,7 +1936,7 @@ namespace dotPicDraw
 
                         // 多角形を描画し選択画像に取り込む
                         graphics16.FillPolygon(brush, pfArray);
-                        graphics16.DrawPolygon(pen7, pfArray);
+                        graphics16.DrawPolygon(pen, pfArray);
                         selectPictureBox.Image = tempBMP;
                         (graphics16).Dispose();
                         SelectToDraw();
@@ -1951,7 +1951,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -1959,8 +1959,8 @@ namespace dotPicDraw
                     {
                         int width = (int)sizeNumericUpDown.Value;
                         int height = (int)sizeNumericUpDown.Value;
-                        int x = (cursorPositionX - 1) * workSize_Width + num3;
-                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int x = (cursorPositionX - 1) * workSize_Width + dotX;
+                        int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
                         int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
                         int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
@@ -1992,7 +1992,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -2000,8 +2000,8 @@ namespace dotPicDraw
                     {
                         int width = (int)sizeNumericUpDown.Value;
                         int height = (int)sizeNumericUpDown.Value;
-                        int x = (cursorPositionX - 1) * workSize_Width + num3;
-                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int x = (cursorPositionX - 1) * workSize_Width + dotX;
+                        int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
                         int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
                         int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
@@ -2030,7 +2030,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -2038,8 +2038,8 @@ namespace dotPicDraw
                     {
                         int width = (int)sizeNumericUpDown.Value;
                         int height = (int)sizeNumericUpDown.Value;
-                        int x = (cursorPositionX - 1) * workSize_Width + num3;
-                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int x = (cursorPositionX - 1) * workSize_Width + dotX;
+                        int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
                         int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
                         int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
@@ -2076,7 +2076,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -2087,8 +2087,8 @@ namespace dotPicDraw
                         // spiralPictureBox.
                         int width = (int)sizePNumericUpDown.Value;
                         int height = (int)sizePNumericUpDown.Value;
-                        int x = (cursorPositionX - 1) * workSize_Width + num3;
-                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int x = (cursorPositionX - 1) * workSize_Width + dotX;
+                        int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
                         int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
                         if ((x + width) > num144)
@@ -2117,7 +2117,7 @@ namespace dotPicDraw
                 {
                     if (!diagramStart)
                     {
-                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                        diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = true;
                     }
@@ -2125,8 +2125,8 @@ namespace dotPicDraw
                     {
                         int width = (int)sizePNumericUpDown.Value;
                         int height = (int)sizePNumericUpDown.Value;
-                        int x = (cursorPositionX - 1) * workSize_Width + num3;
-                        int y = (cursorPositionY - 1) * workSize_Height + num4;
+                        int x = (cursorPositionX - 1) * workSize_Width + dotX;
+                        int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
                         int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
                         if ((x + width) > num144)
@@ -2160,7 +2160,7 @@ namespace dotPicDraw
                 selectBMP = new Bitmap(selectPictureBox.Image);
 
                 Graphics graphics22 = Graphics.FromImage(selectBMP);
-                graphics22.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4);
+                graphics22.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                 selectPictureBox.Image = selectBMP;
                 (graphics22).Dispose();
                 SelectToDraw();
@@ -2179,7 +2179,7 @@ namespace dotPicDraw
                 int num152 = 0;
                 // Screen grid-line positions are multiples of the cell size. A middle click
                 // exactly on one of them returns, so a grid line's colour is never picked.
-                for (int num153 = num149; num153 <= drawPictureBox.Width; num153 += num)
+                for (int num153 = num149; num153 <= drawPictureBox.Width; num153 += dotSize_Width)
                 {
                     if (num151 < workSize_Width)
                     {
@@ -2191,7 +2191,7 @@ namespace dotPicDraw
                     }
                     num151++;
                 }
-                for (int num154 = num150; num154 <= drawPictureBox.Height; num154 += num2)
+                for (int num154 = num150; num154 <= drawPictureBox.Height; num154 += dotSize_Height)
                 {
                     if (num152 < workSize_Height)
                     {
@@ -2225,26 +2225,26 @@ namespace dotPicDraw
                     if (transparent != Color.Transparent)
                     {
                         SolidBrush brush17 = new SolidBrush(transparent);
-                        Bitmap image = new Bitmap(num, num2, PixelFormat.Format32bppArgb);
+                        Bitmap image = new Bitmap(dotSize_Width, dotSize_Height, PixelFormat.Format32bppArgb);
                         drawBMP = new Bitmap(drawPictureBox.Image);
 
                         Graphics graphics23 = Graphics.FromImage(image);
-                        graphics23.FillRectangle(brush17, 0, 0, num, num2);
+                        graphics23.FillRectangle(brush17, 0, 0, dotSize_Width, dotSize_Height);
                         (graphics23).Dispose();
                         Graphics graphics24 = Graphics.FromImage(drawBMP);
                         // The cell is offset by 1 and shrunk by 1 so the grid line on its left and
                         // top edges is not painted over.
-                        graphics24.DrawImage(image, cellX + 1, cellY + 1, num - 1, num2 - 1);
+                        graphics24.DrawImage(image, cellX + 1, cellY + 1, dotSize_Width - 1, dotSize_Height - 1);
                         drawPictureBox.Image = drawBMP;
                         (graphics24).Dispose();
                         image.Dispose();
                         drawBMP = new Bitmap(selectPictureBox.Image);
-                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
                     }
                     else
                     {
                         drawBMP = new Bitmap(selectPictureBox.Image);
-                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num3, ((cursorPositionY - 1) * workSize_Height) + num4, transparent);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
                     }
                     selectPictureBox.Image = drawBMP;
                     SelectToDraw();
@@ -2267,7 +2267,7 @@ namespace dotPicDraw
             // returns skip this step.
             SelectToDraw();
             CutToTile();
-            pen7.Dispose();
+            pen.Dispose();
             brush.Dispose();
         }
     }
