@@ -6,7 +6,7 @@ using Xunit;
 namespace dotPicDraw.Tests
 {
     /// <summary>
-    /// Jobs 2 to 8: dot pen, line, rectangle, ellipse, n-gon and star, Bézier and the free polygon,
+    /// The dot pen, line, rectangle, ellipse, n-gon and star, Bézier and the free polygon,
     /// then the rules they rest on. The window at cursor (1,1) holds picture dots 0..15; the
     /// 右 (rightButton) arrow moves to the next window, 16 dots on.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace dotPicDraw.Tests
 {
     /// <summary>
-    /// Jobs 13 to 19: gradient and hatch fills, bucket fill, clip-out, blur glow, shine and eraser,
+    /// The gradient and hatch fills, bucket fill, clip-out, blur glow, shine and eraser,
     /// then the rules they rest on. Pictures to work on are opened as a start argument opens them.
     /// </summary>
     public class FillTests : FormTest

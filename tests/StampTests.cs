@@ -6,7 +6,7 @@ using Xunit;
 namespace dotPicDraw.Tests
 {
     /// <summary>
-    /// Jobs 9 to 12: the spiral, screw and spirograph stamps, the gear, the prism and pyramid, the
+    /// The spiral, screw and spirograph stamps, the gear, the prism and pyramid, the
     /// text stamp, then the rules they rest on. A stamp of 16 dots covers a 16-dot window exactly,
     /// so the window must show the stamp dot for dot.
     /// </summary>
