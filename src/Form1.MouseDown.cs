@@ -596,108 +596,108 @@ namespace dotPicDraw
                 {
                     // Stays 20 when no (0,0) row is found; polyPoint then gets room for all 20
                     // rows.
-                    int num32 = 20;
-                    bool flag = false;
+                    int pointCount = 20;
+                    bool endRowFound = false;
                     Point listPoint = new Point(0, 0);
-                    Point tf11 = new Point(dotX, dotY);
+                    Point clickedDot = new Point(dotX, dotY);
                     if (!(polyLine || polyFill) && pointListView.SelectedItems.Count > 0)
                     {
                         // The clicked cell is stored in the list in window-local coordinates.
                         // Conversion to image coordinates happens when polyPoint is built.
-                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[1].Text = tf11.X.ToString();
-                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[2].Text = tf11.Y.ToString();
+                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[1].Text = clickedDot.X.ToString();
+                        pointListView.SelectedItems[pointListView.SelectedIndices.Count - 1].SubItems[2].Text = clickedDot.Y.ToString();
                     }
-                    for (int num33 = 0; num33 < 20; num33++)
+                    for (int row = 0; row < 20; row++)
                     {
-                        listPoint.X = int.Parse(pointListView.Items[num33].SubItems[1].Text);
-                        listPoint.Y = int.Parse(pointListView.Items[num33].SubItems[2].Text);
-                        if (num33 == 0)
+                        listPoint.X = int.Parse(pointListView.Items[row].SubItems[1].Text);
+                        listPoint.Y = int.Parse(pointListView.Items[row].SubItems[2].Text);
+                        if (row == 0)
                         {
                             // Row 0 is treated as the start point of the shape.
                             diagramStartPoint = new Point(((cursorPositionX - 1) * workSize_Width) + listPoint.X, ((cursorPositionY - 1) * workSize_Height) + listPoint.Y);
                         }
-                        if (((listPoint.X == 0) && (listPoint.Y == 0)) && !flag)
+                        if (((listPoint.X == 0) && (listPoint.Y == 0)) && !endRowFound)
                         {
-                            num32 = num33;
-                            flag = true;
-                            polyPoint = new Point[num32];
+                            pointCount = row;
+                            endRowFound = true;
+                            polyPoint = new Point[pointCount];
                         }
                     }
-                    if (!flag) polyPoint = new Point[num32];
-                    for (int num66 = 0; num66 < num32; num66++)
+                    if (!endRowFound) polyPoint = new Point[pointCount];
+                    for (int row = 0; row < pointCount; row++)
                     {
-                        polyPoint[num66].X = int.Parse(pointListView.Items[num66].SubItems[1].Text) + ((cursorPositionX - 1) * workSize_Width);
-                        polyPoint[num66].Y = int.Parse(pointListView.Items[num66].SubItems[2].Text) + ((cursorPositionY - 1) * workSize_Height);
+                        polyPoint[row].X = int.Parse(pointListView.Items[row].SubItems[1].Text) + ((cursorPositionX - 1) * workSize_Width);
+                        polyPoint[row].Y = int.Parse(pointListView.Items[row].SubItems[2].Text) + ((cursorPositionY - 1) * workSize_Height);
                     }
                     // The window is cleared and restored from scrollPictureBox, then an orange
                     // preview outline is drawn. With fewer than 2 points nothing is outlined.
                     ClearDotArea();
-                    Rectangle rectangle14 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                    Rectangle window = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
                     selectBMP = new Bitmap(selectPictureBox.Image);
-                    Pen pen10 = new Pen(Color.Orange);
+                    Pen previewPen = new Pen(Color.Orange);
 
-                    Graphics graphics10 = Graphics.FromImage(selectBMP);
-                    (graphics10).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
+                    Graphics previewGraphics = Graphics.FromImage(selectBMP);
+                    previewGraphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, window, GraphicsUnit.Pixel);
 
-                    if (num32 > 1)
+                    if (pointCount > 1)
                     {
-                        (graphics10).DrawPolygon(pen10, polyPoint);
+                        previewGraphics.DrawPolygon(previewPen, polyPoint);
                     }
                     selectPictureBox.Image = selectBMP;
-                    (graphics10).Dispose();
+                    previewGraphics.Dispose();
                     SelectToDraw();
 
                     // 直線は始点と終点をつなげる。二点に満たないうちは描かない
-                    if (polyLine && num32 > 1)
+                    if (polyLine && pointCount > 1)
                     {
                         // 座標初期化
-                        Point point16 = polyPoint[0];
-                        Point point17 = polyPoint[0];
+                        Point minSoFar = polyPoint[0];
+                        Point maxSoFar = polyPoint[0];
                         // Finds the bounding box of the vertices. minPoint is the minimum corner and
                         // maxPoint is the maximum corner, used as the gradient rectangle. For
                         // example, vertices (3,4), (10,2), (6,9) give minPoint = (3,2) and maxPoint =
                         // (10,9).
-                        for (int num78 = 0; num78 <= (num32 - 1); num78++)
+                        for (int i = 0; i <= (pointCount - 1); i++)
                         {
-                            if (polyPoint[num78].X <= point16.X)
+                            if (polyPoint[i].X <= minSoFar.X)
                             {
-                                minPoint.X = polyPoint[num78].X;
-                                point16.X = polyPoint[num78].X;
+                                minPoint.X = polyPoint[i].X;
+                                minSoFar.X = polyPoint[i].X;
                             }
-                            if (polyPoint[num78].X >= point17.X)
+                            if (polyPoint[i].X >= maxSoFar.X)
                             {
-                                maxPoint.X = polyPoint[num78].X;
-                                point17.X = polyPoint[num78].X;
+                                maxPoint.X = polyPoint[i].X;
+                                maxSoFar.X = polyPoint[i].X;
                             }
-                            if (polyPoint[num78].Y <= point16.Y)
+                            if (polyPoint[i].Y <= minSoFar.Y)
                             {
-                                minPoint.Y = polyPoint[num78].Y;
-                                point16.Y = polyPoint[num78].Y;
+                                minPoint.Y = polyPoint[i].Y;
+                                minSoFar.Y = polyPoint[i].Y;
                             }
-                            if (polyPoint[num78].Y >= point17.Y)
+                            if (polyPoint[i].Y >= maxSoFar.Y)
                             {
-                                maxPoint.Y = polyPoint[num78].Y;
-                                point17.Y = polyPoint[num78].Y;
+                                maxPoint.Y = polyPoint[i].Y;
+                                maxSoFar.Y = polyPoint[i].Y;
                             }
                         }
                         int x = minPoint.X;
                         int y = minPoint.Y;
                         // The window offset cancels out, so this is simply max.X - min.X.
-                        int num79 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num80 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int width = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int height = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         if (gradetionCheckBox.Checked && overRadioButton.Checked)
                         {
-                            Rectangle rectangle18 = new Rectangle(x, y, num79, num80);
-                            brush = new LinearGradientBrush(rectangle18, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            Rectangle rect = new Rectangle(x, y, width, height);
+                            brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                             pen = new Pen(brush);
                         }
 
                         tempBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics graphics12 = Graphics.FromImage(tempBMP);
-                        graphics12.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
-                        graphics12.DrawPolygon(pen, polyPoint);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, window, GraphicsUnit.Pixel);
+                        g.DrawPolygon(pen, polyPoint);
                         selectPictureBox.Image = tempBMP;
-                        (graphics12).Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -710,46 +710,46 @@ namespace dotPicDraw
                     }
 
                     // 塗りつぶしは始点から終点へ描く
-                    if (polyFill && num32 > 1)
+                    if (polyFill && pointCount > 1)
                     {
                         // 座標初期化
-                        Point point18 = polyPoint[0];
-                        Point point19 = polyPoint[0];
-                        for (int num81 = 0; num81 <= (num32 - 1); num81++)
+                        Point minSoFar = polyPoint[0];
+                        Point maxSoFar = polyPoint[0];
+                        for (int i = 0; i <= (pointCount - 1); i++)
                         {
                             // 最小値と最大値を格納
-                            if (polyPoint[num81].X <= point18.X)
+                            if (polyPoint[i].X <= minSoFar.X)
                             {
-                                minPoint.X = polyPoint[num81].X;
-                                point18.X = polyPoint[num81].X;
+                                minPoint.X = polyPoint[i].X;
+                                minSoFar.X = polyPoint[i].X;
                             }
-                            if (polyPoint[num81].X >= point19.X)
+                            if (polyPoint[i].X >= maxSoFar.X)
                             {
-                                maxPoint.X = polyPoint[num81].X;
-                                point19.X = polyPoint[num81].X;
+                                maxPoint.X = polyPoint[i].X;
+                                maxSoFar.X = polyPoint[i].X;
                             }
-                            if (polyPoint[num81].Y <= point18.Y)
+                            if (polyPoint[i].Y <= minSoFar.Y)
                             {
-                                minPoint.Y = polyPoint[num81].Y;
-                                point18.Y = polyPoint[num81].Y;
+                                minPoint.Y = polyPoint[i].Y;
+                                minSoFar.Y = polyPoint[i].Y;
                             }
-                            if (polyPoint[num81].Y >= point19.Y)
+                            if (polyPoint[i].Y >= maxSoFar.Y)
                             {
-                                maxPoint.Y = polyPoint[num81].Y;
-                                point19.Y = polyPoint[num81].Y;
+                                maxPoint.Y = polyPoint[i].Y;
+                                maxSoFar.Y = polyPoint[i].Y;
                             }
                         }
                         int x = minPoint.X;
                         int y = minPoint.Y;
-                        int num83 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num84 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int width = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int height = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         if (gradetionCheckBox.Checked)
                         {
-                            Rectangle rectangle20;
+                            Rectangle rect;
                             if (overRadioButton.Checked)
                             {
-                                rectangle20 = new Rectangle(x, y, num83, num84);
-                                brush = new LinearGradientBrush(rectangle20, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                                rect = new Rectangle(x, y, width, height);
+                                brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 pen = new Pen(brush);
                             }
                             if (centerRadioButton.Checked)
@@ -757,42 +757,41 @@ namespace dotPicDraw
                                 // The radial gradient radius reaches the box corner from its
                                 // centre, plus 1. For example, half-sizes 6 and 8 give a radius of
                                 // 10, then 11. Integer halving rounds odd sizes down.
-                                int num85 = (int)Math.Sqrt(Math.Pow((num83 / 2), 2.0) + Math.Pow((num84 / 2), 2.0));
-                                num85++;
-                                int num86 = int.Parse(gradetionPosLabel.Text);
-                                GraphicsPath path6 = new GraphicsPath();
+                                int gradientRadius = (int)Math.Sqrt(Math.Pow((width / 2), 2.0) + Math.Pow((height / 2), 2.0));
+                                gradientRadius++;
+                                int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath gradientPath = new GraphicsPath();
                                 // gradeType false builds the gradient on a circle enclosing the
                                 // box. true builds it on the polygon outline itself, so the
                                 // gradient follows the shape's edges.
                                 if (!gradeType)
                                 {
-                                    rectangle20 = new Rectangle((x + (num83 / 2)) - num85, (y + (num84 / 2)) - num85, (num85 * 2) + 1, (num85 * 2) + 1);
-                                    path6.AddEllipse(rectangle20);
+                                    rect = new Rectangle((x + (width / 2)) - gradientRadius, (y + (height / 2)) - gradientRadius, (gradientRadius * 2) + 1, (gradientRadius * 2) + 1);
+                                    gradientPath.AddEllipse(rect);
                                 }
                                 else
                                 {
-                                    rectangle20 = new Rectangle(x, y, num83, num84);
-                                    path6.AddPolygon(polyPoint);
+                                    rect = new Rectangle(x, y, width, height);
+                                    gradientPath.AddPolygon(polyPoint);
                                 }
-                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path6);
-                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num86, rectangle20);
-                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                PathGradientBrush brush5 = pathGradientBrush;
-                                brush = brush5;
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                brush = pathGradientBrush;
                                 pen = new Pen(brush);
-                                path6.Dispose();
+                                gradientPath.Dispose();
                             }
                         }
 
                         tempBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics graphics13 = Graphics.FromImage(tempBMP);
-                        (graphics13).RenderingOrigin = new Point(x, y);
-                        (graphics13).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle14, GraphicsUnit.Pixel);
-                        graphics13.FillPolygon(brush, polyPoint);
-                        graphics13.DrawPolygon(pen, polyPoint);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.RenderingOrigin = new Point(x, y);
+                        g.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, window, GraphicsUnit.Pixel);
+                        g.FillPolygon(brush, polyPoint);
+                        g.DrawPolygon(pen, polyPoint);
                         selectPictureBox.Image = tempBMP;
-                        (graphics13).Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
