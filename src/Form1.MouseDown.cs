@@ -814,17 +814,17 @@ namespace dotPicDraw
                     }
                     else
                     {
-                        int num87 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num88 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                        int width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
                         // A zero width or height is raised to 1, because a zero-sized rectangle
                         // would make the LinearGradientBrush constructor throw.
-                        if (num87 <= 0)
+                        if (width <= 0)
                         {
-                            num87 = 1;
+                            width = 1;
                         }
-                        if (num88 <= 0)
+                        if (height <= 0)
                         {
-                            num88 = 1;
+                            height = 1;
                         }
                         int x = diagramStartPoint.X;
                         int y = diagramStartPoint.Y;
@@ -840,15 +840,15 @@ namespace dotPicDraw
                         {
                             // The gradient box is one pixel larger so both endpoints of the line
                             // fall inside it.
-                            Rectangle rect = new Rectangle(x, y, num87 + 1, num88 + 1);
+                            Rectangle rect = new Rectangle(x, y, width + 1, height + 1);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                             pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics6 = Graphics.FromImage(tempBMP);
-                        (graphics6).DrawLine(pen, diagramStartPoint.X, diagramStartPoint.Y, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.DrawLine(pen, diagramStartPoint.X, diagramStartPoint.Y, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                         selectPictureBox.Image = tempBMP;
-                        (graphics6).Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -878,41 +878,41 @@ namespace dotPicDraw
                     }
                     else if (bezier > 1)
                     {
-                        Point point20 = bezierPoint[0];
-                        Point point21 = bezierPoint[0];
-                        for (int num89 = 0; num89 <= 3; num89++)
+                        Point minSoFar = bezierPoint[0];
+                        Point maxSoFar = bezierPoint[0];
+                        for (int i = 0; i <= 3; i++)
                         {
-                            if (bezierPoint[num89].X <= point20.X)
+                            if (bezierPoint[i].X <= minSoFar.X)
                             {
-                                minPoint.X = bezierPoint[num89].X;
-                                point20.X = bezierPoint[num89].X;
+                                minPoint.X = bezierPoint[i].X;
+                                minSoFar.X = bezierPoint[i].X;
                             }
-                            if (bezierPoint[num89].X >= point21.X)
+                            if (bezierPoint[i].X >= maxSoFar.X)
                             {
-                                maxPoint.X = bezierPoint[num89].X;
-                                point21.X = bezierPoint[num89].X;
+                                maxPoint.X = bezierPoint[i].X;
+                                maxSoFar.X = bezierPoint[i].X;
                             }
-                            if (bezierPoint[num89].Y <= point20.Y)
+                            if (bezierPoint[i].Y <= minSoFar.Y)
                             {
-                                minPoint.Y = bezierPoint[num89].Y;
-                                point20.Y = bezierPoint[num89].Y;
+                                minPoint.Y = bezierPoint[i].Y;
+                                minSoFar.Y = bezierPoint[i].Y;
                             }
-                            if (bezierPoint[num89].Y >= point21.Y)
+                            if (bezierPoint[i].Y >= maxSoFar.Y)
                             {
-                                maxPoint.Y = bezierPoint[num89].Y;
-                                point21.Y = bezierPoint[num89].Y;
+                                maxPoint.Y = bezierPoint[i].Y;
+                                maxSoFar.Y = bezierPoint[i].Y;
                             }
                         }
-                        int num92 = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
-                        int num93 = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
+                        int width = maxPoint.X - ((cursorPositionX - 1) * workSize_Width) - (minPoint.X - ((cursorPositionX - 1) * workSize_Width));
+                        int height = maxPoint.Y - ((cursorPositionY - 1) * workSize_Height) - (minPoint.Y - ((cursorPositionY - 1) * workSize_Height));
                         // Zero sizes are raised to 1 so the gradient rectangle is never empty.
-                        if (num92 == 0)
+                        if (width == 0)
                         {
-                            num92 = 1;
+                            width = 1;
                         }
-                        if (num93 == 0)
+                        if (height == 0)
                         {
-                            num93 = 1;
+                            height = 1;
                         }
                         int x = minPoint.X;
                         int y = minPoint.Y;
@@ -926,15 +926,15 @@ namespace dotPicDraw
                         }
                         if (gradetionCheckBox.Checked && overRadioButton.Checked)
                         {
-                            Rectangle rect = new Rectangle(x, y, num92, num93);
+                            Rectangle rect = new Rectangle(x, y, width, height);
                             brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                             pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics7 = Graphics.FromImage(tempBMP);
-                        graphics7.DrawBezier(pen, bezierPoint[0], bezierPoint[1], bezierPoint[2], bezierPoint[3]);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.DrawBezier(pen, bezierPoint[0], bezierPoint[1], bezierPoint[2], bezierPoint[3]);
                         selectPictureBox.Image = tempBMP;
-                        (graphics7).Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         bezier = -1;
                         bezierPoint = new Point[4];
