@@ -960,15 +960,15 @@ namespace dotPicDraw
                         // value draws rounded corners from arcs.
                         if (roundNumericUpDown.Value == decimal.Zero)
                         {
-                            int num94 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            int num95 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                            if (num94 == 0)
+                            int width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            int height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                            if (width == 0)
                             {
-                                num94 = 1;
+                                width = 1;
                             }
-                            if (num95 == 0)
+                            if (height == 0)
                             {
-                                num95 = 1;
+                                height = 1;
                             }
                             int x = diagramStartPoint.X;
                             int y = diagramStartPoint.Y;
@@ -977,7 +977,7 @@ namespace dotPicDraw
                             // than over it.
                             if (gradetionCheckBox.Checked && overRadioButton.Checked)
                             {
-                                Rectangle rect = new Rectangle(x, y, num94, num95);
+                                Rectangle rect = new Rectangle(x, y, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 pen = new Pen(brush);
                             }
@@ -991,28 +991,28 @@ namespace dotPicDraw
                             }
 
                             tempBMP = new Bitmap(scrollPictureBox.Image);
-                            Graphics graphics8 = Graphics.FromImage(tempBMP);
-                            (graphics8).DrawRectangle(pen, x, y, num94, num95);
+                            Graphics g = Graphics.FromImage(tempBMP);
+                            g.DrawRectangle(pen, x, y, width, height);
                             selectPictureBox.Image = tempBMP;
-                            (graphics8).Dispose();
+                            g.Dispose();
                         }
                         else
                         {
                             // 角丸四角形
-                            Point point22 = new Point(0, 0);
-                            Point point23 = new Point(0, 0);
-                            Point point24 = new Point(0, 0);
-                            Point point25 = new Point(0, 0);
-                            GraphicsPath path7 = new GraphicsPath();
-                            int num96 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            int num97 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                            if (num96 == 0)
+                            Point topLeft = new Point(0, 0);
+                            Point bottomLeft = new Point(0, 0);
+                            Point topRight = new Point(0, 0);
+                            Point bottomRight = new Point(0, 0);
+                            GraphicsPath roundRectPath = new GraphicsPath();
+                            int shapeWidth = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            int shapeHeight = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                            if (shapeWidth == 0)
                             {
-                                num96 = 1;
+                                shapeWidth = 1;
                             }
-                            if (num97 == 0)
+                            if (shapeHeight == 0)
                             {
-                                num97 = 1;
+                                shapeHeight = 1;
                             }
 
                             // 描画開始点 (二つのクリックの左上)
@@ -1027,14 +1027,14 @@ namespace dotPicDraw
                             }
 
                             // 半径が大きすぎるとき修正
-                            if ((radius * 2) > num96)
+                            if ((radius * 2) > shapeWidth)
                             {
-                                radius = (num96 / 2) - 1;
+                                radius = (shapeWidth / 2) - 1;
                                 if (radius < 0) radius = 1;
                             }
-                            if ((radius * 2) > num97)
+                            if ((radius * 2) > shapeHeight)
                             {
-                                radius = (num97 / 2) - 1;
+                                radius = (shapeHeight / 2) - 1;
                                 if (radius < 0) radius = 1;
                             }
                             if (radius == 0) radius = 1;
@@ -1043,33 +1043,33 @@ namespace dotPicDraw
                             roundNumericUpDown.Value = Math.Min(roundNumericUpDown.Value, radius + 2);
 
                             // 左上 (開始点)
-                            point22.X = startX;
-                            point22.Y = startY;
+                            topLeft.X = startX;
+                            topLeft.Y = startY;
 
                             // 左下
-                            point23.X = point22.X;
-                            point23.Y = point22.Y + num97;
+                            bottomLeft.X = topLeft.X;
+                            bottomLeft.Y = topLeft.Y + shapeHeight;
 
                             // 右上
-                            point24.X = point22.X + num96;
-                            point24.Y = point22.Y;
+                            topRight.X = topLeft.X + shapeWidth;
+                            topRight.Y = topLeft.Y;
 
                             // 右下
-                            point25.X = point23.X + num96;
-                            point25.Y = point23.Y;
+                            bottomRight.X = bottomLeft.X + shapeWidth;
+                            bottomRight.Y = bottomLeft.Y;
 
                             // GraphicsPath を作って丸い四角形を作る
-                            path7.AddArc(point22.X, point22.Y, radius * 2, radius * 2, 180f, 90f);
-                            path7.AddArc(point24.X - (radius * 2), point24.Y, radius * 2, radius * 2, 270f, 90f);
-                            path7.AddArc(point25.X - (radius * 2), point25.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
-                            path7.AddArc(point23.X, point23.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
+                            roundRectPath.AddArc(topLeft.X, topLeft.Y, radius * 2, radius * 2, 180f, 90f);
+                            roundRectPath.AddArc(topRight.X - (radius * 2), topRight.Y, radius * 2, radius * 2, 270f, 90f);
+                            roundRectPath.AddArc(bottomRight.X - (radius * 2), bottomRight.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
+                            roundRectPath.AddArc(bottomLeft.X, bottomLeft.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
 
                             tempBMP = new Bitmap(scrollPictureBox.Image);
-                            Graphics graphics9 = Graphics.FromImage(tempBMP);
-                            graphics9.DrawPath(pen, path7);
-                            graphics9.DrawLine(pen, point22.X, point22.Y + radius, point23.X, point23.Y - radius);
+                            Graphics g = Graphics.FromImage(tempBMP);
+                            g.DrawPath(pen, roundRectPath);
+                            g.DrawLine(pen, topLeft.X, topLeft.Y + radius, bottomLeft.X, bottomLeft.Y - radius);
                             selectPictureBox.Image = tempBMP;
-                            (graphics9).Dispose();
+                            g.Dispose();
                         }
                         SelectToDraw();
                         diagramStart = false;
