@@ -1090,8 +1090,8 @@ namespace dotPicDraw
                         {
                             // Adding 1 after Abs makes the fill include both clicked pixels, whichever
                             // way the drag goes.
-                            int width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - (diagramStartPoint.X))) + 1;
-                            int num106 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) + 1;
+                            int width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X) + 1;
+                            int height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y) + 1;
                             int x = diagramStartPoint.X;
                             int y = diagramStartPoint.Y;
                             if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
@@ -1107,56 +1107,55 @@ namespace dotPicDraw
                                 Rectangle rect;
                                 if (overRadioButton.Checked)
                                 {
-                                    rect = new Rectangle(x, y, width, num106);
+                                    rect = new Rectangle(x, y, width, height);
                                     brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 }
                                 if (centerRadioButton.Checked)
                                 {
-                                    int num107 = (int)Math.Sqrt(Math.Pow((width / 2), 2.0) + Math.Pow((num106 / 2), 2.0));
-                                    num107++;
-                                    int num108 = int.Parse(gradetionPosLabel.Text);
-                                    GraphicsPath path8 = new GraphicsPath();
+                                    int gradientRadius = (int)Math.Sqrt(Math.Pow((width / 2), 2.0) + Math.Pow((height / 2), 2.0));
+                                    gradientRadius++;
+                                    int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                    GraphicsPath gradientPath = new GraphicsPath();
                                     if (!gradeType)
                                     {
                                         // The radial gradient covers a circle from the box centre
                                         // to its corner, so the centre colour does not reach the
                                         // corners too early.
-                                        rect = new Rectangle((x + (width / 2)) - num107, (y + (num106 / 2)) - num107, (num107 * 2), (num107 * 2));
-                                        path8.AddEllipse(rect);
+                                        rect = new Rectangle((x + (width / 2)) - gradientRadius, (y + (height / 2)) - gradientRadius, (gradientRadius * 2), (gradientRadius * 2));
+                                        gradientPath.AddEllipse(rect);
                                     }
                                     else
                                     {
-                                        rect = new Rectangle(x, y, width, num106);
-                                        path8.AddRectangle(rect);
+                                        rect = new Rectangle(x, y, width, height);
+                                        gradientPath.AddRectangle(rect);
                                     }
-                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(path8);
-                                    (pathGradientBrush).CenterPoint = SelectPosToPointF(num108, rect);
-                                    (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                    (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                    PathGradientBrush brush8 = pathGradientBrush;
-                                    brush = brush8;
-                                    path8.Dispose();
+                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                    pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                    pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                    pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                    brush = pathGradientBrush;
+                                    gradientPath.Dispose();
                                 }
                             }
                             tempBMP = new Bitmap(scrollPictureBox.Image);
-                            Graphics graphics11 = Graphics.FromImage(tempBMP);
-                            (graphics11).RenderingOrigin = new Point(x, y);
-                            (graphics11).FillRectangle(brush, x, y, width, num106);
+                            Graphics g = Graphics.FromImage(tempBMP);
+                            g.RenderingOrigin = new Point(x, y);
+                            g.FillRectangle(brush, x, y, width, height);
                             selectPictureBox.Image = tempBMP;
-                            (graphics11).Dispose();
+                            g.Dispose();
                         }
                         else
                         {
                             // 角丸四角を塗りつぶす
-                            Point point26 = new Point(0, 0);
-                            Point point27 = new Point(0, 0);
-                            Point point28 = new Point(0, 0);
-                            Point point29 = new Point(0, 0);
-                            GraphicsPath path9 = new GraphicsPath();
+                            Point topLeft = new Point(0, 0);
+                            Point bottomLeft = new Point(0, 0);
+                            Point topRight = new Point(0, 0);
+                            Point bottomRight = new Point(0, 0);
+                            GraphicsPath roundRectPath = new GraphicsPath();
 
                             // マウスの移動量を計算
-                            int shapeWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            int shapeHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                            int shapeWidth = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            int shapeHeight = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
 
                             if (shapeWidth == 0)
                             {
@@ -1172,8 +1171,8 @@ namespace dotPicDraw
                             int startY = Math.Min(diagramStartPoint.Y, ((cursorPositionY - 1) * workSize_Height) + dotY);
                             // The full size is the drag size plus 1 and is used only to size the
                             // radial gradient.
-                            int fullWidth = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X + 1));
-                            int fullHeight = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y + 1));
+                            int fullWidth = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X + 1);
+                            int fullHeight = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y + 1);
 
                             // 角丸半径
                             int radius = (int)roundNumericUpDown.Value - 2;
@@ -1208,26 +1207,26 @@ namespace dotPicDraw
                             roundNumericUpDown.Value = Math.Min(roundNumericUpDown.Value, radius + 2);
 
                             // 左上 (開始点)
-                            point26.X = startX;
-                            point26.Y = startY;
+                            topLeft.X = startX;
+                            topLeft.Y = startY;
 
                             // 左下
-                            point27.X = point26.X;
-                            point27.Y = point26.Y + shapeHeight;
+                            bottomLeft.X = topLeft.X;
+                            bottomLeft.Y = topLeft.Y + shapeHeight;
 
                             // 右上
-                            point28.X = point26.X + shapeWidth;
-                            point28.Y = point26.Y;
+                            topRight.X = topLeft.X + shapeWidth;
+                            topRight.Y = topLeft.Y;
 
                             // 右下
-                            point29.X = point27.X + shapeWidth;
-                            point29.Y = point27.Y;
+                            bottomRight.X = bottomLeft.X + shapeWidth;
+                            bottomRight.Y = bottomLeft.Y;
 
                             // GraphicsPath を作って丸い四角形を作る
-                            path9.AddArc(point26.X, point26.Y, radius * 2, radius * 2, 180f, 90f);
-                            path9.AddArc(point28.X - (radius * 2), point28.Y, radius * 2, radius * 2, 270f, 90f);
-                            path9.AddArc(point29.X - (radius * 2), point29.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
-                            path9.AddArc(point27.X, point27.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
+                            roundRectPath.AddArc(topLeft.X, topLeft.Y, radius * 2, radius * 2, 180f, 90f);
+                            roundRectPath.AddArc(topRight.X - (radius * 2), topRight.Y, radius * 2, radius * 2, 270f, 90f);
+                            roundRectPath.AddArc(bottomRight.X - (radius * 2), bottomRight.Y - (radius * 2), radius * 2, radius * 2, 0f, 90f);
+                            roundRectPath.AddArc(bottomLeft.X, bottomLeft.Y - (radius * 2), radius * 2, radius * 2, 90f, 90f);
 
                             // These adjust only the hatch rendering origin below, using
                             // cursorPositionX - 2. They do not move the shape, which is already
@@ -1246,52 +1245,51 @@ namespace dotPicDraw
                                 Rectangle rect;
                                 if (overRadioButton.Checked)
                                 {
-                                    rect = new Rectangle(point26.X, point26.Y, shapeWidth, shapeHeight);
+                                    rect = new Rectangle(topLeft.X, topLeft.Y, shapeWidth, shapeHeight);
                                     brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 }
                                 if (centerRadioButton.Checked)
                                 {
-                                    int num110 = (int)Math.Sqrt(Math.Pow((fullWidth / 2), 2.0) + Math.Pow((fullHeight / 2), 2.0));
-                                    int num111 = int.Parse(gradetionPosLabel.Text);
-                                    GraphicsPath path10 = new GraphicsPath();
+                                    int gradientRadius = (int)Math.Sqrt(Math.Pow((fullWidth / 2), 2.0) + Math.Pow((fullHeight / 2), 2.0));
+                                    int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                    GraphicsPath gradientPath = new GraphicsPath();
                                     if (!gradeType)
                                     {
-                                        rect = new Rectangle((point26.X + (shapeWidth / 2)) - num110, (point26.Y + (shapeHeight / 2)) - num110, (num110 * 2), (num110 * 2));
-                                        path10.AddEllipse(rect);
+                                        rect = new Rectangle((topLeft.X + (shapeWidth / 2)) - gradientRadius, (topLeft.Y + (shapeHeight / 2)) - gradientRadius, (gradientRadius * 2), (gradientRadius * 2));
+                                        gradientPath.AddEllipse(rect);
                                     }
                                     else
                                     {
-                                        rect = new Rectangle(point26.X, point26.Y, shapeWidth + 1, shapeHeight + 1);
-                                        path10.AddRectangle(rect);
+                                        rect = new Rectangle(topLeft.X, topLeft.Y, shapeWidth + 1, shapeHeight + 1);
+                                        gradientPath.AddRectangle(rect);
                                     }
 
-                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(path10);
-                                    (pathGradientBrush).CenterPoint = SelectPosToPointF(num111, rect);
-                                    (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                    (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                    PathGradientBrush brush9 = pathGradientBrush;
-                                    brush = brush9;
-                                    path10.Dispose();
+                                    PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                    pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                    pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                    pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                    brush = pathGradientBrush;
+                                    gradientPath.Dispose();
                                 }
                             }
 
                             tempBMP = new Bitmap(scrollPictureBox.Image);
-                            Graphics graphics12 = Graphics.FromImage(tempBMP);
-                            (graphics12).RenderingOrigin = new Point(startX, startY);
-                            (graphics12).FillPath(brush, path9);
-                            graphics12.DrawPath(pen, path9);
+                            Graphics g = Graphics.FromImage(tempBMP);
+                            g.RenderingOrigin = new Point(startX, startY);
+                            g.FillPath(brush, roundRectPath);
+                            g.DrawPath(pen, roundRectPath);
 
                             // With a linear gradient the right and bottom edges are redrawn over
                             // the fill. The bottom edge uses a new pen made from the gradient
                             // brush.
                             if (overRadioButton.Checked && gradetionCheckBox.Checked)
                             {
-                                graphics12.DrawLine(pen, point28.X, point28.Y + radius, point29.X, point29.Y - radius);
+                                g.DrawLine(pen, topRight.X, topRight.Y + radius, bottomRight.X, bottomRight.Y - radius);
                                 pen = new Pen(brush);
-                                graphics12.DrawLine(pen, point27.X + radius, point27.Y, point29.X - radius, point29.Y);
+                                g.DrawLine(pen, bottomLeft.X + radius, bottomLeft.Y, bottomRight.X - radius, bottomRight.Y);
                             }
                             selectPictureBox.Image = tempBMP;
-                            (graphics12).Dispose();
+                            g.Dispose();
                         }
                         SelectToDraw();
                         diagramStart = false;
