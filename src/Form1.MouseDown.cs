@@ -1315,8 +1315,8 @@ namespace dotPicDraw
                         // the offset, mirrored as in the shine tool.
                         if (!center)
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                            width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
                             x = diagramStartPoint.X;
                             y = diagramStartPoint.Y;
                             if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
@@ -1330,10 +1330,10 @@ namespace dotPicDraw
                         }
                         else
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
-                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
-                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
+                            width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X) * 2;
+                            height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y) * 2;
+                            x = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX);
+                            y = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY);
                             if (!((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X))
                             {
                                 x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + dotX) - diagramStartPoint.X);
@@ -1358,10 +1358,10 @@ namespace dotPicDraw
                             pen = new Pen(brush);
                         }
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics5 = Graphics.FromImage(tempBMP);
-                        (graphics5).DrawEllipse(pen, x, y, width, height);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.DrawEllipse(pen, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
-                        (graphics5).Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1383,8 +1383,8 @@ namespace dotPicDraw
                         int y;
                         if (!center)
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                            width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
                             x = diagramStartPoint.X;
                             y = diagramStartPoint.Y;
                             if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
@@ -1398,10 +1398,10 @@ namespace dotPicDraw
                         }
                         else
                         {
-                            width = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
-                            height = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
-                            x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
-                            y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
+                            width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X) * 2;
+                            height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y) * 2;
+                            x = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX);
+                            y = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY);
                             if (!((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X))
                             {
                                 x = diagramStartPoint.X - ((((cursorPositionX - 1) * workSize_Width) + dotX) - diagramStartPoint.X);
@@ -1425,29 +1425,28 @@ namespace dotPicDraw
                             if (centerRadioButton.Checked)
                             {
                                 rect = new Rectangle(x, y, width, height);
-                                int num112 = int.Parse(gradetionPosLabel.Text);
-                                GraphicsPath path14 = new GraphicsPath();
-                                path14.AddEllipse(rect);
-                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path14);
-                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num112, rect);
-                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                PathGradientBrush brush12 = pathGradientBrush;
-                                brush = brush12;
+                                int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath gradientPath = new GraphicsPath();
+                                gradientPath.AddEllipse(rect);
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                brush = pathGradientBrush;
                                 pen = new Pen(secondColorButton.BackColor);
-                                path14.Dispose();
+                                gradientPath.Dispose();
                             }
                         }
 
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics10 = Graphics.FromImage(tempBMP);
-                        (graphics10).RenderingOrigin = new Point(x, y);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.RenderingOrigin = new Point(x, y);
                         // The outline is drawn before the fill, so the fill paints over the inner
                         // half of the outline.
-                        graphics10.DrawEllipse(pen, x, y, width, height);
-                        graphics10.FillEllipse(brush, x, y, width, height);
+                        g.DrawEllipse(pen, x, y, width, height);
+                        g.FillEllipse(brush, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
-                        graphics10.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
