@@ -581,9 +581,9 @@ namespace dotPicDraw
 
                     // 0.01745 is about π/180 and converts degrees to radians for Math.Cos and
                     // Math.Sin.
-                    float Z = (float)interval * 0.01745f;
-                    float W = (float)kaku * 0.01745f;
-                    float X = (float)Z / 2;
+                    float Z = interval * 0.01745f;
+                    float W = kaku * 0.01745f;
+                    float X = Z / 2;
 
                     ClearDotArea();
 
@@ -613,7 +613,7 @@ namespace dotPicDraw
                     // The −0.1 margin absorbs float drift, so the loop runs C times and fills
                     // exactly 2 × C slots. Outer points sit half a step (X) before each inner
                     // point.
-                    for (float i = (float)W; i <= (float)W + Z * C - 0.1f; i = i + Z)
+                    for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
                         Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
                         Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
@@ -798,9 +798,9 @@ namespace dotPicDraw
                         kaku = 90 - interval / 2 + interval / 2;
                     }
 
-                    float Z = (float)interval * 0.01745f;
-                    float W = (float)kaku * 0.01745f;
-                    float X = (float)Z / 2;
+                    float Z = interval * 0.01745f;
+                    float W = kaku * 0.01745f;
+                    float X = Z / 2;
 
                     ClearDotArea();
 
@@ -817,7 +817,7 @@ namespace dotPicDraw
                     n_cvs.DrawImage(scrollPictureBox.Image,
                          (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, cut_rec, GraphicsUnit.Pixel);
 
-                    for (float i = (float)W; i <= (float)W + Z * C - 0.1f; i = i + Z)
+                    for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
                         Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
                         Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
@@ -966,9 +966,9 @@ namespace dotPicDraw
                         kaku = 90 - interval / 2 + interval / 2;
                     }
 
-                    float Z = (float)interval * 0.01745f;
-                    float W = (float)kaku * 0.01745f;
-                    float X = (float)Z / 2;
+                    float Z = interval * 0.01745f;
+                    float W = kaku * 0.01745f;
+                    float X = Z / 2;
 
                     ClearDotArea();
 
@@ -985,7 +985,7 @@ namespace dotPicDraw
                     n_cvs.DrawImage(scrollPictureBox.Image,
                          (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, cut_rec, GraphicsUnit.Pixel);
 
-                    for (float i = (float)W; i <= (float)W + Z * C - 0.1f; i = i + Z)
+                    for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
                         Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
                         Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
