@@ -615,10 +615,10 @@ namespace dotPicDraw
                     // point.
                     for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
-                        Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
-                        Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
-                        Pstar.X = (float)(diagramStartPoint.X + (s1) * Math.Cos(i - X));
-                        Pstar.Y = (float)(diagramStartPoint.Y + (s1) * Math.Sin(i - X));
+                        Ptemp.X = (float)(diagramStartPoint.X + d * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
+                        Ptemp.Y = (float)(diagramStartPoint.Y + d * Math.Sin(i));
+                        Pstar.X = (float)(diagramStartPoint.X + s1 * Math.Cos(i - X));
+                        Pstar.Y = (float)(diagramStartPoint.Y + s1 * Math.Sin(i - X));
                         starPoint[t] = Pstar;
                         starPoint[t + 1] = Ptemp;
                         t = t + 2;
@@ -819,10 +819,10 @@ namespace dotPicDraw
 
                     for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
-                        Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
-                        Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
-                        Pstar.X = (float)(diagramStartPoint.X + (s) * Math.Cos(i - X));
-                        Pstar.Y = (float)(diagramStartPoint.Y + (s) * Math.Sin(i - X));
+                        Ptemp.X = (float)(diagramStartPoint.X + d * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
+                        Ptemp.Y = (float)(diagramStartPoint.Y + d * Math.Sin(i));
+                        Pstar.X = (float)(diagramStartPoint.X + s * Math.Cos(i - X));
+                        Pstar.Y = (float)(diagramStartPoint.Y + s * Math.Sin(i - X));
                         starPoint[t] = Pstar;
                         starPoint[t + 1] = Ptemp;
                         t = t + 2;
@@ -987,10 +987,10 @@ namespace dotPicDraw
 
                     for (float i = W; i <= W + Z * C - 0.1f; i = i + Z)
                     {
-                        Ptemp.X = (float)(diagramStartPoint.X + (d) * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
-                        Ptemp.Y = (float)(diagramStartPoint.Y + (d) * Math.Sin(i));
-                        Pstar.X = (float)(diagramStartPoint.X + (s) * Math.Cos(i - X));
-                        Pstar.Y = (float)(diagramStartPoint.Y + (s) * Math.Sin(i - X));
+                        Ptemp.X = (float)(diagramStartPoint.X + d * Math.Cos(i));  //c#のMath.sin cosはラジアン値を利用する
+                        Ptemp.Y = (float)(diagramStartPoint.Y + d * Math.Sin(i));
+                        Pstar.X = (float)(diagramStartPoint.X + s * Math.Cos(i - X));
+                        Pstar.Y = (float)(diagramStartPoint.Y + s * Math.Sin(i - X));
                         starPoint[t] = Pstar;
                         starPoint[t + 1] = Ptemp;
                         t = t + 2;
