@@ -89,112 +89,113 @@ namespace dotPicDraw
                 // image, limited to the visible work area.
                 if (paintCheck)
                 {
-                    Bitmap bitmap8 = new Bitmap(drawPictureBox.Image);
-                    Bitmap bitmap9 = new Bitmap(selectPictureBox.Image);
+                    Bitmap sourceImage = new Bitmap(drawPictureBox.Image);
+                    Bitmap maskImage = new Bitmap(selectPictureBox.Image);
 
-                    Color pixel;
-                    Color color;
-                    Point point5;
-                    int num19;
-                    int num20;
-                    int num21;
-                    int num22;
+                    Color startColor;
+                    Color fillColor;
+                    Point startPoint;
+                    int visibleMinX;
+                    int visibleMinY;
+                    int visibleMaxX;
+                    int visibleMaxY;
                     int paintValue;
-                    bool flag;
-                    int num24;
-                    int num25;
+                    bool blackMismatch;
+                    int visitedWidth;
+                    int visitedHeight;
                     bool[,] visited;
                     Stack<Point> stack;
-                    Point point6;
-                    int x2;
-                    int y2;
-                    Color color4;
+                    Point current;
+                    int currentX;
+                    int currentY;
+                    Color currentColor;
 
                     // The reference colour comes from the screen bitmap at e.X, e.Y, not from the
                     // image pixel. The screen copy can differ where grid lines are drawn.
-                    pixel = bitmap8.GetPixel(e.X, e.Y);
-                    color = foreColorPanel.BackColor;
+                    startColor = sourceImage.GetPixel(e.X, e.Y);
+                    fillColor = foreColorPanel.BackColor;
                     // Image coordinates are the visible window's origin plus the cell index.
                     // cursorPositionX and cursorPositionY are 1-based window numbers. For example,
                     // window 2 of a 32-wide area plus cell 5 gives x = 37.
-                    point5 = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
+                    startPoint = new Point(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
 
-                    // The bounds of the visible window in image pixels, half-open: [num19, num21)
-                    // by [num20, num22).
-                    num19 = (cursorPositionX - 1) * workSize_Width;
-                    num20 = (cursorPositionY - 1) * workSize_Height;
-                    num21 = num19 + workSize_Width;
-                    num22 = num20 + workSize_Height;
+                    // The bounds of the visible window in image pixels, half-open:
+                    // [visibleMinX, visibleMaxX) by [visibleMinY, visibleMaxY).
+                    visibleMinX = (cursorPositionX - 1) * workSize_Width;
+                    visibleMinY = (cursorPositionY - 1) * workSize_Height;
+                    visibleMaxX = visibleMinX + workSize_Width;
+                    visibleMaxY = visibleMinY + workSize_Height;
                     paintValue = paintBarValue;
-                    flag = false;
-                    num24 = num21;
-                    num25 = num22;
+                    blackMismatch = false;
+                    visitedWidth = visibleMaxX;
+                    visitedHeight = visibleMaxY;
                     // visited is sized from the image origin up to the window's far edge, not just
-                    // the window. Because of that, absolute x2 and y2 can index it directly.
-                    visited = new bool[num24, num25];
+                    // the window. Because of that, absolute currentX and currentY can index it
+                    // directly.
+                    visited = new bool[visitedWidth, visitedHeight];
                     // An explicit stack instead of recursion, so a large area cannot overflow the
                     // call stack.
                     stack = new Stack<Point>();
-                    stack.Push(new Point(point5.X, point5.Y));
+                    stack.Push(new Point(startPoint.X, startPoint.Y));
 
                     while (stack.Count > 0)
                     {
-                        point6 = stack.Pop();
+                        current = stack.Pop();
 
-                        x2 = point6.X;
-                        y2 = point6.Y;
-                        flag = false;
+                        currentX = current.X;
+                        currentY = current.Y;
+                        blackMismatch = false;
 
                         // 可視範囲外は探索しない
-                        if ((x2 < num19) || (x2 >= num21) ||
-                            (y2 < num20) || (y2 >= num22))
+                        if ((currentX < visibleMinX) || (currentX >= visibleMaxX) ||
+                            (currentY < visibleMinY) || (currentY >= visibleMaxY))
                         {
                             continue;
                         }
-                        if (visited[x2, y2])
+                        if (visited[currentX, currentY])
                         {
                             continue;
                         }
 
-                        color4 = bitmap9.GetPixel(x2, y2);
+                        currentColor = maskImage.GetPixel(currentX, currentY);
                         // Similarity to the seed is decided by Similar using the tolerance from
                         // paintBarValue.
-                        if (!Similar(color4, pixel, paintValue))
+                        if (!Similar(currentColor, startColor, paintValue))
                         {
                             continue;
                         }
                         // Marking a cell visited only after the similarity test lets a dissimilar
                         // pixel be re-tested from other sides. It is always rejected again, so the
                         // fill still ends.
-                        visited[x2, y2] = true;
+                        visited[currentX, currentY] = true;
                         // Transparent black and opaque black must not be treated as the same
                         // colour even when they pass the tolerance check. Either pairing stops the
                         // spread at that pixel.
-                        if ((pixel.A == 0) && (pixel.R == 0) && (pixel.G == 0) && (pixel.B == 0) && (color4.A == 0xff) && (color4.R == 0) && (color4.G == 0) && (color4.B == 0))
+                        if ((startColor.A == 0) && (startColor.R == 0) && (startColor.G == 0) && (startColor.B == 0) && (currentColor.A == 0xff) && (currentColor.R == 0) && (currentColor.G == 0) && (currentColor.B == 0))
                         {
-                            flag = true;
+                            blackMismatch = true;
                         }
-                        if ((pixel.A == 0xff) && (pixel.R == 0) && (pixel.G == 0) && (pixel.B == 0) && (color4.A == 0) && (color4.R == 0) && (color4.G == 0) && (color4.B == 0))
+                        if ((startColor.A == 0xff) && (startColor.R == 0) && (startColor.G == 0) && (startColor.B == 0) && (currentColor.A == 0) && (currentColor.R == 0) && (currentColor.G == 0) && (currentColor.B == 0))
                         {
-                            flag = true;
+                            blackMismatch = true;
                         }
-                        if (!flag)
+                        if (!blackMismatch)
                         {
                             // The pixel is recoloured before its neighbours are pushed. If the
                             // fill colour is still similar to the seed, revisiting is blocked by
                             // visited rather than by the new colour.
-                            bitmap9.SetPixel(x2, y2, color);
-                            stack.Push(new Point(x2 + 1, y2));
-                            stack.Push(new Point(x2 - 1, y2));
-                            stack.Push(new Point(x2, y2 + 1));
-                            stack.Push(new Point(x2, y2 - 1));
+                            maskImage.SetPixel(currentX, currentY, fillColor);
+                            stack.Push(new Point(currentX + 1, currentY));
+                            stack.Push(new Point(currentX - 1, currentY));
+                            stack.Push(new Point(currentX, currentY + 1));
+                            stack.Push(new Point(currentX, currentY - 1));
                         }
                     }
                     // The edited copy becomes the working image, and SelectToDraw then refreshes
                     // the zoomed view from it.
-                    selectPictureBox.Image = bitmap9;
+                    selectPictureBox.Image = maskImage;
                     SelectToDraw();
-                    bitmap8.Dispose();
+                    sourceImage.Dispose();
                     diagramStart = false;
                     SaveCurrentImage();
                 }
