@@ -274,12 +274,12 @@ namespace dotPicDraw
                         // Width and height of the bounding box between the two clicks. x and y
                         // take the smaller coordinate on each axis, so the rectangle is always
                         // normalized.
-                        int num28 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num29 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                        int width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
                         // Clicks on one row or column still give an ellipse that a gradient brush
                         // can take.
-                        if (num28 == 0) num28 = 1;
-                        if (num29 == 0) num29 = 1;
+                        if (width == 0) width = 1;
+                        if (height == 0) height = 1;
                         int x = diagramStartPoint.X;
                         int y = diagramStartPoint.Y;
                         if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
@@ -290,27 +290,26 @@ namespace dotPicDraw
                         {
                             y = ((cursorPositionY - 1) * workSize_Height) + dotY;
                         }
-                        Rectangle rect = new Rectangle(x, y, num28, num29);
+                        Rectangle rect = new Rectangle(x, y, width, height);
                         // The gradient centre position is read as an integer from the label text.
                         // It throws if the text is not numeric.
-                        int num32 = int.Parse(gradetionPosLabel.Text);
-                        GraphicsPath path3 = new GraphicsPath();
-                        path3.AddEllipse(rect);
+                        int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                        GraphicsPath path = new GraphicsPath();
+                        path.AddEllipse(rect);
                         // Alpha 0x10 is 16 of 255, so the rim is almost transparent and the glow
                         // fades out toward the ellipse edge.
-                        Color color7 = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path3);
-                        (pathGradientBrush).CenterPoint = SelectPosToPointF(num32, rect);
-                        (pathGradientBrush).CenterColor = foreColorPanel.BackColor;
-                        (pathGradientBrush).SurroundColors = new Color[] { color7 };
-                        PathGradientBrush brush3 = pathGradientBrush;
-                        brush = brush3;
-                        path3.Dispose();
+                        Color rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path);
+                        pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                        pathGradientBrush.CenterColor = foreColorPanel.BackColor;
+                        pathGradientBrush.SurroundColors = new Color[] { rimColor };
+                        brush = pathGradientBrush;
+                        path.Dispose();
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics3 = Graphics.FromImage(tempBMP);
-                        (graphics3).FillEllipse(brush, x, y, num28, num29);
+                        Graphics graphics = Graphics.FromImage(tempBMP);
+                        graphics.FillEllipse(brush, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
-                        (graphics3).Dispose();
+                        graphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
