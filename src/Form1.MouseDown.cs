@@ -328,15 +328,15 @@ namespace dotPicDraw
                     }
                     else
                     {
-                        int num30 = 5;
+                        int pointCount = 5;
                         // The size is doubled because the first click is the centre. For example,
                         // an offset of 7 gives a 14 px wide box.
-                        int num31 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X)) * 2;
-                        int num32 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y)) * 2;
-                        if (num31 == 0) num31 = 1;
-                        if (num32 == 0) num32 = 1;
-                        int x = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX));
-                        int y = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY));
+                        int width = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X) * 2;
+                        int height = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y) * 2;
+                        if (width == 0) width = 1;
+                        if (height == 0) height = 1;
+                        int x = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX);
+                        int y = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY);
                         // When the second click is right of or below the centre, the box's left or
                         // top edge is mirrored to the other side of the centre. When it is left or
                         // above, the click itself is that edge.
@@ -348,22 +348,21 @@ namespace dotPicDraw
                         {
                             y = diagramStartPoint.Y - ((((cursorPositionY - 1) * workSize_Height) + dotY) - diagramStartPoint.Y);
                         }
-                        Rectangle rect = new Rectangle(x, y, num31, num32);
-                        int num33 = int.Parse(gradetionPosLabel.Text);
-                        GraphicsPath path4 = new GraphicsPath();
-                        path4.AddEllipse(rect);
-                        Color color8 = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path4);
-                        (pathGradientBrush).CenterPoint = SelectPosToPointF(num33, rect);
-                        (pathGradientBrush).CenterColor = Color.White;
-                        (pathGradientBrush).SurroundColors = new Color[] { color8 };
-                        PathGradientBrush brush4 = pathGradientBrush;
-                        brush = brush4;
+                        Rectangle rect = new Rectangle(x, y, width, height);
+                        int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                        GraphicsPath path = new GraphicsPath();
+                        path.AddEllipse(rect);
+                        Color rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path);
+                        pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                        pathGradientBrush.CenterColor = Color.White;
+                        pathGradientBrush.SurroundColors = new Color[] { rimColor };
+                        brush = pathGradientBrush;
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics4 = Graphics.FromImage(tempBMP);
+                        Graphics graphics = Graphics.FromImage(tempBMP);
                         if (shineStyle == 0)
                         {
-                            (graphics4).FillEllipse(brush, x, y, num31, num32);
+                            graphics.FillEllipse(brush, x, y, width, height);
                         }
                         else
                         {
@@ -372,116 +371,115 @@ namespace dotPicDraw
                             switch (shineStyle)
                             {
                                 case 1:
-                                    num30 = 3;
+                                    pointCount = 3;
                                     break;
 
                                 case 2:
-                                    num30 = 4;
+                                    pointCount = 4;
                                     break;
 
                                 case 3:
-                                    num30 = 5;
+                                    pointCount = 5;
                                     break;
 
                                 case 4:
-                                    num30 = 6;
+                                    pointCount = 6;
                                     break;
 
                                 case 5:
-                                    num30 = 8;
+                                    pointCount = 8;
                                     break;
 
                                 case 6:
-                                    num30 = 10;
+                                    pointCount = 10;
                                     break;
 
                                 case 7:
-                                    num30 = 12;
+                                    pointCount = 12;
                                     break;
 
                                 case 8:
-                                    num30 = 0x10;
+                                    pointCount = 0x10;
                                     break;
                             }
                             // Two vertices per point: an outer tip and an inner notch.
-                            starPoint = new PointF[num30 * 2];
-                            int num34 = 0;
-                            PointF tf = new PointF(0f, 0f);
-                            PointF tf2 = new PointF(0f, 0f);
-                            int num35 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                            int num36 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
+                            starPoint = new PointF[pointCount * 2];
+                            int starIndex = 0;
+                            PointF innerPoint = new PointF(0f, 0f);
+                            PointF outerPoint = new PointF(0f, 0f);
+                            int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                            int offsetY = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
                             // The radius is the larger of the two offsets, so the star stays round
                             // whatever the drag direction.
-                            float num37 = (num35 > num36) ? ((float)num35) : ((float)num36);
-                            float num8 = num37;
+                            float tipRadius = (offsetX > offsetY) ? ((float)offsetX) : ((float)offsetY);
+                            float longRadius = tipRadius;
                             // The inner notch radius is 40% of the outer radius. With more than 6
                             // points, the tips alternate between 100% and 70% so the points come
                             // out long and short by turns.
-                            float num5 = num37 * 0.7f;
-                            float num38 = num37 * 0.4f;
+                            float shortRadius = tipRadius * 0.7f;
+                            float innerRadius = tipRadius * 0.4f;
                             // Integer division: 360 / 16 gives 22, not 22.5. Sixteen steps then
                             // cover only 352°, and the loop below still emits exactly n pairs.
-                            float num39 = 360 / num30;
+                            float stepDegrees = 360 / pointCount;
                             // Even counts start half a step past 90°. For odd counts the
                             // expression reduces to 90°, so one tip points straight down.
-                            float num40 = ((num30 % 2) == 0) ? (90f + (num39 / 2f)) : ((90f - (num39 / 2f)) + (num39 / 2f));
+                            float startDegrees = ((pointCount % 2) == 0) ? (90f + (stepDegrees / 2f)) : ((90f - (stepDegrees / 2f)) + (stepDegrees / 2f));
                             // 0.01745 approximates π/180 for degree-to-radian conversion.
-                            float num41 = num39 * 0.01745f;
-                            float num42 = num40 * 0.01745f;
-                            float num43 = num41 / 2f;
+                            float stepRadians = stepDegrees * 0.01745f;
+                            float startRadians = startDegrees * 0.01745f;
+                            float halfStepRadians = stepRadians / 2f;
                             // The visible window is cleared and redrawn from the pre-shape
                             // snapshot before the star is filled onto the copy.
                             ClearDotArea();
-                            Rectangle rectangle4 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
-                            (graphics4).DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle4, GraphicsUnit.Pixel);
+                            Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                            graphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
 
                             // With exactly 10 points the first tip starts at the short radius
                             // instead of the long one.
-                            if (num30 == 10)
+                            if (pointCount == 10)
                             {
-                                num37 = num5;
+                                tipRadius = shortRadius;
                             }
                             // The -0.1 margin absorbs float rounding, so the loop runs n times and
                             // never writes past starPoint's 2n slots.
-                            for (float num44 = num42; num44 <= num42 + (num41 * num30) - 0.1f; num44 += num41)
+                            for (float angle = startRadians; angle <= startRadians + (stepRadians * pointCount) - 0.1f; angle += stepRadians)
                             {
-                                tf.X = (float)(diagramStartPoint.X + (num38 * Math.Cos(num44)));
-                                tf.Y = (float)(diagramStartPoint.Y + (num38 * Math.Sin(num44)));
+                                innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
+                                innerPoint.Y = (float)(diagramStartPoint.Y + (innerRadius * Math.Sin(angle)));
                                 // Outer tips sit half a step before each inner notch, so tips and
                                 // notches alternate around the centre.
-                                tf2.X = (float)(diagramStartPoint.X + (num37 * Math.Cos(num44 - num43)));
-                                tf2.Y = (float)(diagramStartPoint.Y + (num37 * Math.Sin(num44 - num43)));
-                                starPoint[num34] = tf2;
-                                starPoint[num34 + 1] = tf;
-                                num34 += 2;
-                                if (num30 > 6)
+                                outerPoint.X = (float)(diagramStartPoint.X + (tipRadius * Math.Cos(angle - halfStepRadians)));
+                                outerPoint.Y = (float)(diagramStartPoint.Y + (tipRadius * Math.Sin(angle - halfStepRadians)));
+                                starPoint[starIndex] = outerPoint;
+                                starPoint[starIndex + 1] = innerPoint;
+                                starIndex += 2;
+                                if (pointCount > 6)
                                 {
-                                    if (num37 == num8)
+                                    if (tipRadius == longRadius)
                                     {
-                                        num37 = num5;
+                                        tipRadius = shortRadius;
                                     }
                                     else
                                     {
-                                        num37 = num8;
+                                        tipRadius = longRadius;
                                     }
                                 }
                             }
-                            // The earlier path4 is replaced here without being disposed. Only this
+                            // The earlier path is replaced here without being disposed. Only this
                             // second path is disposed below.
-                            path4 = new GraphicsPath();
-                            path4.AddPolygon(starPoint);
-                            color8 = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                            pathGradientBrush = new PathGradientBrush(path4);
-                            (pathGradientBrush).CenterPoint = SelectPosToPointF(num33, rect);
-                            (pathGradientBrush).CenterColor = Color.White;
-                            (pathGradientBrush).SurroundColors = new Color[] { color8 };
-                            brush4 = pathGradientBrush;
-                            brush = brush4;
-                            (graphics4).FillPolygon(brush, starPoint);
+                            path = new GraphicsPath();
+                            path.AddPolygon(starPoint);
+                            rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
+                            pathGradientBrush = new PathGradientBrush(path);
+                            pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                            pathGradientBrush.CenterColor = Color.White;
+                            pathGradientBrush.SurroundColors = new Color[] { rimColor };
+                            brush = pathGradientBrush;
+                            graphics.FillPolygon(brush, starPoint);
                         }
-                        path4.Dispose();
+                        path.Dispose();
                         selectPictureBox.Image = tempBMP;
-                        (graphics4).Dispose();
+                        graphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
