@@ -494,40 +494,40 @@ namespace dotPicDraw
                     drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, pixelColor);
                     if (thick)
                     {
-                        int num47;
-                        int num48;
-                        int num49 = dotX + 1;
-                        int num50 = dotY + 1;
-                        int num51 = dotX - 1;
-                        int num52 = dotY - 1;
+                        int blockX;
+                        int blockY;
+                        int lastX = dotX + 1;
+                        int lastY = dotY + 1;
+                        int firstX = dotX - 1;
+                        int firstY = dotY - 1;
                         // Clamping only keeps the 3x3 block inside the visible window. At an edge
                         // it shrinks to 2x3 or 2x2 instead of spilling into the next window.
-                        if (num49 > (workSize_Width - 1))
+                        if (lastX > (workSize_Width - 1))
                         {
-                            num49 = dotX;
+                            lastX = dotX;
                         }
-                        if (num50 > (workSize_Height - 1))
+                        if (lastY > (workSize_Height - 1))
                         {
-                            num50 = dotY;
+                            lastY = dotY;
                         }
-                        if (num51 < 0)
+                        if (firstX < 0)
                         {
-                            num51 = 0;
+                            firstX = 0;
                         }
-                        if (num52 < 0)
+                        if (firstY < 0)
                         {
-                            num52 = 0;
+                            firstY = 0;
                         }
-                        num47 = num51;
-                        while (num47 <= num49)
+                        blockX = firstX;
+                        while (blockX <= lastX)
                         {
-                            num48 = num52;
-                            while (num48 <= num50)
+                            blockY = firstY;
+                            while (blockY <= lastY)
                             {
-                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num47, ((cursorPositionY - 1) * workSize_Height) + num48, pixelColor);
-                                num48 = ++num48;
+                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + blockX, ((cursorPositionY - 1) * workSize_Height) + blockY, pixelColor);
+                                blockY = ++blockY;
                             }
-                            num47 = ++num47;
+                            blockX = ++blockX;
                         }
                     }
                     selectPictureBox.Image = drawBMP;
@@ -543,43 +543,43 @@ namespace dotPicDraw
                     drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
                     if (eraseTip > 0)
                     {
-                        int num55;
-                        int num56;
-                        int num59 = dotX + eraseTip;
-                        int num60 = dotY + eraseTip;
-                        int num61 = dotX - eraseTip;
-                        int num62 = dotY - eraseTip;
+                        int blockX;
+                        int blockY;
+                        int lastX = dotX + eraseTip;
+                        int lastY = dotY + eraseTip;
+                        int firstX = dotX - eraseTip;
+                        int firstY = dotY - eraseTip;
                         // Pulls the far edge back to the last in-window cell. For example, in a
-                        // 32-wide window with dotX = 30 and eraseTip = 3, num59 is 33. The
+                        // 32-wide window with dotX = 30 and eraseTip = 3, lastX is 33. The
                         // overshoot is 2, so the edge becomes 30 + 1 = 31.
-                        if (num59 > (workSize_Width - 1))
+                        if (lastX > (workSize_Width - 1))
                         {
-                            int num63 = eraseTip - (num59 - (workSize_Width - 1));
-                            num59 = dotX + num63;
+                            int clippedTipX = eraseTip - (lastX - (workSize_Width - 1));
+                            lastX = dotX + clippedTipX;
                         }
-                        if (num60 > (workSize_Height - 1))
+                        if (lastY > (workSize_Height - 1))
                         {
-                            int num64 = eraseTip - (num60 - (workSize_Height - 1));
-                            num60 = dotY + num64;
+                            int clippedTipY = eraseTip - (lastY - (workSize_Height - 1));
+                            lastY = dotY + clippedTipY;
                         }
-                        if (num61 < 0)
+                        if (firstX < 0)
                         {
-                            num61 = 0;
+                            firstX = 0;
                         }
-                        if (num62 < 0)
+                        if (firstY < 0)
                         {
-                            num62 = 0;
+                            firstY = 0;
                         }
-                        num55 = num61;
-                        while (num55 <= num59)
+                        blockX = firstX;
+                        while (blockX <= lastX)
                         {
-                            num56 = num62;
-                            while (num56 <= num60)
+                            blockY = firstY;
+                            while (blockY <= lastY)
                             {
-                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + num55, ((cursorPositionY - 1) * workSize_Height) + num56, transparent);
-                                num56 = ++num56;
+                                drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + blockX, ((cursorPositionY - 1) * workSize_Height) + blockY, transparent);
+                                blockY = ++blockY;
                             }
-                            num55 = ++num55;
+                            blockX = ++blockX;
                         }
                     }
                     selectPictureBox.Image = drawBMP;
