@@ -90,7 +90,7 @@ namespace dotPicDraw
                 if (paintCheck)
                 {
                     Bitmap sourceImage = new Bitmap(drawPictureBox.Image);
-                    Bitmap maskImage = new Bitmap(selectPictureBox.Image);
+                    Bitmap fillImage = new Bitmap(selectPictureBox.Image);
 
                     Color startColor;
                     Color fillColor;
@@ -157,7 +157,7 @@ namespace dotPicDraw
                             continue;
                         }
 
-                        currentColor = maskImage.GetPixel(currentX, currentY);
+                        currentColor = fillImage.GetPixel(currentX, currentY);
                         // Similarity to the seed is decided by Similar using the tolerance from
                         // paintBarValue.
                         if (!Similar(currentColor, startColor, paintValue))
@@ -184,7 +184,7 @@ namespace dotPicDraw
                             // The pixel is recoloured before its neighbours are pushed. If the
                             // fill colour is still similar to the seed, revisiting is blocked by
                             // visited rather than by the new colour.
-                            maskImage.SetPixel(currentX, currentY, fillColor);
+                            fillImage.SetPixel(currentX, currentY, fillColor);
                             stack.Push(new Point(currentX + 1, currentY));
                             stack.Push(new Point(currentX - 1, currentY));
                             stack.Push(new Point(currentX, currentY + 1));
@@ -193,7 +193,7 @@ namespace dotPicDraw
                     }
                     // The edited copy becomes the working image, and SelectToDraw then refreshes
                     // the zoomed view from it.
-                    selectPictureBox.Image = maskImage;
+                    selectPictureBox.Image = fillImage;
                     SelectToDraw();
                     sourceImage.Dispose();
                     diagramStart = false;
