@@ -1464,14 +1464,13 @@ namespace dotPicDraw
                     }
                     int x = (cursorPositionX - 1) * workSize_Width;
                     int y = (cursorPositionY - 1) * workSize_Height;
-                    int num117 = (int)shadowNumeric.Value;
+                    int shadowOffset = (int)shadowNumeric.Value;
 
-                    StringFormat tf40 = new StringFormat();
-                    (tf40).LineAlignment = StringAlignment.Near;
-                    StringFormat tf41 = tf40;
+                    StringFormat frameFormat = new StringFormat();
+                    frameFormat.LineAlignment = StringAlignment.Near;
 
-                    Brush brush10 = new SolidBrush(shadowColorPanel.BackColor);
-                    Brush brush11 = new SolidBrush(frameColorPanel.BackColor);
+                    Brush shadowBrush = new SolidBrush(shadowColorPanel.BackColor);
+                    Brush frameBrush = new SolidBrush(frameColorPanel.BackColor);
                     scrollPictureBox.Image = undoImage[currentIndex];
                     diagramStartPoint = new Point(dotX, dotY);
                     // Empty text shows a warning and returns before any bitmaps are created.
@@ -1483,62 +1482,61 @@ namespace dotPicDraw
                     selectBMP = new Bitmap(undoImage[currentIndex]);
                     // This assumes the tile bitmap matches the window size. DrawImage then
                     // stretches it to workSize_Width by workSize_Height.
-                    Bitmap image = new Bitmap(tilePictureBox.BackgroundImage.Width, tilePictureBox.BackgroundImage.Height, PixelFormat.Format32bppArgb);
-                    Graphics graphics13 = Graphics.FromImage(selectBMP);
-                    Graphics graphics14 = Graphics.FromImage(image);
-                    (graphics14).RenderingOrigin = new Point(diagramStartPoint.X, diagramStartPoint.Y);
+                    Bitmap textBMP = new Bitmap(tilePictureBox.BackgroundImage.Width, tilePictureBox.BackgroundImage.Height, PixelFormat.Format32bppArgb);
+                    Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                    Graphics textGraphics = Graphics.FromImage(textBMP);
+                    textGraphics.RenderingOrigin = new Point(diagramStartPoint.X, diagramStartPoint.Y);
 
                     if (shadowCheckBox.Checked)
                     {
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush10, (float)(diagramStartPoint.X + num117), (float)(diagramStartPoint.Y + num117));
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, shadowBrush, (float)(diagramStartPoint.X + shadowOffset), (float)(diagramStartPoint.Y + shadowOffset));
                     }
 
                     if (frameCheckBox.Checked)
                     {
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)diagramStartPoint.Y, tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y - 1), tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)diagramStartPoint.Y, tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y + 1), tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y + 1), tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y - 1), tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y - 1), tf41);
-                        (graphics14).DrawString(textBox.Text, fontDialog.Font, brush11, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y + 1), tf41);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X - 1), (float)diagramStartPoint.Y, frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y - 1), frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X + 1), (float)diagramStartPoint.Y, frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)diagramStartPoint.X, (float)(diagramStartPoint.Y + 1), frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y + 1), frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y - 1), frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X + 1), (float)(diagramStartPoint.Y - 1), frameFormat);
+                        textGraphics.DrawString(textBox.Text, fontDialog.Font, frameBrush, (float)(diagramStartPoint.X - 1), (float)(diagramStartPoint.Y + 1), frameFormat);
                     }
                     if (gradetionCheckBox.Checked)
                     {
-                        SizeF tf42;
-                        PointF layoutRectangle;
-                        RectangleF rectf;
+                        SizeF textSize;
+                        PointF textOrigin;
+                        RectangleF textBounds;
                         if (overRadioButton.Checked)
                         {
-                            tf42 = (graphics14).MeasureString(textBox.Text, fontDialog.Font);
-                            layoutRectangle = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
-                            rectf = new RectangleF(layoutRectangle, tf42);
-                            brush = new LinearGradientBrush(rectf, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
+                            textSize = textGraphics.MeasureString(textBox.Text, fontDialog.Font);
+                            textOrigin = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                            textBounds = new RectangleF(textOrigin, textSize);
+                            brush = new LinearGradientBrush(textBounds, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                         }
                         if (centerRadioButton.Checked)
                         {
-                            tf42 = (graphics14).MeasureString(textBox.Text, fontDialog.Font);
-                            layoutRectangle = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
-                            rectf = new RectangleF(layoutRectangle, tf42);
+                            textSize = textGraphics.MeasureString(textBox.Text, fontDialog.Font);
+                            textOrigin = new PointF((float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                            textBounds = new RectangleF(textOrigin, textSize);
                             int centerPosValue = int.Parse(gradetionPosLabel.Text);
-                            GraphicsPath path11 = new GraphicsPath();
-                            (path11).AddEllipse(rectf);
-                            PathGradientBrush pathGradientBrush = new PathGradientBrush(path11);
-                            (pathGradientBrush).CenterPoint = SelectPosToPointF2(centerPosValue, rectf);
-                            (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                            (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                            PathGradientBrush brush14 = pathGradientBrush;
-                            brush = brush14;
-                            path11.Dispose();
+                            GraphicsPath gradientPath = new GraphicsPath();
+                            gradientPath.AddEllipse(textBounds);
+                            PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                            pathGradientBrush.CenterPoint = SelectPosToPointF2(centerPosValue, textBounds);
+                            pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                            pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                            brush = pathGradientBrush;
+                            gradientPath.Dispose();
                         }
                     }
-                    (graphics14).DrawString(textBox.Text, fontDialog.Font, brush, (float)diagramStartPoint.X, (float)diagramStartPoint.Y);
-                    (graphics13).DrawImage(image, x, y, workSize_Width, workSize_Height);
+                    textGraphics.DrawString(textBox.Text, fontDialog.Font, brush, (float)diagramStartPoint.X, (float)diagramStartPoint.Y);
+                    selectGraphics.DrawImage(textBMP, x, y, workSize_Width, workSize_Height);
                     selectPictureBox.Image = selectBMP;
-                    (graphics14).Dispose();
-                    (graphics13).Dispose();
-                    image.Dispose();
+                    textGraphics.Dispose();
+                    selectGraphics.Dispose();
+                    textBMP.Dispose();
                     SelectToDraw();
                     diagramStart = false;
                     SaveCurrentImage();
