@@ -1554,34 +1554,34 @@ namespace dotPicDraw
                     else if (starCheckBox.Checked)
                     {
                         // 星多角形
-                        int num113 = (int)cornerNumericUpDown.Value;
-                        starPoint = new PointF[num113 * 2];
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                        int num116 = (num114 > num115) ? num114 : num115;
+                        int cornerCount = (int)cornerNumericUpDown.Value;
+                        starPoint = new PointF[cornerCount * 2];
+                        int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int offsetY = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                        int radius = (offsetX > offsetY) ? offsetX : offsetY;
                         // dent is in tenths of the radius. For example, radius 20 with dent 4
                         // gives an inner radius of 8. The integer product with dent is divided
                         // before conversion to float, so fractions are truncated. A triangle
                         // always uses 15%.
-                        float num118 = num116 * dent / 10;
-                        if (num113 == 3)
+                        float innerRadius = radius * dent / 10;
+                        if (cornerCount == 3)
                         {
-                            num118 = num116 * 0.15f;
+                            innerRadius = radius * 0.15f;
                         }
-                        int num119 = 0;
-                        PointF tf = new PointF(0f, 0f);
-                        PointF tf2 = new PointF(0f, 0f);
+                        int pointIndex = 0;
+                        PointF innerPoint = new PointF(0f, 0f);
+                        PointF outerPoint = new PointF(0f, 0f);
                         // The vertex step angle, truncated to whole degrees. For example, 7 points
                         // give 51° instead of 51.43°, so the star closes slightly off.
-                        float num120 = 360 / num113;
-                        float num121 = ((num113 % 2) == 0) ? (90f + (num120 / 2f)) : ((90f - (num120 / 2f)) + (num120 / 2f));
-                        float num122 = num120 * 0.01745f;
-                        float num123 = num121 * 0.01745f;
-                        float num124 = num122 / 2f;
-                        int width = num116 * 2;
-                        int height = num116 * 2;
-                        int x = diagramStartPoint.X - num116;
-                        int y = diagramStartPoint.Y - num116;
+                        float stepDegrees = 360 / cornerCount;
+                        float startDegrees = ((cornerCount % 2) == 0) ? (90f + (stepDegrees / 2f)) : ((90f - (stepDegrees / 2f)) + (stepDegrees / 2f));
+                        float stepAngle = stepDegrees * 0.01745f;
+                        float startAngle = startDegrees * 0.01745f;
+                        float halfStep = stepAngle / 2f;
+                        int width = radius * 2;
+                        int height = radius * 2;
+                        int x = diagramStartPoint.X - radius;
+                        int y = diagramStartPoint.Y - radius;
                         if (width == 0)
                         {
                             width = 1;
@@ -1598,23 +1598,23 @@ namespace dotPicDraw
                         }
                         ClearDotArea();
 
-                        Rectangle rectangle9 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                        Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
                         selectBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics graphics9 = Graphics.FromImage(selectBMP);
-                        graphics9.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle9, GraphicsUnit.Pixel);
-                        for (float num126 = num123; num126 <= num123 + (num122 * num113) - 0.1f; num126 += num122)
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
+                        for (float angle = startAngle; angle <= startAngle + (stepAngle * cornerCount) - 0.1f; angle += stepAngle)
                         {
-                            tf.X = (float)(diagramStartPoint.X + (num118 * Math.Cos(num126)));
-                            tf.Y = (float)(diagramStartPoint.Y + (num118 * Math.Sin(num126)));
-                            tf2.X = (float)(diagramStartPoint.X + (num116 * Math.Cos(num126 - num124)));
-                            tf2.Y = (float)(diagramStartPoint.Y + (num116 * Math.Sin(num126 - num124)));
-                            starPoint[num119] = tf2;
-                            starPoint[num119 + 1] = tf;
-                            num119 += 2;
+                            innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
+                            innerPoint.Y = (float)(diagramStartPoint.Y + (innerRadius * Math.Sin(angle)));
+                            outerPoint.X = (float)(diagramStartPoint.X + (radius * Math.Cos(angle - halfStep)));
+                            outerPoint.Y = (float)(diagramStartPoint.Y + (radius * Math.Sin(angle - halfStep)));
+                            starPoint[pointIndex] = outerPoint;
+                            starPoint[pointIndex + 1] = innerPoint;
+                            pointIndex += 2;
                         }
-                        graphics9.DrawPolygon(pen, starPoint);
+                        selectGraphics.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
-                        (graphics9).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1622,14 +1622,14 @@ namespace dotPicDraw
                     else
                     {
                         // 多角形
-                        int num125 = (int)cornerNumericUpDown.Value;
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                        int num116 = (num114 > num115) ? num114 : num115;
+                        int cornerCount = (int)cornerNumericUpDown.Value;
+                        int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int offsetY = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                        int radius = (offsetX > offsetY) ? offsetX : offsetY;
                         // sin 0 = 0 and cos 0 = 1, so the first vertex sits straight above the
-                        // centre at distance num116. It is then clamped into the window.
-                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
-                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
+                        // centre at distance radius. It is then clamped into the window.
+                        float x = (float)(diagramStartPoint.X + (radius * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (radius * Math.Cos(0f)));
                         if (x < ((cursorPositionX - 1) * workSize_Width))
                         {
                             x = (cursorPositionX - 1) * workSize_Width;
@@ -1638,10 +1638,10 @@ namespace dotPicDraw
                         {
                             y = (cursorPositionY - 1) * workSize_Height;
                         }
-                        int width = num116 * 2;
-                        int height = num116 * 2;
-                        int num128 = diagramStartPoint.X - num116;
-                        int num129 = diagramStartPoint.Y - num116;
+                        int width = radius * 2;
+                        int height = radius * 2;
+                        int left = diagramStartPoint.X - radius;
+                        int top = diagramStartPoint.Y - radius;
                         if (width == 0)
                         {
                             width = 1;
@@ -1655,60 +1655,59 @@ namespace dotPicDraw
                             Rectangle rect;
                             if (overRadioButton.Checked)
                             {
-                                rect = new Rectangle(num128, num129, width, height);
+                                rect = new Rectangle(left, top, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 pen = new Pen(brush);
                             }
                             if (centerRadioButton.Checked)
                             {
-                                rect = new Rectangle(num128, num129, width, height);
-                                int num130 = int.Parse(gradetionPosLabel.Text);
-                                GraphicsPath path12 = new GraphicsPath();
-                                path12.AddEllipse(rect);
-                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path12);
-                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
-                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                PathGradientBrush brush16 = pathGradientBrush;
-                                brush = brush16;
+                                rect = new Rectangle(left, top, width, height);
+                                int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath gradientPath = new GraphicsPath();
+                                gradientPath.AddEllipse(rect);
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                brush = pathGradientBrush;
                                 pen = new Pen(brush);
-                                path12.Dispose();
+                                gradientPath.Dispose();
                             }
                         }
 
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics15 = Graphics.FromImage(tempBMP);
+                        Graphics tempGraphics = Graphics.FromImage(tempBMP);
 
                         // Steps around the circle by 2π/n up to 6.3, just past 2π, so the last
                         // segment closes back near the top vertex. Every vertex is clamped into
                         // the visible window, so a shape spilling over the edge is flattened along
                         // it.
-                        for (float num131 = 0f; num131 < 6.3f; num131 += (float)(6.2831853071795862 / num125))
+                        for (float angle = 0f; angle < 6.3f; angle += (float)(6.2831853071795862 / cornerCount))
                         {
-                            float num132 = (float)(diagramStartPoint.X + (num116 * Math.Sin(num131)));
-                            float num133 = (float)(diagramStartPoint.Y - (num116 * Math.Cos(num131)));
-                            if (num132 < ((cursorPositionX - 1) * workSize_Width))
+                            float vertexX = (float)(diagramStartPoint.X + (radius * Math.Sin(angle)));
+                            float vertexY = (float)(diagramStartPoint.Y - (radius * Math.Cos(angle)));
+                            if (vertexX < ((cursorPositionX - 1) * workSize_Width))
                             {
-                                num132 = (cursorPositionX - 1) * workSize_Width;
+                                vertexX = (cursorPositionX - 1) * workSize_Width;
                             }
-                            if (num133 < ((cursorPositionY - 1) * workSize_Height))
+                            if (vertexY < ((cursorPositionY - 1) * workSize_Height))
                             {
-                                num133 = (cursorPositionY - 1) * workSize_Height;
+                                vertexY = (cursorPositionY - 1) * workSize_Height;
                             }
-                            if (num132 > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
+                            if (vertexX > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
                             {
-                                num132 = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
+                                vertexX = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
                             }
-                            if (num133 > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
+                            if (vertexY > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
                             {
-                                num133 = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
+                                vertexY = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
                             }
-                            graphics15.DrawLine(pen, x, y, num132, num133);
-                            x = num132;
-                            y = num133;
+                            tempGraphics.DrawLine(pen, x, y, vertexX, vertexY);
+                            x = vertexX;
+                            y = vertexY;
                         }
                         selectPictureBox.Image = tempBMP;
-                        (graphics15).Dispose();
+                        tempGraphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
