@@ -1725,26 +1725,26 @@ namespace dotPicDraw
                     else if (starCheckBox.Checked)
                     {
                         // 星多角形
-                        int num113 = (int)cornerNumericUpDown.Value;
-                        starPoint = new PointF[num113 * 2];
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                        int num116 = (num114 > num115) ? num114 : num115;
-                        float num118 = num116 * dent / 10;
-                        if (num113 == 3)
+                        int cornerCount = (int)cornerNumericUpDown.Value;
+                        starPoint = new PointF[cornerCount * 2];
+                        int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int offsetY = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                        int radius = (offsetX > offsetY) ? offsetX : offsetY;
+                        float innerRadius = radius * dent / 10;
+                        if (cornerCount == 3)
                         {
-                            num118 = num116 * 0.15f;
+                            innerRadius = radius * 0.15f;
                         }
-                        int num119 = 0;
-                        PointF tf = new PointF(0f, 0f);
-                        PointF tf2 = new PointF(0f, 0f);
-                        float num120 = 360 / num113;
-                        float num121 = ((num113 % 2) == 0) ? (90f + (num120 / 2f)) : ((90f - (num120 / 2f)) + (num120 / 2f));
-                        float num122 = num120 * 0.01745f;
-                        float num123 = num121 * 0.01745f;
-                        float num124 = num122 / 2f;
-                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
-                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
+                        int pointIndex = 0;
+                        PointF innerPoint = new PointF(0f, 0f);
+                        PointF outerPoint = new PointF(0f, 0f);
+                        float stepDegrees = 360 / cornerCount;
+                        float startDegrees = ((cornerCount % 2) == 0) ? (90f + (stepDegrees / 2f)) : ((90f - (stepDegrees / 2f)) + (stepDegrees / 2f));
+                        float stepAngle = stepDegrees * 0.01745f;
+                        float startAngle = startDegrees * 0.01745f;
+                        float halfStep = stepAngle / 2f;
+                        float x = (float)(diagramStartPoint.X + (radius * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (radius * Math.Cos(0f)));
 
                         if (x < ((cursorPositionX - 1) * workSize_Width))
                         {
@@ -1754,10 +1754,10 @@ namespace dotPicDraw
                         {
                             y = (cursorPositionY - 1) * workSize_Height;
                         }
-                        int width = num116 * 2;
-                        int height = num116 * 2;
-                        int num128 = diagramStartPoint.X - num116;
-                        int num129 = diagramStartPoint.Y - num116;
+                        int width = radius * 2;
+                        int height = radius * 2;
+                        int left = diagramStartPoint.X - radius;
+                        int top = diagramStartPoint.Y - radius;
                         if (width == 0)
                         {
                             width = 1;
@@ -1768,22 +1768,22 @@ namespace dotPicDraw
                         }
 
                         ClearDotArea();
-                        Rectangle rectangle9 = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
+                        Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
                         selectBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics graphics9 = Graphics.FromImage(selectBMP);
-                        graphics9.RenderingOrigin = new Point(num128, num129);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.RenderingOrigin = new Point(left, top);
 
                         // スクロールビットマップをselectBMPに描画
-                        graphics9.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, rectangle9, GraphicsUnit.Pixel);
-                        for (float num126 = num123; num126 <= num123 + (num122 * num113) - 0.1f; num126 += num122)
+                        selectGraphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
+                        for (float angle = startAngle; angle <= startAngle + (stepAngle * cornerCount) - 0.1f; angle += stepAngle)
                         {
-                            tf.X = (float)(diagramStartPoint.X + (num118 * Math.Cos(num126)));
-                            tf.Y = (float)(diagramStartPoint.Y + (num118 * Math.Sin(num126)));
-                            tf2.X = (float)(diagramStartPoint.X + (num116 * Math.Cos(num126 - num124)));
-                            tf2.Y = (float)(diagramStartPoint.Y + (num116 * Math.Sin(num126 - num124)));
-                            starPoint[num119] = tf2;
-                            starPoint[num119 + 1] = tf;
-                            num119 += 2;
+                            innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
+                            innerPoint.Y = (float)(diagramStartPoint.Y + (innerRadius * Math.Sin(angle)));
+                            outerPoint.X = (float)(diagramStartPoint.X + (radius * Math.Cos(angle - halfStep)));
+                            outerPoint.Y = (float)(diagramStartPoint.Y + (radius * Math.Sin(angle - halfStep)));
+                            starPoint[pointIndex] = outerPoint;
+                            starPoint[pointIndex + 1] = innerPoint;
+                            pointIndex += 2;
                         }
 
                         if (gradetionCheckBox.Checked)
@@ -1792,44 +1792,43 @@ namespace dotPicDraw
 
                             if (overRadioButton.Checked)
                             {
-                                rect = new Rectangle(num128, num129, width, height);
+                                rect = new Rectangle(left, top, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 pen = new Pen(brush);
                             }
 
                             if (centerRadioButton.Checked)
                             {
-                                int num130 = int.Parse(gradetionPosLabel.Text);
-                                GraphicsPath path13 = new GraphicsPath();
+                                int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath gradientPath = new GraphicsPath();
                                 // Radial gradient box for the star. It starts at the clamped top
                                 // vertex, so its left edge is centre − radius and its top is the
                                 // clamped top.
-                                rect = new Rectangle((int)x - num116, (int)y, width, height);
+                                rect = new Rectangle((int)x - radius, (int)y, width, height);
                                 if (!gradeType)
                                 {
-                                    path13.AddEllipse(rect);
+                                    gradientPath.AddEllipse(rect);
                                 }
                                 else
                                 {
-                                    path13.AddPolygon(starPoint);
+                                    gradientPath.AddPolygon(starPoint);
                                 }
 
-                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path13);
-                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
-                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                PathGradientBrush brush16 = pathGradientBrush;
-                                brush = brush16;
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                brush = pathGradientBrush;
                                 pen = new Pen(brush);
-                                path13.Dispose();
+                                gradientPath.Dispose();
                             }
                         }
 
                         // 星型を描画
-                        graphics9.FillPolygon(brush, starPoint);
-                        graphics9.DrawPolygon(pen, starPoint);
+                        selectGraphics.FillPolygon(brush, starPoint);
+                        selectGraphics.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
-                        (graphics9).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1837,54 +1836,54 @@ namespace dotPicDraw
                     else
                     {
                         // 塗りつぶし多角形
-                        int num125 = (int)cornerNumericUpDown.Value;
+                        int cornerCount = (int)cornerNumericUpDown.Value;
                         // One extra slot repeats the first vertex, so the polygon is explicitly
                         // closed.
-                        PointF[] pfArray = new PointF[num125 + 1];
+                        PointF[] pfArray = new PointF[cornerCount + 1];
                         int counter = 0;
-                        int num114 = Math.Abs((int)(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X));
-                        int num115 = Math.Abs((int)(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y));
-                        int num116 = (num114 > num115) ? num114 : num115;
-                        float x = (float)(diagramStartPoint.X + (num116 * Math.Sin(0f)));
-                        float y = (float)(diagramStartPoint.Y - (num116 * Math.Cos(0f)));
-                        int width = num116 * 2;
-                        int height = num116 * 2;
-                        int num128 = diagramStartPoint.X - num116;
-                        int num129 = diagramStartPoint.Y - num116;
+                        int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
+                        int offsetY = Math.Abs(((cursorPositionY - 1) * workSize_Height) + dotY - diagramStartPoint.Y);
+                        int radius = (offsetX > offsetY) ? offsetX : offsetY;
+                        float x = (float)(diagramStartPoint.X + (radius * Math.Sin(0f)));
+                        float y = (float)(diagramStartPoint.Y - (radius * Math.Cos(0f)));
+                        int width = radius * 2;
+                        int height = radius * 2;
+                        int left = diagramStartPoint.X - radius;
+                        int top = diagramStartPoint.Y - radius;
                         if ((((cursorPositionX - 1) * workSize_Width) + dotX) < diagramStartPoint.X)
                         {
-                            num128 = ((cursorPositionX - 1) * workSize_Width) + dotX;
+                            left = ((cursorPositionX - 1) * workSize_Width) + dotX;
                         }
                         if ((((cursorPositionY - 1) * workSize_Height) + dotY) < diagramStartPoint.Y)
                         {
-                            num129 = ((cursorPositionY - 1) * workSize_Height) + dotY;
+                            top = ((cursorPositionY - 1) * workSize_Height) + dotY;
                         }
 
                         // 頂点の計算 (可視範囲内に限定)
-                        for (float angle = 0f; angle < 6.3f; angle += (float)(6.2831853071795862 / num125))
+                        for (float angle = 0f; angle < 6.3f; angle += (float)(6.2831853071795862 / cornerCount))
                         {
-                            float num132 = (float)(diagramStartPoint.X + (num116 * Math.Sin(angle)));
-                            float num133 = (float)(diagramStartPoint.Y - (num116 * Math.Cos(angle)));
-                            if (num132 < ((cursorPositionX - 1) * workSize_Width))
+                            float vertexX = (float)(diagramStartPoint.X + (radius * Math.Sin(angle)));
+                            float vertexY = (float)(diagramStartPoint.Y - (radius * Math.Cos(angle)));
+                            if (vertexX < ((cursorPositionX - 1) * workSize_Width))
                             {
-                                num132 = (cursorPositionX - 1) * workSize_Width;
+                                vertexX = (cursorPositionX - 1) * workSize_Width;
                             }
-                            if (num133 < ((cursorPositionY - 1) * workSize_Height))
+                            if (vertexY < ((cursorPositionY - 1) * workSize_Height))
                             {
-                                num133 = (cursorPositionY - 1) * workSize_Height;
+                                vertexY = (cursorPositionY - 1) * workSize_Height;
                             }
-                            if (num132 > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
+                            if (vertexX > (((cursorPositionX - 1) * workSize_Width) + workSize_Width))
                             {
-                                num132 = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
+                                vertexX = ((cursorPositionX - 1) * workSize_Width) + workSize_Width;
                             }
-                            if (num133 > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
+                            if (vertexY > (((cursorPositionY - 1) * workSize_Height) + workSize_Height))
                             {
-                                num133 = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
+                                vertexY = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
                             }
-                            pfArray[counter] = new PointF(num132, num133);
+                            pfArray[counter] = new PointF(vertexX, vertexY);
                             counter++;
                         }
-                        pfArray[num125] = pfArray[0];
+                        pfArray[cornerCount] = pfArray[0];
 
                         if (gradetionCheckBox.Checked)
                         {
@@ -1892,44 +1891,43 @@ namespace dotPicDraw
 
                             if (overRadioButton.Checked)
                             {
-                                rect = new Rectangle(num128 - 1, num129, width, height);
+                                rect = new Rectangle(left - 1, top, width, height);
                                 brush = new LinearGradientBrush(rect, firstColorButton.BackColor, secondColorButton.BackColor, (float)int.Parse(angleLabel.Text));
                                 pen = new Pen(brush);
                             }
 
                             if (centerRadioButton.Checked)
                             {
-                                rect = new Rectangle((int)x - num116, (int)y, width, height);
-                                int num130 = int.Parse(gradetionPosLabel.Text);
-                                GraphicsPath path13 = new GraphicsPath();
+                                rect = new Rectangle((int)x - radius, (int)y, width, height);
+                                int centerPosValue = int.Parse(gradetionPosLabel.Text);
+                                GraphicsPath gradientPath = new GraphicsPath();
                                 if (!gradeType)
                                 {
-                                    path13.AddEllipse(rect);
+                                    gradientPath.AddEllipse(rect);
                                 }
                                 else
                                 {
-                                    path13.AddPolygon(pfArray);
+                                    gradientPath.AddPolygon(pfArray);
                                 }
-                                PathGradientBrush pathGradientBrush = new PathGradientBrush(path13);
-                                (pathGradientBrush).CenterPoint = SelectPosToPointF(num130, rect);
-                                (pathGradientBrush).CenterColor = firstColorButton.BackColor;
-                                (pathGradientBrush).SurroundColors = new Color[] { secondColorButton.BackColor };
-                                PathGradientBrush brush16 = pathGradientBrush;
-                                brush = brush16;
+                                PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
+                                pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
+                                pathGradientBrush.CenterColor = firstColorButton.BackColor;
+                                pathGradientBrush.SurroundColors = new Color[] { secondColorButton.BackColor };
+                                brush = pathGradientBrush;
                                 pen = new Pen(secondColorButton.BackColor);
-                                path13.Dispose();
+                                gradientPath.Dispose();
                             }
                         }
 
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics16 = Graphics.FromImage(tempBMP);
-                        graphics16.RenderingOrigin = new Point(num128, num129);
+                        Graphics tempGraphics = Graphics.FromImage(tempBMP);
+                        tempGraphics.RenderingOrigin = new Point(left, top);
 
                         // 多角形を描画し選択画像に取り込む
-                        graphics16.FillPolygon(brush, pfArray);
-                        graphics16.DrawPolygon(pen, pfArray);
+                        tempGraphics.FillPolygon(brush, pfArray);
+                        tempGraphics.DrawPolygon(pen, pfArray);
                         selectPictureBox.Image = tempBMP;
-                        (graphics16).Dispose();
+                        tempGraphics.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
