@@ -1951,25 +1951,25 @@ namespace dotPicDraw
                         int x = (cursorPositionX - 1) * workSize_Width + dotX;
                         int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
-                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
-                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        int windowRight = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int windowBottom = (cursorPositionY - 1) * workSize_Height + workSize_Height;
                         // Shifted left so the stamp's right edge meets the window edge. A stamp
                         // wider than the window then starts before the window.
-                        if ((x + width) > num136)
+                        if ((x + width) > windowRight)
                         {
-                            x = num136 - width;
+                            x = windowRight - width;
                         }
-                        if ((y + height) > num137)
+                        if ((y + height) > windowBottom)
                         {
-                            y = num137 - height;
+                            y = windowBottom - height;
                         }
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics17 = Graphics.FromImage(selectBMP);
-                        graphics17.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        (graphics17).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -1992,23 +1992,23 @@ namespace dotPicDraw
                         int x = (cursorPositionX - 1) * workSize_Width + dotX;
                         int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
-                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
-                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
-                        if ((x + width) > num136)
+                        int windowRight = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int windowBottom = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > windowRight)
                         {
-                            x = num136 - width;
+                            x = windowRight - width;
                         }
-                        if ((y + height) > num137)
+                        if ((y + height) > windowBottom)
                         {
-                            y = num137 - height;
+                            y = windowBottom - height;
                         }
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics18 = Graphics.FromImage(selectBMP);
-                        graphics18.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        (graphics18).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2030,15 +2030,15 @@ namespace dotPicDraw
                         int x = (cursorPositionX - 1) * workSize_Width + dotX;
                         int y = (cursorPositionY - 1) * workSize_Height + dotY;
                         ClearDotArea();
-                        int num136 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
-                        int num137 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
-                        if ((x + width) > num136)
+                        int windowRight = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int windowBottom = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > windowRight)
                         {
-                            x = num136 - width;
+                            x = windowRight - width;
                         }
-                        if ((y + height) > num137)
+                        if ((y + height) > windowBottom)
                         {
-                            y = num137 - height;
+                            y = windowBottom - height;
                         }
                         Rectangle rect = new Rectangle(x, y, width, height);
                         // If the copy fails, selectBMP keeps its previous bitmap and the stamp is
@@ -2051,10 +2051,10 @@ namespace dotPicDraw
                         {
                         }
 
-                        Graphics graphics19 = Graphics.FromImage(selectBMP);
-                        graphics19.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        (graphics19).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2078,24 +2078,24 @@ namespace dotPicDraw
                         int height = (int)sizePNumericUpDown.Value;
                         int x = (cursorPositionX - 1) * workSize_Width + dotX;
                         int y = (cursorPositionY - 1) * workSize_Height + dotY;
-                        int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
-                        int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
-                        if ((x + width) > num144)
+                        int windowRight = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int windowBottom = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > windowRight)
                         {
-                            x = num144 - width;
+                            x = windowRight - width;
                         }
-                        if ((y + height) > num145)
+                        if ((y + height) > windowBottom)
                         {
-                            y = num145 - height;
+                            y = windowBottom - height;
                         }
                         ClearDotArea();
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics20 = Graphics.FromImage(selectBMP);
-                        graphics20.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(polygonPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        (graphics20).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2116,24 +2116,24 @@ namespace dotPicDraw
                         int height = (int)sizePNumericUpDown.Value;
                         int x = (cursorPositionX - 1) * workSize_Width + dotX;
                         int y = (cursorPositionY - 1) * workSize_Height + dotY;
-                        int num144 = (cursorPositionX - 1) * workSize_Width + workSize_Width;
-                        int num145 = (cursorPositionY - 1) * workSize_Height + workSize_Height;
-                        if ((x + width) > num144)
+                        int windowRight = (cursorPositionX - 1) * workSize_Width + workSize_Width;
+                        int windowBottom = (cursorPositionY - 1) * workSize_Height + workSize_Height;
+                        if ((x + width) > windowRight)
                         {
-                            x = num144 - width;
+                            x = windowRight - width;
                         }
-                        if ((y + height) > num145)
+                        if ((y + height) > windowBottom)
                         {
-                            y = num145 - height;
+                            y = windowBottom - height;
                         }
                         ClearDotArea();
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics21 = Graphics.FromImage(selectBMP);
-                        graphics21.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                        selectGraphics.DrawImage(polygonPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        (graphics21).Dispose();
+                        selectGraphics.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2148,10 +2148,10 @@ namespace dotPicDraw
             {
                 selectBMP = new Bitmap(selectPictureBox.Image);
 
-                Graphics graphics22 = Graphics.FromImage(selectBMP);
-                graphics22.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
+                Graphics selectGraphics = Graphics.FromImage(selectBMP);
+                selectGraphics.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                 selectPictureBox.Image = selectBMP;
-                (graphics22).Dispose();
+                selectGraphics.Dispose();
                 SelectToDraw();
                 scrollPictureBox.Image = selectPictureBox.Image;
                 ButtonClear();
