@@ -2161,43 +2161,43 @@ namespace dotPicDraw
             }
             if (e.Button == MouseButtons.Middle)
             {
-                Bitmap bitmap12 = new Bitmap(drawPictureBox.Image);
-                int num149 = drawPictureBox.Width / workSize_Width;
-                int num150 = drawPictureBox.Height / workSize_Height;
-                int num151 = 0;
-                int num152 = 0;
+                Bitmap screenBMP = new Bitmap(drawPictureBox.Image);
+                int cellWidth = drawPictureBox.Width / workSize_Width;
+                int cellHeight = drawPictureBox.Height / workSize_Height;
+                int column = 0;
+                int row = 0;
                 // Screen grid-line positions are multiples of the cell size. A middle click
                 // exactly on one of them returns, so a grid line's colour is never picked.
-                for (int num153 = num149; num153 <= drawPictureBox.Width; num153 += dotSize_Width)
+                for (int lineX = cellWidth; lineX <= drawPictureBox.Width; lineX += dotSize_Width)
                 {
-                    if (num151 < workSize_Width)
+                    if (column < workSize_Width)
                     {
-                        if (num153 == e.X)
+                        if (lineX == e.X)
                         {
-                            bitmap12.Dispose();
+                            screenBMP.Dispose();
                             return;
                         }
                     }
-                    num151++;
+                    column++;
                 }
-                for (int num154 = num150; num154 <= drawPictureBox.Height; num154 += dotSize_Height)
+                for (int lineY = cellHeight; lineY <= drawPictureBox.Height; lineY += dotSize_Height)
                 {
-                    if (num152 < workSize_Height)
+                    if (row < workSize_Height)
                     {
-                        if (num154 == e.Y)
+                        if (lineY == e.Y)
                         {
-                            bitmap12.Dispose();
+                            screenBMP.Dispose();
                             return;
                         }
                     }
-                    num152++;
+                    row++;
                 }
                 // The colour is sampled from the zoomed screen bitmap, not from the image, so it
                 // is the colour as displayed.
-                Color color11 = bitmap12.GetPixel(e.X, e.Y);
-                foreColorPanel.BackColor = color11; // 描画色変更
+                Color pickedColor = screenBMP.GetPixel(e.X, e.Y);
+                foreColorPanel.BackColor = pickedColor; // 描画色変更
                 DrawPatternPanel();
-                bitmap12.Dispose();
+                screenBMP.Dispose();
             }
             if (e.Button == MouseButtons.Right)
             {
@@ -2208,32 +2208,32 @@ namespace dotPicDraw
                 {
                     // The image is saved both before and after the change.
                     SaveCurrentImage();
-                    Color transparent = backColorPanel.BackColor;
+                    Color backColor = backColorPanel.BackColor;
                     // With a transparent background the screen copy is not painted. The image
                     // pixel is set to transparent and SelectToDraw refreshes the view.
-                    if (transparent != Color.Transparent)
+                    if (backColor != Color.Transparent)
                     {
-                        SolidBrush brush17 = new SolidBrush(transparent);
-                        Bitmap image = new Bitmap(dotSize_Width, dotSize_Height, PixelFormat.Format32bppArgb);
+                        SolidBrush backBrush = new SolidBrush(backColor);
+                        Bitmap backBMP = new Bitmap(dotSize_Width, dotSize_Height, PixelFormat.Format32bppArgb);
                         drawBMP = new Bitmap(drawPictureBox.Image);
 
-                        Graphics graphics23 = Graphics.FromImage(image);
-                        graphics23.FillRectangle(brush17, 0, 0, dotSize_Width, dotSize_Height);
-                        (graphics23).Dispose();
-                        Graphics graphics24 = Graphics.FromImage(drawBMP);
+                        Graphics backGraphics = Graphics.FromImage(backBMP);
+                        backGraphics.FillRectangle(backBrush, 0, 0, dotSize_Width, dotSize_Height);
+                        backGraphics.Dispose();
+                        Graphics drawGraphics = Graphics.FromImage(drawBMP);
                         // The cell is offset by 1 and shrunk by 1 so the grid line on its left and
                         // top edges is not painted over.
-                        graphics24.DrawImage(image, cellX + 1, cellY + 1, dotSize_Width - 1, dotSize_Height - 1);
+                        drawGraphics.DrawImage(backBMP, cellX + 1, cellY + 1, dotSize_Width - 1, dotSize_Height - 1);
                         drawPictureBox.Image = drawBMP;
-                        (graphics24).Dispose();
-                        image.Dispose();
+                        drawGraphics.Dispose();
+                        backBMP.Dispose();
                         drawBMP = new Bitmap(selectPictureBox.Image);
-                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, backColor);
                     }
                     else
                     {
                         drawBMP = new Bitmap(selectPictureBox.Image);
-                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, transparent);
+                        drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY, backColor);
                     }
                     selectPictureBox.Image = drawBMP;
                     SelectToDraw();
