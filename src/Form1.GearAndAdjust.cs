@@ -8,56 +8,56 @@ namespace dotPicDraw
     {
         public void DrawGear()
         {
-            int num = (int)this.teethNumericUpDown.Value;
-            int num2 = (int)this.heightNumericUpDown.Value;
-            float num3 = (float)num2 / 2.25f;
-            float num4 = num3 * (float)num * 0.5f + num3;
-            float num5 = num3 * (float)num * 0.5f - 1.25f * num3;
-            float num6 = 6.283f / (float)num;
-            int num7 = (int)Math.Floor((double)(num4 * 2f)) + 1;
-            this.gearSizeLabel.Text = num7.ToString();
-            Bitmap image = new Bitmap(num7 + 1, num7 + 1);
-            PointF pointF = new PointF((float)(image.Width / 2), (float)(image.Height / 2));
-            Graphics graphics = Graphics.FromImage(image);
+            int teeth = (int)this.teethNumericUpDown.Value;
+            int toothHeight = (int)this.heightNumericUpDown.Value;
+            float module = (float)toothHeight / 2.25f;
+            float tipRadius = module * (float)teeth * 0.5f + module;
+            float rootRadius = module * (float)teeth * 0.5f - 1.25f * module;
+            float toothAngle = 6.283f / (float)teeth;
+            int gearSize = (int)Math.Floor((double)(tipRadius * 2f)) + 1;
+            this.gearSizeLabel.Text = gearSize.ToString();
+            Bitmap gearImage = new Bitmap(gearSize + 1, gearSize + 1);
+            PointF centerPoint = new PointF((float)(gearImage.Width / 2), (float)(gearImage.Height / 2));
+            Graphics g = Graphics.FromImage(gearImage);
             if (this.antiCheckBox.Checked)
             {
-                graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+                g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             }
             Pen pen = new Pen(this.foreColorPanel.BackColor, 0.1f);
             Brush brush = new SolidBrush(this.foreColorPanel.BackColor);
-            int num8 = num * 4 + 1;
-            PointF[] array = new PointF[num8];
-            int num9 = 0;
-            PointF pointF2 = new PointF(num5 + pointF.X, pointF.Y);
-            array[num9] = pointF2;
-            for (float num10 = 0f; num10 < 6.283f; num10 += num6)
+            int pointCount = teeth * 4 + 1;
+            PointF[] gearPoints = new PointF[pointCount];
+            int pointIndex = 0;
+            PointF outlinePoint = new PointF(rootRadius + centerPoint.X, centerPoint.Y);
+            gearPoints[pointIndex] = outlinePoint;
+            for (float angle = 0f; angle < 6.283f; angle += toothAngle)
             {
-                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f))) + pointF.X;
-                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num4 * Math.Cos((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.X;
-                pointF2.Y = (float)((double)num4 * Math.Sin((double)(num10 + num6 / 6f + num6 / 3f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6 / 1.5f))) + pointF.X;
-                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6 / 1.5f))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                pointF2.X = (float)((double)num5 * Math.Cos((double)(num10 + num6))) + pointF.X;
-                pointF2.Y = (float)((double)num5 * Math.Sin((double)(num10 + num6))) + pointF.Y;
-                num9++;
-                array[num9] = pointF2;
-                if (num9 >= num8 - 1)
+                outlinePoint.X = (float)((double)tipRadius * Math.Cos((double)(angle + toothAngle / 6f))) + centerPoint.X;
+                outlinePoint.Y = (float)((double)tipRadius * Math.Sin((double)(angle + toothAngle / 6f))) + centerPoint.Y;
+                pointIndex++;
+                gearPoints[pointIndex] = outlinePoint;
+                outlinePoint.X = (float)((double)tipRadius * Math.Cos((double)(angle + toothAngle / 6f + toothAngle / 3f))) + centerPoint.X;
+                outlinePoint.Y = (float)((double)tipRadius * Math.Sin((double)(angle + toothAngle / 6f + toothAngle / 3f))) + centerPoint.Y;
+                pointIndex++;
+                gearPoints[pointIndex] = outlinePoint;
+                outlinePoint.X = (float)((double)rootRadius * Math.Cos((double)(angle + toothAngle / 1.5f))) + centerPoint.X;
+                outlinePoint.Y = (float)((double)rootRadius * Math.Sin((double)(angle + toothAngle / 1.5f))) + centerPoint.Y;
+                pointIndex++;
+                gearPoints[pointIndex] = outlinePoint;
+                outlinePoint.X = (float)((double)rootRadius * Math.Cos((double)(angle + toothAngle))) + centerPoint.X;
+                outlinePoint.Y = (float)((double)rootRadius * Math.Sin((double)(angle + toothAngle))) + centerPoint.Y;
+                pointIndex++;
+                gearPoints[pointIndex] = outlinePoint;
+                if (pointIndex >= pointCount - 1)
                 {
-                    num10 = 6.283f;
+                    angle = 6.283f;
                 }
             }
-            int num11 = (int)num4 * 2;
-            int height = num11;
+            int width = (int)tipRadius * 2;
+            int height = width;
             int x = 0;
             int y = 0;
-            Rectangle rect = new Rectangle(x - 1, y - 1, num11 + 3, height + 3);
+            Rectangle rect = new Rectangle(x - 1, y - 1, width + 3, height + 3);
             if (!this.gearType)
             {
                 if (this.gradetionCheckBox.Checked && this.overRadioButton.Checked)
@@ -65,11 +65,11 @@ namespace dotPicDraw
                     brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.firstColorButton.BackColor, this.secondColorButton.BackColor, (float)int.Parse(this.angleLabel.Text));
                     pen = new Pen(brush);
                 }
-                graphics.DrawPolygon(pen, array);
+                g.DrawPolygon(pen, gearPoints);
             }
             else
             {
-                graphics.RenderingOrigin = new Point(x, y);
+                g.RenderingOrigin = new Point(x, y);
                 if (this.patternCheckBox.Checked)
                 {
                     System.Drawing.Drawing2D.HatchStyle wicth = this.HatchStyleFromPatternNo(this.patternNo);
@@ -85,11 +85,11 @@ namespace dotPicDraw
                     }
                     if (this.centerRadioButton.Checked)
                     {
-                        int num12 = int.Parse(this.gradetionPosLabel.Text);
+                        int centerPosValue = int.Parse(this.gradetionPosLabel.Text);
                         System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
                         graphicsPath.AddEllipse(rect);
                         System.Drawing.Drawing2D.PathGradientBrush pathGradientBrush = new System.Drawing.Drawing2D.PathGradientBrush(graphicsPath);
-                        pathGradientBrush.CenterPoint = this.SelectPosToPointF(num12, rect);
+                        pathGradientBrush.CenterPoint = this.SelectPosToPointF(centerPosValue, rect);
                         pathGradientBrush.CenterColor = this.firstColorButton.BackColor;
                         pathGradientBrush.SurroundColors = new Color[]
                         {
@@ -100,13 +100,13 @@ namespace dotPicDraw
                         graphicsPath.Dispose();
                     }
                 }
-                graphics.FillPolygon(brush, array);
-                graphics.DrawPolygon(pen, array);
+                g.FillPolygon(brush, gearPoints);
+                g.DrawPolygon(pen, gearPoints);
             }
             Image oldGear = this.gearPictureBox.BackgroundImage;
-            this.gearPictureBox.BackgroundImage = image;
+            this.gearPictureBox.BackgroundImage = gearImage;
             oldGear?.Dispose();
-            graphics.Dispose();
+            g.Dispose();
             pen.Dispose();
             brush.Dispose();
         }
