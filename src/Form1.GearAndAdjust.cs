@@ -188,18 +188,18 @@ namespace dotPicDraw
         {
             if (this.transCheckBox.Checked)
             {
-                int num = this.TrackBarFromTransValue(this.transBarValue);
-                num--;
-                if (num <= 0)
+                int trackBarValue = this.TrackBarFromTransValue(this.transBarValue);
+                trackBarValue--;
+                if (trackBarValue <= 0)
                 {
-                    num = 0;
+                    trackBarValue = 0;
                 }
-                this.transBarValue = (float)(10 - num) / 10f;
+                this.transBarValue = (float)(10 - trackBarValue) / 10f;
                 this.DrawTransBar(this.transBarValue);
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.FadeImage(bmp, this.transBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -207,18 +207,18 @@ namespace dotPicDraw
         {
             if (this.transCheckBox.Checked)
             {
-                int num = this.TrackBarFromTransValue(this.transBarValue);
-                num++;
-                if (num > 10)
+                int trackBarValue = this.TrackBarFromTransValue(this.transBarValue);
+                trackBarValue++;
+                if (trackBarValue > 10)
                 {
-                    num = 10;
+                    trackBarValue = 10;
                 }
-                this.transBarValue = (float)(10 - num) / 10f;
+                this.transBarValue = (float)(10 - trackBarValue) / 10f;
                 this.DrawTransBar(this.transBarValue);
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.FadeImage(bmp, this.transBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -234,12 +234,12 @@ namespace dotPicDraw
                 }
                 this.DrawBrightBar(this.brightBarValue);
                 this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = this.brightBarValue * 100f;
-                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
+                float percent = this.brightBarValue * 100f;
+                this.brightCheckBox.Text = "明度 " + percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustBrightness(bmp, this.brightBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -255,12 +255,12 @@ namespace dotPicDraw
                 }
                 this.DrawBrightBar(this.brightBarValue);
                 this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = this.brightBarValue * 100f;
-                this.brightCheckBox.Text = "明度 " + num.ToString() + "%";
+                float percent = this.brightBarValue * 100f;
+                this.brightCheckBox.Text = "明度 " + percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustBrightness(bmp, this.brightBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -276,21 +276,21 @@ namespace dotPicDraw
                 }
                 this.DrawChromaBar(this.chromaBarValue);
                 this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
+                float percent = 0f;
                 if (this.chromaBarValue > 1f)
                 {
-                    num = (this.chromaBarValue - 1f) * 100f;
+                    percent = (this.chromaBarValue - 1f) * 100f;
                 }
                 else if (this.chromaBarValue < 1f)
                 {
-                    num = (1f - this.chromaBarValue) * -100f;
+                    percent = (1f - this.chromaBarValue) * -100f;
                 }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
+                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                this.chromaCheckBox.Text = "彩度 " + percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustSaturation(bmp, this.chromaBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -306,21 +306,21 @@ namespace dotPicDraw
                 }
                 this.DrawChromaBar(this.chromaBarValue);
                 this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
+                float percent = 0f;
                 if (this.chromaBarValue > 1f)
                 {
-                    num = (this.chromaBarValue - 1f) * 100f;
+                    percent = (this.chromaBarValue - 1f) * 100f;
                 }
                 else if (this.chromaBarValue < 1f)
                 {
-                    num = (1f - this.chromaBarValue) * -100f;
+                    percent = (1f - this.chromaBarValue) * -100f;
                 }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.chromaCheckBox.Text = "彩度 " + num.ToString() + "%";
+                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                this.chromaCheckBox.Text = "彩度 " + percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustSaturation(bmp, this.chromaBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -336,21 +336,21 @@ namespace dotPicDraw
                 }
                 this.DrawContrustBar(this.contrastBarValue);
                 this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
+                float percent = 0f;
                 if (this.contrastBarValue > 1f)
                 {
-                    num = (this.contrastBarValue - 1f) * 100f;
+                    percent = (this.contrastBarValue - 1f) * 100f;
                 }
                 else if (this.contrastBarValue < 1f)
                 {
-                    num = (1f - this.contrastBarValue) * -100f;
+                    percent = (1f - this.contrastBarValue) * -100f;
                 }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.contrustLabel.Text = num.ToString() + "%";
+                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                this.contrustLabel.Text = percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustContrast(bmp, this.contrastBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -366,21 +366,21 @@ namespace dotPicDraw
                 }
                 this.DrawContrustBar(this.contrastBarValue);
                 this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
-                float num = 0f;
+                float percent = 0f;
                 if (this.contrastBarValue > 1f)
                 {
-                    num = (this.contrastBarValue - 1f) * 100f;
+                    percent = (this.contrastBarValue - 1f) * 100f;
                 }
                 else if (this.contrastBarValue < 1f)
                 {
-                    num = (1f - this.contrastBarValue) * -100f;
+                    percent = (1f - this.contrastBarValue) * -100f;
                 }
-                num = (float)Math.Round((double)num, 0, MidpointRounding.AwayFromZero);
-                this.contrustLabel.Text = num.ToString() + "%";
+                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                this.contrustLabel.Text = percent.ToString() + "%";
                 this.ImgCutting();
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustContrast(bmp, this.contrastBarValue);
+                this.editPictureBox.Image = bmp;
             }
         }
 
@@ -434,9 +434,9 @@ namespace dotPicDraw
                 this.editPanel.Visible = true;
                 this.ImgCutting();
                 this.DrawTransBar(this.transBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.FadeImage(bitmap, this.transBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.FadeImage(bmp, this.transBarValue);
+                this.editPictureBox.Image = bmp;
                 this.donotSave = true;
                 return;
             }
@@ -452,9 +452,9 @@ namespace dotPicDraw
                 this.editPanel.Visible = true;
                 this.ImgCutting();
                 this.DrawBrightBar(this.brightBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustBrightness(bitmap, this.brightBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustBrightness(bmp, this.brightBarValue);
+                this.editPictureBox.Image = bmp;
                 this.donotSave = true;
                 return;
             }
@@ -470,9 +470,9 @@ namespace dotPicDraw
                 this.editPanel.Visible = true;
                 this.ImgCutting();
                 this.DrawChromaBar(this.chromaBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustSaturation(bitmap, this.chromaBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustSaturation(bmp, this.chromaBarValue);
+                this.editPictureBox.Image = bmp;
                 this.donotSave = true;
                 return;
             }
@@ -488,9 +488,9 @@ namespace dotPicDraw
                 this.editPanel.Visible = true;
                 this.ImgCutting();
                 this.DrawContrustBar(this.contrastBarValue);
-                Bitmap bitmap = new Bitmap(this.editPictureBox.Image);
-                bitmap = this.AdjustContrast(bitmap, this.contrastBarValue);
-                this.editPictureBox.Image = bitmap;
+                Bitmap bmp = new Bitmap(this.editPictureBox.Image);
+                bmp = this.AdjustContrast(bmp, this.contrastBarValue);
+                this.editPictureBox.Image = bmp;
                 this.donotSave = true;
                 return;
             }
