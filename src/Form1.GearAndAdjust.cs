@@ -402,17 +402,17 @@ namespace dotPicDraw
 
         private void OkButton_Click(object sender, EventArgs e)
         {
-            int num = (this.cursorPositionX - 1) * this.workSize_Width;
-            int num2 = (this.cursorPositionY - 1) * this.workSize_Height;
-            int num3 = num + this.workSize_Width;
-            int num4 = num2 + this.workSize_Height;
-            int width = num3 - num;
-            int height = num4 - num2;
-            Rectangle rectangle = new Rectangle(0, 0, width, height);
+            int left = (this.cursorPositionX - 1) * this.workSize_Width;
+            int top = (this.cursorPositionY - 1) * this.workSize_Height;
+            int right = left + this.workSize_Width;
+            int bottom = top + this.workSize_Height;
+            int width = right - left;
+            int height = bottom - top;
+            Rectangle rect = new Rectangle(0, 0, width, height);
             this.ClearDotArea();
-            Graphics graphics = Graphics.FromImage(this.selectPictureBox.Image);
-            graphics.DrawImage(this.editPictureBox.Image, num, num2, rectangle, GraphicsUnit.Pixel);
-            graphics.Dispose();
+            Graphics g = Graphics.FromImage(this.selectPictureBox.Image);
+            g.DrawImage(this.editPictureBox.Image, left, top, rect, GraphicsUnit.Pixel);
+            g.Dispose();
             this.SelectToDraw();
             this.SaveCurrentImage();
             this.FilterCheckClear();
