@@ -890,9 +890,9 @@ namespace dotPicDraw
         {
             // With no row selected there is nothing to reset.
             if (pointListView.SelectedItems.Count == 0) return;
-            int num = pointListView.SelectedItems[0].Index;
-            pointListView.Items[num].SubItems[1].Text = "0";
-            pointListView.Items[num].SubItems[2].Text = "0";
+            int row = pointListView.SelectedItems[0].Index;
+            pointListView.Items[row].SubItems[1].Text = "0";
+            pointListView.Items[row].SubItems[2].Text = "0";
         }
         //********** 打込率 **********
         private void DentTrackBar_Scroll(object sender, EventArgs e)
