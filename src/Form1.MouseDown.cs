@@ -294,22 +294,22 @@ namespace dotPicDraw
                         // The gradient centre position is read as an integer from the label text.
                         // It throws if the text is not numeric.
                         int centerPosValue = int.Parse(gradetionPosLabel.Text);
-                        GraphicsPath path = new GraphicsPath();
-                        path.AddEllipse(rect);
+                        GraphicsPath gradientPath = new GraphicsPath();
+                        gradientPath.AddEllipse(rect);
                         // Alpha 0x10 is 16 of 255, so the rim is almost transparent and the glow
                         // fades out toward the ellipse edge.
                         Color rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
                         pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
                         pathGradientBrush.CenterColor = foreColorPanel.BackColor;
                         pathGradientBrush.SurroundColors = new Color[] { rimColor };
                         brush = pathGradientBrush;
-                        path.Dispose();
+                        gradientPath.Dispose();
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics = Graphics.FromImage(tempBMP);
-                        graphics.FillEllipse(brush, x, y, width, height);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.FillEllipse(brush, x, y, width, height);
                         selectPictureBox.Image = tempBMP;
-                        graphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -350,19 +350,19 @@ namespace dotPicDraw
                         }
                         Rectangle rect = new Rectangle(x, y, width, height);
                         int centerPosValue = int.Parse(gradetionPosLabel.Text);
-                        GraphicsPath path = new GraphicsPath();
-                        path.AddEllipse(rect);
+                        GraphicsPath gradientPath = new GraphicsPath();
+                        gradientPath.AddEllipse(rect);
                         Color rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                        PathGradientBrush pathGradientBrush = new PathGradientBrush(path);
+                        PathGradientBrush pathGradientBrush = new PathGradientBrush(gradientPath);
                         pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
                         pathGradientBrush.CenterColor = Color.White;
                         pathGradientBrush.SurroundColors = new Color[] { rimColor };
                         brush = pathGradientBrush;
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics graphics = Graphics.FromImage(tempBMP);
+                        Graphics g = Graphics.FromImage(tempBMP);
                         if (shineStyle == 0)
                         {
-                            graphics.FillEllipse(brush, x, y, width, height);
+                            g.FillEllipse(brush, x, y, width, height);
                         }
                         else
                         {
@@ -404,7 +404,7 @@ namespace dotPicDraw
                             }
                             // Two vertices per point: an outer tip and an inner notch.
                             starPoint = new PointF[pointCount * 2];
-                            int starIndex = 0;
+                            int pointIndex = 0;
                             PointF innerPoint = new PointF(0f, 0f);
                             PointF outerPoint = new PointF(0f, 0f);
                             int offsetX = Math.Abs(((cursorPositionX - 1) * workSize_Width) + dotX - diagramStartPoint.X);
@@ -425,14 +425,14 @@ namespace dotPicDraw
                             // expression reduces to 90°, so one tip points straight down.
                             float startDegrees = ((pointCount % 2) == 0) ? (90f + (stepDegrees / 2f)) : ((90f - (stepDegrees / 2f)) + (stepDegrees / 2f));
                             // 0.01745 approximates π/180 for degree-to-radian conversion.
-                            float stepRadians = stepDegrees * 0.01745f;
-                            float startRadians = startDegrees * 0.01745f;
-                            float halfStepRadians = stepRadians / 2f;
+                            float stepAngle = stepDegrees * 0.01745f;
+                            float startAngle = startDegrees * 0.01745f;
+                            float halfStep = stepAngle / 2f;
                             // The visible window is cleared and redrawn from the pre-shape
                             // snapshot before the star is filled onto the copy.
                             ClearDotArea();
                             Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
-                            graphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
+                            g.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
 
                             // With exactly 10 points the first tip starts at the short radius
                             // instead of the long one.
@@ -442,17 +442,17 @@ namespace dotPicDraw
                             }
                             // The -0.1 margin absorbs float rounding, so the loop runs n times and
                             // never writes past starPoint's 2n slots.
-                            for (float angle = startRadians; angle <= startRadians + (stepRadians * pointCount) - 0.1f; angle += stepRadians)
+                            for (float angle = startAngle; angle <= startAngle + (stepAngle * pointCount) - 0.1f; angle += stepAngle)
                             {
                                 innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
                                 innerPoint.Y = (float)(diagramStartPoint.Y + (innerRadius * Math.Sin(angle)));
                                 // Outer tips sit half a step before each inner notch, so tips and
                                 // notches alternate around the centre.
-                                outerPoint.X = (float)(diagramStartPoint.X + (tipRadius * Math.Cos(angle - halfStepRadians)));
-                                outerPoint.Y = (float)(diagramStartPoint.Y + (tipRadius * Math.Sin(angle - halfStepRadians)));
-                                starPoint[starIndex] = outerPoint;
-                                starPoint[starIndex + 1] = innerPoint;
-                                starIndex += 2;
+                                outerPoint.X = (float)(diagramStartPoint.X + (tipRadius * Math.Cos(angle - halfStep)));
+                                outerPoint.Y = (float)(diagramStartPoint.Y + (tipRadius * Math.Sin(angle - halfStep)));
+                                starPoint[pointIndex] = outerPoint;
+                                starPoint[pointIndex + 1] = innerPoint;
+                                pointIndex += 2;
                                 if (pointCount > 6)
                                 {
                                     if (tipRadius == longRadius)
@@ -465,21 +465,21 @@ namespace dotPicDraw
                                     }
                                 }
                             }
-                            // The earlier path is replaced here without being disposed. Only this
-                            // second path is disposed below.
-                            path = new GraphicsPath();
-                            path.AddPolygon(starPoint);
+                            // The earlier gradientPath is replaced here without being disposed. Only
+                            // this second path is disposed below.
+                            gradientPath = new GraphicsPath();
+                            gradientPath.AddPolygon(starPoint);
                             rimColor = Color.FromArgb(0x10, foreColorPanel.BackColor);
-                            pathGradientBrush = new PathGradientBrush(path);
+                            pathGradientBrush = new PathGradientBrush(gradientPath);
                             pathGradientBrush.CenterPoint = SelectPosToPointF(centerPosValue, rect);
                             pathGradientBrush.CenterColor = Color.White;
                             pathGradientBrush.SurroundColors = new Color[] { rimColor };
                             brush = pathGradientBrush;
-                            graphics.FillPolygon(brush, starPoint);
+                            g.FillPolygon(brush, starPoint);
                         }
-                        path.Dispose();
+                        gradientPath.Dispose();
                         selectPictureBox.Image = tempBMP;
-                        graphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -525,9 +525,9 @@ namespace dotPicDraw
                             while (blockY <= lastY)
                             {
                                 drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + blockX, ((cursorPositionY - 1) * workSize_Height) + blockY, pixelColor);
-                                blockY = ++blockY;
+                                blockY++;
                             }
-                            blockX = ++blockX;
+                            blockX++;
                         }
                     }
                     selectPictureBox.Image = drawBMP;
@@ -577,9 +577,9 @@ namespace dotPicDraw
                             while (blockY <= lastY)
                             {
                                 drawBMP.SetPixel(((cursorPositionX - 1) * workSize_Width) + blockX, ((cursorPositionY - 1) * workSize_Height) + blockY, transparent);
-                                blockY = ++blockY;
+                                blockY++;
                             }
-                            blockX = ++blockX;
+                            blockX++;
                         }
                     }
                     selectPictureBox.Image = drawBMP;
@@ -1600,8 +1600,8 @@ namespace dotPicDraw
 
                         Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
                         selectBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
                         for (float angle = startAngle; angle <= startAngle + (stepAngle * cornerCount) - 0.1f; angle += stepAngle)
                         {
                             innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
@@ -1612,9 +1612,9 @@ namespace dotPicDraw
                             starPoint[pointIndex + 1] = innerPoint;
                             pointIndex += 2;
                         }
-                        selectGraphics.DrawPolygon(pen, starPoint);
+                        g.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1676,7 +1676,7 @@ namespace dotPicDraw
                         }
 
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics tempGraphics = Graphics.FromImage(tempBMP);
+                        Graphics g = Graphics.FromImage(tempBMP);
 
                         // Steps around the circle by 2π/n up to 6.3, just past 2π, so the last
                         // segment closes back near the top vertex. Every vertex is clamped into
@@ -1702,12 +1702,12 @@ namespace dotPicDraw
                             {
                                 vertexY = ((cursorPositionY - 1) * workSize_Height) + workSize_Height;
                             }
-                            tempGraphics.DrawLine(pen, x, y, vertexX, vertexY);
+                            g.DrawLine(pen, x, y, vertexX, vertexY);
                             x = vertexX;
                             y = vertexY;
                         }
                         selectPictureBox.Image = tempBMP;
-                        tempGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1770,11 +1770,11 @@ namespace dotPicDraw
                         ClearDotArea();
                         Rectangle windowRect = new Rectangle((cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, workSize_Width, workSize_Height);
                         selectBMP = new Bitmap(selectPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.RenderingOrigin = new Point(left, top);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.RenderingOrigin = new Point(left, top);
 
                         // スクロールビットマップをselectBMPに描画
-                        selectGraphics.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
+                        g.DrawImage(scrollPictureBox.Image, (cursorPositionX - 1) * workSize_Width, (cursorPositionY - 1) * workSize_Height, windowRect, GraphicsUnit.Pixel);
                         for (float angle = startAngle; angle <= startAngle + (stepAngle * cornerCount) - 0.1f; angle += stepAngle)
                         {
                             innerPoint.X = (float)(diagramStartPoint.X + (innerRadius * Math.Cos(angle)));
@@ -1825,10 +1825,10 @@ namespace dotPicDraw
                         }
 
                         // 星型を描画
-                        selectGraphics.FillPolygon(brush, starPoint);
-                        selectGraphics.DrawPolygon(pen, starPoint);
+                        g.FillPolygon(brush, starPoint);
+                        g.DrawPolygon(pen, starPoint);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1920,14 +1920,14 @@ namespace dotPicDraw
                         }
 
                         tempBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics tempGraphics = Graphics.FromImage(tempBMP);
-                        tempGraphics.RenderingOrigin = new Point(left, top);
+                        Graphics g = Graphics.FromImage(tempBMP);
+                        g.RenderingOrigin = new Point(left, top);
 
                         // 多角形を描画し選択画像に取り込む
-                        tempGraphics.FillPolygon(brush, pfArray);
-                        tempGraphics.DrawPolygon(pen, pfArray);
+                        g.FillPolygon(brush, pfArray);
+                        g.DrawPolygon(pen, pfArray);
                         selectPictureBox.Image = tempBMP;
-                        tempGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         diagramStart = false;
                         SaveCurrentImage();
@@ -1966,10 +1966,10 @@ namespace dotPicDraw
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2005,10 +2005,10 @@ namespace dotPicDraw
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2051,10 +2051,10 @@ namespace dotPicDraw
                         {
                         }
 
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(spiralPictureBox.BackgroundImage, rect);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(spiralPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2092,10 +2092,10 @@ namespace dotPicDraw
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(polygonPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2130,10 +2130,10 @@ namespace dotPicDraw
                         Rectangle rect = new Rectangle(x, y, width, height);
 
                         selectBMP = new Bitmap(scrollPictureBox.Image);
-                        Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                        selectGraphics.DrawImage(polygonPictureBox.BackgroundImage, rect);
+                        Graphics g = Graphics.FromImage(selectBMP);
+                        g.DrawImage(polygonPictureBox.BackgroundImage, rect);
                         selectPictureBox.Image = selectBMP;
-                        selectGraphics.Dispose();
+                        g.Dispose();
                         SelectToDraw();
                         scrollPictureBox.Image = selectPictureBox.Image;
                         diagramStart = false;
@@ -2148,10 +2148,10 @@ namespace dotPicDraw
             {
                 selectBMP = new Bitmap(selectPictureBox.Image);
 
-                Graphics selectGraphics = Graphics.FromImage(selectBMP);
-                selectGraphics.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
+                Graphics g = Graphics.FromImage(selectBMP);
+                g.DrawImage(gearPictureBox.BackgroundImage, ((cursorPositionX - 1) * workSize_Width) + dotX, ((cursorPositionY - 1) * workSize_Height) + dotY);
                 selectPictureBox.Image = selectBMP;
-                selectGraphics.Dispose();
+                g.Dispose();
                 SelectToDraw();
                 scrollPictureBox.Image = selectPictureBox.Image;
                 ButtonClear();
