@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Security.AccessControl;
-using System.Security.Principal;
 using System.Windows.Forms;
-using ImageMagick;
 
 namespace dotPicDraw
 {

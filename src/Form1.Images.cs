@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Media;
-using System.Security.Policy;
 using System.Windows.Forms;
 
 

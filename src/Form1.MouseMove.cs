@@ -2,12 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
-using static System.Net.Mime.MediaTypeNames;
-using ImageMagick;
-using System.Security.Cryptography;
 namespace dotPicDraw
 {
     public partial class Form1 : System.Windows.Forms.Form
