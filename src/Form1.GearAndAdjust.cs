@@ -501,7 +501,7 @@ namespace dotPicDraw
         {
             Form1.SetCapture(this.editPanel.Handle);
             Form1.ReleaseCapture();
-            Form1.SendMessage(this.editPanel.Handle, 274, 61458, 0);
+            Form1.SendMessage(this.editPanel.Handle, WM_SYSCOMMAND, 61458, 0);
         }
 
         private void AreaToolStripMenuItem_Click(object sender, EventArgs e)

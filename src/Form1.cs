@@ -28,8 +28,8 @@ namespace dotPicDraw
         /// </summary>
         private const int SC_MOVE = 0xF010;
         /// <summary>
-        /// Display size in pixels of the main picture box. It matches the 800 x 800 selectBMP and
-        /// drawBMP buffers, so changing it alone would leave those buffers the wrong size.
+        /// Display size in pixels of the main picture box, and the size of the selectBMP and
+        /// drawBMP buffers made for it.
         /// </summary>
         private const int dispSize = 800;                       // イメージ本体PictureBoxの表示用ピクセルサイズ
         /// <summary>
@@ -145,8 +145,8 @@ namespace dotPicDraw
         private PointF[] starPoint  = new PointF[16];
 
         // selectPictureBoxとdrawPictureBoxに指定する
-        private Bitmap selectBMP = new Bitmap(800, 800, PixelFormat.Format32bppArgb);
-        private Bitmap drawBMP   = new Bitmap(800, 800, PixelFormat.Format32bppArgb);
+        private Bitmap selectBMP = new Bitmap(dispSize, dispSize, PixelFormat.Format32bppArgb);
+        private Bitmap drawBMP   = new Bitmap(dispSize, dispSize, PixelFormat.Format32bppArgb);
         private Bitmap tileBMP    = new Bitmap(16, 16, PixelFormat.Format32bppArgb);
         private Bitmap patternBMP = new Bitmap(64, 64, PixelFormat.Format32bppArgb);
         private Bitmap gradetionBMP = new Bitmap(64, 64, PixelFormat.Format32bppArgb);
