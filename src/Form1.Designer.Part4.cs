@@ -460,7 +460,7 @@ namespace dotPicDraw
 			toolStrip.BackColor = SystemColors.Info;
 			toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 						this.toolStripLabel1,
-						this.angleToolStripButton,
+						this.angleToolStripComboBox,
 						this.r45ToolStripButton,
 						this.l45ToolStripButton,
 						this.umToolStripButton,
@@ -494,10 +494,10 @@ namespace dotPicDraw
 			toolStripLabel1.Name = "toolStripLabel1";
 			toolStripLabel1.Size = new System.Drawing.Size(370,22);
 			// 
-			// angleToolStripButton
+			// angleToolStripComboBox
 			// 
-			angleToolStripButton.AutoSize = false;
-			angleToolStripButton.Items.AddRange(new object[] {
+			angleToolStripComboBox.AutoSize = false;
+			angleToolStripComboBox.Items.AddRange(new object[] {
 						" 10°",
 						" 15°",
 						" 20°",
@@ -506,10 +506,10 @@ namespace dotPicDraw
 						" 35°",
 						" 40°",
 						" 45°"});
-			angleToolStripButton.Name = "angleToolStripButton";
-			angleToolStripButton.Size = new System.Drawing.Size(45,23);
-			angleToolStripButton.Text = "45°";
-			angleToolStripButton.ToolTipText = "回転角度";
+			angleToolStripComboBox.Name = "angleToolStripComboBox";
+			angleToolStripComboBox.Size = new System.Drawing.Size(45,23);
+			angleToolStripComboBox.Text = "45°";
+			angleToolStripComboBox.ToolTipText = "回転角度";
 			// 
 			// r45ToolStripButton
 			// 

@@ -380,7 +380,7 @@ namespace dotPicDraw
             this.xSmallCheckBox = new System.Windows.Forms.CheckBox();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
-            this.angleToolStripButton = new System.Windows.Forms.ToolStripComboBox();
+            this.angleToolStripComboBox = new System.Windows.Forms.ToolStripComboBox();
             this.r45ToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.l45ToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.umToolStripButton = new System.Windows.Forms.ToolStripButton();

@@ -75,7 +75,7 @@ namespace dotPicDraw
 			pointListView.TopItem.Selected = true;
 
 			// 修改按钮的设置
-			angleToolStripButton.SelectedIndex = 7;
+			angleToolStripComboBox.SelectedIndex = 7;
 			eraseTipPictureBox.Image = new Bitmap(eraseTipPictureBox.Width, eraseTipPictureBox.Height);
 			shineTypePictureBox.Image = new Bitmap(shineTypePictureBox.Width, shineTypePictureBox.Height);
 

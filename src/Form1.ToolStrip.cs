@@ -610,7 +610,7 @@ namespace dotPicDraw
 			this.ClearDotArea();			
 			this.selectBMP=new Bitmap(this.selectPictureBox.Image);
 			// SelectedIndex 0 gives 10°, and each further step adds 5°. Index 2 gives 20°.
-			float angle=(float)(this.angleToolStripButton.SelectedIndex+1)*5+5;
+			float angle=(float)(this.angleToolStripComboBox.SelectedIndex+1)*5+5;
 			// A negative angle rotates the other way from R45.
 			Bitmap bmp2=RotateImage(bmp,-angle);
 			Graphics gr2=Graphics.FromImage(this.selectBMP);
@@ -642,7 +642,7 @@ namespace dotPicDraw
 
 			this.ClearDotArea();			
 			this.selectBMP=new Bitmap(this.selectPictureBox.Image);
-			float angle=(float)(this.angleToolStripButton.SelectedIndex+1)*5+5;
+			float angle=(float)(this.angleToolStripComboBox.SelectedIndex+1)*5+5;
 			Bitmap bmp2=RotateImage(bmp,angle);
 			Graphics gr2=Graphics.FromImage(this.selectBMP);
 			gr2.InterpolationMode=InterpolationMode.HighQualityBilinear;

@@ -440,7 +440,7 @@ namespace dotPicDraw
         private ToolStripButton umToolStripButton;
         private ToolStripButton l45ToolStripButton;
         private ToolStripButton r45ToolStripButton;
-        private ToolStripComboBox angleToolStripButton;
+        private ToolStripComboBox angleToolStripComboBox;
         private ToolStripLabel toolStripLabel1;
         private ImageList image15List;
         private Button shinButton;

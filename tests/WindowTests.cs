@@ -110,7 +110,7 @@ namespace dotPicDraw.Tests
         public void FreeAngleTurnsRotateAboutTheWindowCentre()
         {
             // 45° turns the dot at (8, 2), 5.5 above the centre, to about (12, 4) and back.
-            Get<ToolStripComboBox>("angleToolStripButton").SelectedIndex = 7;
+            Get<ToolStripComboBox>("angleToolStripComboBox").SelectedIndex = 7;
             Dot(8, 2);
             Click("r45ToolStripButton");
             Point turned = Dots().OrderByDescending(p => Pixel(p.X, p.Y).A).First();
