@@ -10,11 +10,11 @@ namespace dotPicDraw
         {
             int teeth = (int)this.teethNumericUpDown.Value;
             int toothHeight = (int)this.heightNumericUpDown.Value;
-            float module = (float)toothHeight / 2.25f;
-            float tipRadius = module * (float)teeth * 0.5f + module;
-            float rootRadius = module * (float)teeth * 0.5f - 1.25f * module;
-            float toothAngle = 6.283f / (float)teeth;
-            int gearSize = (int)Math.Floor((double)(tipRadius * 2f)) + 1;
+            float module = toothHeight / 2.25f;
+            float tipRadius = module * teeth * 0.5f + module;
+            float rootRadius = module * teeth * 0.5f - 1.25f * module;
+            float toothAngle = 6.283f / teeth;
+            int gearSize = (int)Math.Floor(tipRadius * 2f) + 1;
             this.gearSizeLabel.Text = gearSize.ToString();
             Bitmap gearImage = new Bitmap(gearSize + 1, gearSize + 1);
             PointF centerPoint = new PointF((float)(gearImage.Width / 2), (float)(gearImage.Height / 2));
@@ -32,20 +32,20 @@ namespace dotPicDraw
             gearPoints[pointIndex] = outlinePoint;
             for (float angle = 0f; angle < 6.283f; angle += toothAngle)
             {
-                outlinePoint.X = (float)((double)tipRadius * Math.Cos((double)(angle + toothAngle / 6f))) + centerPoint.X;
-                outlinePoint.Y = (float)((double)tipRadius * Math.Sin((double)(angle + toothAngle / 6f))) + centerPoint.Y;
+                outlinePoint.X = (float)(tipRadius * Math.Cos(angle + toothAngle / 6f)) + centerPoint.X;
+                outlinePoint.Y = (float)(tipRadius * Math.Sin(angle + toothAngle / 6f)) + centerPoint.Y;
                 pointIndex++;
                 gearPoints[pointIndex] = outlinePoint;
-                outlinePoint.X = (float)((double)tipRadius * Math.Cos((double)(angle + toothAngle / 6f + toothAngle / 3f))) + centerPoint.X;
-                outlinePoint.Y = (float)((double)tipRadius * Math.Sin((double)(angle + toothAngle / 6f + toothAngle / 3f))) + centerPoint.Y;
+                outlinePoint.X = (float)(tipRadius * Math.Cos(angle + toothAngle / 6f + toothAngle / 3f)) + centerPoint.X;
+                outlinePoint.Y = (float)(tipRadius * Math.Sin(angle + toothAngle / 6f + toothAngle / 3f)) + centerPoint.Y;
                 pointIndex++;
                 gearPoints[pointIndex] = outlinePoint;
-                outlinePoint.X = (float)((double)rootRadius * Math.Cos((double)(angle + toothAngle / 1.5f))) + centerPoint.X;
-                outlinePoint.Y = (float)((double)rootRadius * Math.Sin((double)(angle + toothAngle / 1.5f))) + centerPoint.Y;
+                outlinePoint.X = (float)(rootRadius * Math.Cos(angle + toothAngle / 1.5f)) + centerPoint.X;
+                outlinePoint.Y = (float)(rootRadius * Math.Sin(angle + toothAngle / 1.5f)) + centerPoint.Y;
                 pointIndex++;
                 gearPoints[pointIndex] = outlinePoint;
-                outlinePoint.X = (float)((double)rootRadius * Math.Cos((double)(angle + toothAngle))) + centerPoint.X;
-                outlinePoint.Y = (float)((double)rootRadius * Math.Sin((double)(angle + toothAngle))) + centerPoint.Y;
+                outlinePoint.X = (float)(rootRadius * Math.Cos(angle + toothAngle)) + centerPoint.X;
+                outlinePoint.Y = (float)(rootRadius * Math.Sin(angle + toothAngle)) + centerPoint.Y;
                 pointIndex++;
                 gearPoints[pointIndex] = outlinePoint;
                 if (pointIndex >= pointCount - 1)
