@@ -227,13 +227,13 @@ namespace dotPicDraw
             if (this.brightCheckBox.Checked)
             {
                 this.brightBarValue -= 0.05f;
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                this.brightBarValue = (float)Math.Round(this.brightBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.brightBarValue <= -1f)
                 {
                     this.brightBarValue = -1f;
                 }
                 this.DrawBrightBar(this.brightBarValue);
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                this.brightBarValue = (float)Math.Round(this.brightBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = this.brightBarValue * 100f;
                 this.brightCheckBox.Text = "明度 " + percent.ToString() + "%";
                 this.ImgCutting();
@@ -248,13 +248,13 @@ namespace dotPicDraw
             if (this.brightCheckBox.Checked)
             {
                 this.brightBarValue += 0.05f;
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                this.brightBarValue = (float)Math.Round(this.brightBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.brightBarValue > 1f)
                 {
                     this.brightBarValue = 1f;
                 }
                 this.DrawBrightBar(this.brightBarValue);
-                this.brightBarValue = (float)Math.Round((double)this.brightBarValue, 2, MidpointRounding.AwayFromZero);
+                this.brightBarValue = (float)Math.Round(this.brightBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = this.brightBarValue * 100f;
                 this.brightCheckBox.Text = "明度 " + percent.ToString() + "%";
                 this.ImgCutting();
@@ -269,13 +269,13 @@ namespace dotPicDraw
             if (this.chromaCheckBox.Checked)
             {
                 this.chromaBarValue -= 0.05f;
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                this.chromaBarValue = (float)Math.Round(this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.chromaBarValue <= 0f)
                 {
                     this.chromaBarValue = 0f;
                 }
                 this.DrawChromaBar(this.chromaBarValue);
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                this.chromaBarValue = (float)Math.Round(this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = 0f;
                 if (this.chromaBarValue > 1f)
                 {
@@ -285,7 +285,7 @@ namespace dotPicDraw
                 {
                     percent = (1f - this.chromaBarValue) * -100f;
                 }
-                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                percent = (float)Math.Round(percent, 0, MidpointRounding.AwayFromZero);
                 this.chromaCheckBox.Text = "彩度 " + percent.ToString() + "%";
                 this.ImgCutting();
                 Bitmap bmp = new Bitmap(this.editPictureBox.Image);
@@ -299,13 +299,13 @@ namespace dotPicDraw
             if (this.chromaCheckBox.Checked)
             {
                 this.chromaBarValue += 0.05f;
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                this.chromaBarValue = (float)Math.Round(this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.chromaBarValue > 2f)
                 {
                     this.chromaBarValue = 2f;
                 }
                 this.DrawChromaBar(this.chromaBarValue);
-                this.chromaBarValue = (float)Math.Round((double)this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
+                this.chromaBarValue = (float)Math.Round(this.chromaBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = 0f;
                 if (this.chromaBarValue > 1f)
                 {
@@ -315,7 +315,7 @@ namespace dotPicDraw
                 {
                     percent = (1f - this.chromaBarValue) * -100f;
                 }
-                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                percent = (float)Math.Round(percent, 0, MidpointRounding.AwayFromZero);
                 this.chromaCheckBox.Text = "彩度 " + percent.ToString() + "%";
                 this.ImgCutting();
                 Bitmap bmp = new Bitmap(this.editPictureBox.Image);
@@ -329,13 +329,13 @@ namespace dotPicDraw
             if (this.contrastCheckBox.Checked)
             {
                 this.contrastBarValue -= 0.05f;
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                this.contrastBarValue = (float)Math.Round(this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.contrastBarValue <= 0f)
                 {
                     this.contrastBarValue = 0f;
                 }
                 this.DrawContrustBar(this.contrastBarValue);
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                this.contrastBarValue = (float)Math.Round(this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = 0f;
                 if (this.contrastBarValue > 1f)
                 {
@@ -345,7 +345,7 @@ namespace dotPicDraw
                 {
                     percent = (1f - this.contrastBarValue) * -100f;
                 }
-                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                percent = (float)Math.Round(percent, 0, MidpointRounding.AwayFromZero);
                 this.contrustLabel.Text = percent.ToString() + "%";
                 this.ImgCutting();
                 Bitmap bmp = new Bitmap(this.editPictureBox.Image);
@@ -359,13 +359,13 @@ namespace dotPicDraw
             if (this.contrastCheckBox.Checked)
             {
                 this.contrastBarValue += 0.05f;
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                this.contrastBarValue = (float)Math.Round(this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
                 if (this.contrastBarValue > 2f)
                 {
                     this.contrastBarValue = 2f;
                 }
                 this.DrawContrustBar(this.contrastBarValue);
-                this.contrastBarValue = (float)Math.Round((double)this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
+                this.contrastBarValue = (float)Math.Round(this.contrastBarValue, 2, MidpointRounding.AwayFromZero);
                 float percent = 0f;
                 if (this.contrastBarValue > 1f)
                 {
@@ -375,7 +375,7 @@ namespace dotPicDraw
                 {
                     percent = (1f - this.contrastBarValue) * -100f;
                 }
-                percent = (float)Math.Round((double)percent, 0, MidpointRounding.AwayFromZero);
+                percent = (float)Math.Round(percent, 0, MidpointRounding.AwayFromZero);
                 this.contrustLabel.Text = percent.ToString() + "%";
                 this.ImgCutting();
                 Bitmap bmp = new Bitmap(this.editPictureBox.Image);
